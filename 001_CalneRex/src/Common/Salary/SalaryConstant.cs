@@ -1,0 +1,9 @@
+namespace CalneRex.Common.Salary
+{
+    /// <summary>
+    /// No constants are defined here.
+    /// </summary>
+    class SalaryConstant
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using CalneRex.DataModel;
+
+namespace CalneRex.Dal
+{
+    class UserGroupDal
+    {
+       
+    }
+}

@@ -1,0 +1,87 @@
+using Microsoft.Office.Interop.Excel;
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Telerik.WinControls.UI;
+using CalneRex.Bll;
+using CalneRex.Common;
+using System.IO;
+using Application = Microsoft.Office.Interop.Excel.Application;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace CalneRex.Excell
+{
+    partial class ExcellMethods
+    {
+        /// <summary>
+        /// Writes two grids into one new workbook, one sheet each; myGrd and wsNames need at least
+        /// two entries, and index 0 and 1 map to the first and second sheet.
+        /// </summary>
+        public static void ExportGridToExcell(RadGridView[] myGrd, string excellName, string[] wsNames, RadProgressBar myPrg)
+        {
+            // Guard against a second export while one is running; the flag is set to 1 just below
+            // and not reset in this method.
+            if (CommonBll.ExcellIsRunning == 1)
+                return;
+            try
+            {
+                string fullExcellName = excellName;
+                CommonBll.ExcellIsRunning = 1;
+                // Keeps the first 20 characters of the current date-time text, which throws if
+                // that text is shorter under the current culture.
+                string now = DateTime.Now.ToString().Substring(0, 20);
+                now = now.Replace("/", "").Replace(":", "").Replace(" ", "");
+                //رفع مشکل اینکه نام فایل اکسل  اسم غیر مجاز داشت
+                excellName = excellName + now + ".xlsx";
+                // Starts Excel through COM by class id.
+                Application excel = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                Workbook workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
+                Worksheet formOne = null;
+                Worksheet formTwo = null;
+                formOne = (Worksheet)workbook.Sheets["Sheet1"];
+                // Overwrites the lookup above, so the first sheet is whichever sheet is active.
+                formOne = (Worksheet)workbook.ActiveSheet;
+                formOne.Name = wsNames[0];
+                formOne.DisplayRightToLeft = true;
+                //اضافه کردن شیت دوم
+                workbook.Sheets.Add(After: workbook.Sheets[workbook.Sheets.Count]);
+                formTwo = (Worksheet)workbook.Sheets["Sheet2"];
+                formTwo.Name = wsNames[1];
+                formTwo.DisplayRightToLeft = true;
+                formOne.Cells[1, 1] = wsNames[0];
+                formTwo.Cells[1, 1] = wsNames[1];
+
+                // A grid is exported if it has a data source or any rows.
+                if (myGrd[0].DataSource != null || myGrd[0].RowCount != 0)
+                    ExportGridToExcell(myGrd[0], formOne, fullExcellName, myPrg);
+                if (myGrd[1].DataSource != null || myGrd[1].RowCount != 0)
+                    ExportGridToExcell(myGrd[1], formTwo, fullExcellName, myPrg);
+
+
+                var filePath = CommonUtile.GetExcellPath() + "\\" + excellName;
+
+                if (!Directory.Exists(CommonUtile.GetExcellPath()))
+                {
+                    CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.Ok,
+                        (int)CommonUtile.MessageBoxDefaultButtons.Button1, "مسیر ذخیره ی خروجی اکسل وجود ندارد،" + Environment.NewLine
+                        + filePath, CommonBll.Error);
+                    // Returns without saving or calling Quit on Excel.
+                    return;
+                }
+
+                workbook.SaveAs(filePath
+                    , Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, XlSaveAsAccessMode.xlExclusive, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                excel.Quit();
+                if (CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.YesNo, (int)CommonUtile.MessageBoxDefaultButtons.Button2,
+                "آیا مایل به مشاهده ی فایل اکسل می باشید؟", CommonBll.Warning) == (int)CommonUtile.Result.No)
+                    return;
+                OpenExcellCreated(filePath);
+            }
+            catch (Exception ex)
+            {
+                // Any failure is swallowed, so the caller gets no sign the export failed.
+                var s = ex.Message;
+            }
+        }
+    }
+}

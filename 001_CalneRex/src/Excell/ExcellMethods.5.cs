@@ -1,0 +1,6 @@
+namespace CalneRex.Excell
+{
+    partial class ExcellMethods
+    {
+    }
+}
