@@ -6,7 +6,6 @@ using Telerik.WinControls.UI; using CalneRex.Dal.SecretariatDal; namespace Calne
     using System.Linq;
     using CalneRex.Common;
     using CalneRex.DataModel;
-    using CalneRex.Dal.FundDal;
     using CalneRex.Dal.SecretariatDal;
     using Telerik.WinControls.UI;
     using CalneRex.Bll;

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text;
+using HardwareLockInfo = LorlavoUpdate.HardwareLockInfo;
 
 namespace CalneRex
 {

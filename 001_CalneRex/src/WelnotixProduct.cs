@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using CalneRex.Bll;
+using HardwareLockInfo = LorlavoUpdate.HardwareLockInfo;
 
 namespace CalneRex
 {
@@ -23,7 +24,7 @@ namespace CalneRex
         private const string slt1 = "<LOCK_MAC_SALT_PLACEHOLDER>";
         private const string TicketSalt = "<TICKET_SALT_PLACEHOLDER>";
 
-        private readonly GenerateProductInstanceString wsProductInstance;
+        private readonly GenerateProductInstanceString.GenerateProductInstanceString wsProductInstance;
         private readonly Accessories.Accessories wsAccessories;
         public const string ProductGroupId = "95";
 

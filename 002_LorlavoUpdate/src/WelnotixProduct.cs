@@ -1,3 +1,4 @@
+using CalneRex;
 using Helpers;
 using Newtonsoft.Json;
 using System;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
-using CalneRex.MyLibrary;
 using System.Data.Entity.Core.Objects;
 
 namespace CalneRex.Bll

@@ -5,7 +5,6 @@ using System.Linq;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
-using CalneRex.MyLibrary;
 using System.Data.Entity.Core.Objects;
 
 namespace CalneRex.Bll

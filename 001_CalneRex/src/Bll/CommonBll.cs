@@ -662,6 +662,80 @@ namespace CalneRex.Bll
             PassPayCheque = 4
         }
 
+        /// <summary>Persian months as MonthsDropDownList keys them, Farvardin = 1.</summary>
+        public enum Month
+        {
+            Farvardin = 1,
+            Ordibehsht = 2,
+            Khordad = 3,
+            Tir = 4,
+            Mordad = 5,
+            Shahrivar = 6,
+            Mehr = 7,
+            Aban = 8,
+            Azar = 9,
+            Dey = 10,
+            Bahman = 11
+        }
+
+        /// <summary>Access level action ids of the advance (tankhah) forms, as in Actions.</summary>
+        public enum eSubSystem
+        {
+            ثبت_تنخواه_جز_به_جز_مشاهده = (int)Actions.AcView,
+            ثبت_تنخواه__جدید = (int)Actions.AcInsert,
+            ثبت_تنخواه_ویرایش = (int)Actions.AcEdit,
+            ثبت_تنخواه_حذف = (int)Actions.AcDelete
+        }
+
+        /// <summary>Negative results of the account heading insert, which rolls back below 0.</summary>
+        public enum UseDbMethodResult
+        {
+            DuplicateCode = -2,
+            DuplicateName = -3
+        }
+
+        /// <summary>TotalAccountNature column: 1 debtor, 2 creditor, 3 both.</summary>
+        public enum TotalAccountNature
+        {
+            Deptor = 1,
+            Creditor = 2,
+            BothDeptorCreditor = 3
+        }
+
+        /// <summary>MsgType picture codes under the names EnrollReportForm uses.</summary>
+        public enum eShowMessageBoxKind
+        {
+            Warning = (int)MsgType.MtWarning,
+            Question = (int)MsgType.MtConfirmation
+        }
+
+        /// <summary>MsgBtnType button codes; mbCancle is the answer of the No button.</summary>
+        public enum eButtonType
+        {
+            mbOk = (int)MsgBtnType.MbtOk,
+            mbOkCancel = (int)MsgBtnType.MbtYesNo,
+            mbCancle = 2
+        }
+
+        /// <summary>
+        /// Codes CostDetailBudgetForm passes to CommonUtile.ShowMessageBox without a cast, so they
+        /// are int constants, like the answer it compares with Equals.
+        /// </summary>
+        public static class MessageBoxButtons
+        {
+            public const int YesNo = (int)MsgType.MtConfirmation;
+        }
+
+        public static class MessageBoxIcon
+        {
+            public const int Question = (int)MsgBtnType.MbtYesNo;
+        }
+
+        public static class RDialogResult
+        {
+            public const int Yes = 1;
+        }
+
         /// <summary>
         /// 0 is the default selection type.
         /// </summary>

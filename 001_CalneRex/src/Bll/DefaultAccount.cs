@@ -1,7 +1,6 @@
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
-using CalneRex.MyLibrary;
 
 namespace CalneRex.Bll
 {

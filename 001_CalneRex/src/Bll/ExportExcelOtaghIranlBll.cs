@@ -5,7 +5,6 @@ using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
 using CalneRex.Properties;
-using CalneRex.Views.Global;
 using Telerik.WinControls.UI;
 
 namespace CalneRex.Bll

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalneRex.Utilities;
 using CalneRex.Dal;
 using Newtonsoft.Json;
 using CalneRex.DataModel;

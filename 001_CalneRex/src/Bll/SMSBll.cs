@@ -4,7 +4,6 @@ using System.Linq;
 using CalneRex.Bll.SMSAPIBll;
 using CalneRex.Common;
 using CalneRex.Dal;
-using CalneRex.Dal.CommonDbUtilities;
 using CalneRex.DataModel;
 using Telerik.WinControls.UI;
 

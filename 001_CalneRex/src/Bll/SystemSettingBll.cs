@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using CalneRex.Common;
 using CalneRex.Dal;
-using CalneRex.Dal.CommonDbUtilities;
 using CalneRex.DataModel;
 
 namespace CalneRex.Bll

@@ -13,6 +13,19 @@ namespace CalneRex.Bll
     class VoucherBll
     {
         /// <summary>
+        /// Results of CanVoucherDeleteByIdBill and VoucherDeleteByIdBill: Succes and above allow
+        /// the delete, the negative codes name why it is refused (-1 is the Dal's failure code).
+        /// </summary>
+        public enum ErrorResult
+        {
+            Succes = 0,
+            Error = -1,
+            VoucheForBillCanNotDelete = -2,
+            TanKhahExist = -3,
+            CanNotDeleteLastVoucher = -4
+        }
+
+        /// <summary>
         /// بیشترین شماره سند موجود
         /// </summary>
         /// <returns></returns>

@@ -331,5 +331,104 @@ namespace CalneRex.Common
         public const int VoucherAttachment = 1;
         public const int LetterOwnAttachment = 2;
         public const int LetterAttachment = 3;
+
+        //------------------Institute (DefineNewInstituteForm)
+        public const int FormTypeAppRunIndex = ChooseInstituteByStartApp;
+        public const int FormTypeAddIndex = DefineInstitute;
+        /// <summary>
+        /// A new union database is "Union" + the row number padded to this many digits + the
+        /// extension, the shape of the default Union001_DBAccounting.
+        /// </summary>
+        public const int DbStandardNameCount = 3;
+        public const string DbStandardNameExt = "_" + MaindbAccountingName;
+        /// <summary>Empty database backup in the DataBase folder that a new union is restored from.</summary>
+        public const string DbEmptyName = "Empty" + MaindbAccountingName + ".bak";
+        /// <summary>The login that ConnectToDbClass.CreateConnectionString uses.</summary>
+        public const string DefaultDatabaseUserName = "dbaccounting";
+        public const string DefaultDatabasePassword = "<db-password>";
+        /// <summary>GuildID setting of a union database that has no guild yet.</summary>
+        public const int UnionSystemNumber = 0;
+        public const string StringOne = "1";
+        public const string PrimaryFontName = "Vazir FD";
+
+        //------------------Access level actions (CommonBll.Actions)
+        public const int SelectCode = (int)Bll.CommonBll.Actions.AcView;
+        public const int InsertCode = (int)Bll.CommonBll.Actions.AcInsert;
+        public const int DeleteCode = (int)Bll.CommonBll.Actions.AcDelete;
+
+        public enum Permissions
+        {
+            Add = (int)Bll.CommonBll.Actions.AcInsert,
+            Edit = (int)Bll.CommonBll.Actions.AcEdit,
+            Delete = (int)Bll.CommonBll.Actions.AcDelete
+        }
+
+        //------------------MessageBoxForm codes: picture 1 warning, 2 error, 3 information,
+        // 4 confirmation; buttons 1 OK, 2 Yes/No; answer 1 Yes, 2 No
+        /// <summary>Picture codes, except YesNo, which ChequeGroupForm passes as the buttons.</summary>
+        public static class MessageBoxType
+        {
+            public const int Error = 2;
+            public const int Information = 3;
+            public const int Question = 4;
+            public const int YesNo = 2;
+        }
+
+        public static class MessageBoxButtonList
+        {
+            public const int Ok = 1;
+            public const int YesNo = 2;
+        }
+
+        public enum MessageBoxTypeIcon
+        {
+            Question = 4
+        }
+
+        public enum MessageBoxResult
+        {
+            No = 2
+        }
+
+        public enum MessageBoxReturnedValue
+        {
+            No = 2
+        }
+
+        /// <summary>Codes of ChequeGroupDal.DeleteChequeGroupData (-2 is a used cheque).</summary>
+        public enum SaveResult
+        {
+            Successfully = 1,
+            ErrConnectDb = -1,
+            UnSuccessful = -3
+        }
+
+        /// <summary>The opening voucher of a financial year carries the initial cheques.</summary>
+        public enum VoucherType
+        {
+            Initialization = OpenFinancialYearVoucher
+        }
+
+        /// <summary>Flag of spChequeUpdatestatus (VoucherDal passes 2 when a cheque leaves).</summary>
+        public enum ChangeStatusOfChequeTypes
+        {
+            BackToNotPassedCheque = 1
+        }
+
+        /// <summary>Cheque direction: 1 received, 2 paid (ChequeForm's PayOrRecieve).</summary>
+        public enum ChequeType
+        {
+            ChequePayment = 2
+        }
+
+        public enum VerificationStatus
+        {
+            UnChecked = 0
+        }
+
+        public enum HelpSubject
+        {
+            ChequeGroup = HelpDefineChequeGroup
+        }
     }
 }

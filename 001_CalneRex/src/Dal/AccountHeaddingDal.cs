@@ -6,7 +6,6 @@ using System.Linq;
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
-using CalneRex.Resources;
 using CalneRex.Dal;
 
 

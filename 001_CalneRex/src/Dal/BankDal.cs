@@ -3,7 +3,7 @@ using System.Linq;
 using CalneRex.Common;
 using CalneRex.DataModel;
 using System.Data.Entity.Core.Objects;
-using static CalneRex.Dal.SecretariatDal;
+using CalneRex.Dal.SecretariatDal;
 
 namespace CalneRex.Dal
 {

@@ -1,12 +1,9 @@
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
-using CsvHelper;
-using FarsiLibrary.Utils;
 using RestSharp;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Export;
 using System;
 using System.Collections.Generic;
 using System.Data;

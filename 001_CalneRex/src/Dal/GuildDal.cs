@@ -5,7 +5,6 @@ using CalneRex.DataModel;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CalneRex.Model;
 
 namespace CalneRex.Dal
 {

@@ -1,7 +1,6 @@
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
-using Spire.Doc.Interface;
 using System;
 using System.Collections.Generic;
 using System.Data;

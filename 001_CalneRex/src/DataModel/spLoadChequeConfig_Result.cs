@@ -9,7 +9,7 @@ namespace CalneRex.DataModel
         /// leaves the printer to decide where it goes.
         /// </summary>
         public int ChequeConfigID { get; set; }
-        public string Name { get; set; }
+        public string name { get; set; }
         public Nullable<int> DateInNumberTop { get; set; }
         public Nullable<int> DateInNumberLeft { get; set; }
         public Nullable<int> DateInStringTop { get; set; }

@@ -33,8 +33,8 @@ namespace CalneRex.Excell
                 now = now.Replace("/", "").Replace(":", "").Replace(" ", "");
                 //رفع مشکل اینکه نام فایل اکسل  اسم غیر مجاز داشت
                 excellName = excellName + now + ".xlsx";
-                // Starts Excel through COM by class id.
-                Application excel = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                // Starts Excel.
+                Application excel = new Application();
                 Workbook workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
                 Worksheet formOne = null;
                 Worksheet formTwo = null;

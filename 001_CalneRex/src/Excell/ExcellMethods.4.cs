@@ -6,15 +6,11 @@ using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 using System.Diagnostics;
-using Microsoft.Office.Core;
 using System.Collections.Generic;
 using Microsoft.Office.Interop.Excel;
 using CalneRex.Bll;
 using CalneRex.Common;
-using CalneRex.DbModel;
 using CalneRex.DataModel;
-using CalneRex.Common.Structures;
-using CalneRex.DataAccess.TaskSpec.PuTasks;
 
 namespace CalneRex.Excell
 {

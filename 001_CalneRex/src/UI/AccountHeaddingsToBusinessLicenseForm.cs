@@ -14,7 +14,7 @@ using Telerik.WinControls.UI.Data;
 
 namespace CalneRex.UI
 {
-    public partial class AccountHeaddingsToBusinessLicenseForm : Form
+    public partial class AccountHeaddingsToBusinessLicenseForm : System.Windows.Forms.Form
     {
         #region Fields
         private RadGroupBox radGroupBox1;

@@ -5,7 +5,6 @@ using Telerik.WinControls.UI;
 using Microsoft.VisualBasic.CompilerServices;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
-using DevComponents.DotNetBar.SuperGrid.Style;
 namespace CalneRex.UI
 {
     public class FinacialYear

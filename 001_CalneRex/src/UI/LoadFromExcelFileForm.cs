@@ -714,20 +714,14 @@ namespace CalneRex.UI
 
             //release com objects to fully kill excel process from running in the background
             GC.Collect();
-            // The collection and finalizer wait run before the explicit releases so that leftover
-            // interop wrappers are freed and Excel can exit.
             GC.WaitForPendingFinalizers();
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oRng);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oSheet);
 
             //close and release
             oWB.Close();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oWB);
 
             //quit and release
             oXL.Quit();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
 
             // This reads column 0 after the Excel objects are released, so the sheet must have at
             // least one column.

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using static CalneRex.Dal.SecretariatDal;
+using CalneRex.Dal.SecretariatDal;
 
 namespace CalneRex.Dal.Salary
 {

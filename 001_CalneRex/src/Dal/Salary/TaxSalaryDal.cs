@@ -1,6 +1,5 @@
 using CalneRex.Bll;
 using CalneRex.Dal;
-using CalneRex.Entity;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -8,7 +8,6 @@ namespace CalneRex.Dal.SecretariatDal
     using System.Data.SqlClient;
     using CalneRex.Bll;
     using CalneRex.Common;
-    using CalneRex.Dal.FundDal;
     using CalneRex.DataModel;
 
     /// <summary>

@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Telerik.WinControls;
 using System.Linq;

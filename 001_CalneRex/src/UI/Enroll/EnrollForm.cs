@@ -399,7 +399,7 @@ namespace CalneRex.UI.Enroll
 
         private int SaveEnrollItem(int id)
         {
-            EnrollItem enrollItem = new EnrollItem
+            Dal.EnrollItem enrollItem = new Dal.EnrollItem
             {
                 EnrolId = id,
                 RegDate = RegDateTimePicker.NullableValue.ToShortPersianDateString().ToGregorianDateTime(),

@@ -13,7 +13,6 @@ using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.UI.Cheque;
-using Stimulsoft.Report.Dialogs;
 using CalneRex.Calculator;
 using CalneRex.Report.ReportsForm;
 using Telerik.WinControls;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
-using FarsiLibrary.Win;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

@@ -1,0 +1,168 @@
+-- Functions of the financial database that the raw SQL in the program and the procedures call.
+-- Run after Tables.sql, before the Procedures/*.sql files.
+SET ANSI_NULLS ON;
+SET QUOTED_IDENTIFIER ON;
+GO
+
+-- Splits a separated list ('3,7,12') into rows; the column is ITEMS (SYS_Split_STR_Result).
+CREATE OR ALTER FUNCTION [dbo].[SYS_Split_STR] (@List nvarchar(max), @Separator nvarchar(10))
+RETURNS @Result TABLE (ITEMS nvarchar(max))
+AS
+BEGIN
+    DECLARE @Start int = 1, @End int, @Len int = LEN(@Separator + N'x') - 1;
+    IF @List IS NULL RETURN;
+    WHILE 1 = 1
+    BEGIN
+        SET @End = CHARINDEX(@Separator, @List, @Start);
+        IF @End = 0
+        BEGIN
+            IF LTRIM(RTRIM(SUBSTRING(@List, @Start, LEN(@List + N'x') - @Start))) <> N''
+                INSERT INTO @Result (ITEMS) VALUES (LTRIM(RTRIM(SUBSTRING(@List, @Start, LEN(@List + N'x') - @Start))));
+            BREAK;
+        END
+        IF LTRIM(RTRIM(SUBSTRING(@List, @Start, @End - @Start))) <> N''
+            INSERT INTO @Result (ITEMS) VALUES (LTRIM(RTRIM(SUBSTRING(@List, @Start, @End - @Start))));
+        SET @Start = @End + @Len;
+    END
+    RETURN;
+END
+GO
+
+-- Writes the Arabic Yeh and Kaf (and Alef Maksura) as the Persian letters, so text typed with
+-- either keyboard compares equal.
+CREATE OR ALTER FUNCTION [dbo].[fnCorrectYeKe] (@Text nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+    RETURN REPLACE(REPLACE(REPLACE(@Text, NCHAR(1610), NCHAR(1740)), NCHAR(1609), NCHAR(1740)), NCHAR(1603), NCHAR(1705));
+END
+GO
+
+-- A Gregorian date as a Persian (solar hijri) date 'yyyy/MM/dd', the form the program compares
+-- and shows. Arithmetic of the 33-year cycle; NULL gives NULL.
+CREATE OR ALTER FUNCTION [dbo].[UPD_Gregorian_To_Persian] (@Date date)
+RETURNS nvarchar(10)
+AS
+BEGIN
+    IF @Date IS NULL RETURN NULL;
+    DECLARE @gy int = YEAR(@Date), @gm int = MONTH(@Date), @gd int = DAY(@Date);
+    DECLARE @gy2 int = CASE WHEN @gm > 2 THEN @gy + 1 ELSE @gy END;
+    DECLARE @days int = 355666 + 365 * @gy + (@gy2 + 3) / 4 - (@gy2 + 99) / 100 + (@gy2 + 399) / 400 + @gd
+        + CASE @gm WHEN 1 THEN 0 WHEN 2 THEN 31 WHEN 3 THEN 59 WHEN 4 THEN 90 WHEN 5 THEN 120 WHEN 6 THEN 151
+                   WHEN 7 THEN 181 WHEN 8 THEN 212 WHEN 9 THEN 243 WHEN 10 THEN 273 WHEN 11 THEN 304 ELSE 334 END;
+    DECLARE @jy int = -1595 + 33 * (@days / 12053), @jm int, @jd int;
+    SET @days = @days % 12053;
+    SET @jy = @jy + 4 * (@days / 1461);
+    SET @days = @days % 1461;
+    IF @days > 365
+    BEGIN
+        SET @jy = @jy + (@days - 1) / 365;
+        SET @days = (@days - 1) % 365;
+    END
+    IF @days < 186
+    BEGIN
+        SET @jm = 1 + @days / 31;
+        SET @jd = 1 + @days % 31;
+    END
+    ELSE
+    BEGIN
+        SET @jm = 7 + (@days - 186) / 30;
+        SET @jd = 1 + (@days - 186) % 30;
+    END
+    RETURN CAST(@jy AS nvarchar(4)) + N'/' + RIGHT(N'0' + CAST(@jm AS nvarchar(2)), 2) + N'/' + RIGHT(N'0' + CAST(@jd AS nvarchar(2)), 2);
+END
+GO
+
+-- The same Persian date; the name the last-voucher query uses.
+CREATE OR ALTER FUNCTION [dbo].[UDF_GetShamsiDate] (@Date date)
+RETURNS nvarchar(10)
+AS
+BEGIN
+    RETURN [dbo].[UPD_Gregorian_To_Persian](@Date);
+END
+GO
+
+-- An amount with thousands separators ('1,250,000'), for printed texts.
+CREATE OR ALTER FUNCTION [dbo].[SYS_AttachCamma] (@Amount money)
+RETURNS nvarchar(50)
+AS
+BEGIN
+    RETURN REPLACE(CONVERT(nvarchar(50), @Amount, 1), N'.00', N'');
+END
+GO
+
+-- The id of the lookup of a type whose value is the given text (Yeh/Kaf written either way).
+CREATE OR ALTER FUNCTION [dbo].[fnLookupID] (@LookupType int, @LookupValue nvarchar(2000))
+RETURNS int
+AS
+BEGIN
+    RETURN (SELECT TOP (1) LookupID FROM dbo.[Lookup]
+            WHERE LookupType = @LookupType AND ISNULL(IsDeleted, 0) = 0
+              AND [dbo].[fnCorrectYeKe](LookupValue) = [dbo].[fnCorrectYeKe](@LookupValue)
+            ORDER BY LookupID);
+END
+GO
+
+-- The heading of a given level (1 group, 2 total, 3 certain, 4 details 1, 5 details 2) above an
+-- account, or the account itself when it is of that level: walks up ParentID.
+CREATE OR ALTER FUNCTION [dbo].[GetAccountHeadingOfType] (@AccountHeaddingsID int, @AccountHeaddingTypeID int)
+RETURNS TABLE
+AS
+RETURN
+(
+    WITH Up AS
+    (
+        SELECT AccountHeaddingsID, ParentID, AccountHeaddingTypeID, 0 AS Depth
+        FROM dbo.AccountHeaddings WHERE AccountHeaddingsID = @AccountHeaddingsID
+        UNION ALL
+        SELECT p.AccountHeaddingsID, p.ParentID, p.AccountHeaddingTypeID, u.Depth + 1
+        FROM dbo.AccountHeaddings p JOIN Up u ON p.AccountHeaddingsID = u.ParentID
+        WHERE u.AccountHeaddingTypeID > @AccountHeaddingTypeID AND u.Depth < 10
+    )
+    SELECT a.AccountHeaddingsID, a.Code, a.FullCode, a.Name, a.AccountHeaddingTypeID, a.TotalAccountType,
+           a.TotalAccountNature, a.ParentID, a.GuildID, a.IsActive, a.IsDeleted, a.IsReal
+    FROM Up JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = Up.AccountHeaddingsID
+    WHERE Up.AccountHeaddingTypeID = @AccountHeaddingTypeID
+);
+GO
+
+-- The total (level 2) heading of an account (GetTotalOfAccountHeading_Result).
+CREATE OR ALTER FUNCTION [dbo].[GetTotalOfAccountHeading] (@AccountHeaddingsID int)
+RETURNS TABLE
+AS
+RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 2));
+GO
+
+-- The certain (level 3) heading of an account (GetCertainOfAccountHeading_Result).
+CREATE OR ALTER FUNCTION [dbo].[GetCertainOfAccountHeading] (@AccountHeaddingsID int)
+RETURNS TABLE
+AS
+RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 3));
+GO
+
+-- The details 1 (level 4) heading of an account (GetDetailOfAccountHeading_Result).
+CREATE OR ALTER FUNCTION [dbo].[GetDetailOfAccountHeading] (@AccountHeaddingsID int)
+RETURNS TABLE
+AS
+RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 4));
+GO
+
+-- An account and every heading above it (its ParentID chain), so a posting to a details account
+-- counts for the certain, total and group headings over it.
+CREATE OR ALTER FUNCTION [dbo].[AccountHeadingAncestors] (@AccountHeaddingsID int)
+RETURNS TABLE
+AS
+RETURN
+(
+    WITH Up AS
+    (
+        SELECT AccountHeaddingsID, ParentID, 0 AS Depth
+        FROM dbo.AccountHeaddings WHERE AccountHeaddingsID = @AccountHeaddingsID
+        UNION ALL
+        SELECT p.AccountHeaddingsID, p.ParentID, u.Depth + 1
+        FROM dbo.AccountHeaddings p JOIN Up u ON p.AccountHeaddingsID = u.ParentID
+        WHERE u.Depth < 10
+    )
+    SELECT AccountHeaddingsID, Depth FROM Up
+);
+GO

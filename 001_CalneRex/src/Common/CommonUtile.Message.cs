@@ -1,0 +1,187 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CalneRex.Bll;
+using CalneRex.UI;
+using Telerik.WinControls;
+
+namespace CalneRex.Common
+{
+    /// <summary>
+    /// Messages: the program's own MessageBoxForm and balloons next to controls.
+    /// </summary>
+    public static partial class CommonUtile
+    {
+        #region Codes read as CommonUtile.X (first position: picture, second: buttons)
+
+        public enum Buttons
+        {
+            OkOnly = CommonBll.MsgType.MtError,
+            YesNo = CommonBll.MsgType.MtConfirmation
+        }
+
+        public enum Icons
+        {
+            Stop = CommonBll.MsgBtnType.MbtOk,
+            Question = CommonBll.MsgBtnType.MbtYesNo
+        }
+
+        public enum MessageBoxButtons
+        {
+            Ok = CommonBll.MsgType.MtError,
+            YesNo = CommonBll.MsgType.MtConfirmation
+        }
+
+        public enum MessageBoxDefaultButtons
+        {
+            Button1 = CommonBll.MsgBtnType.MbtOk,
+            Button2 = CommonBll.MsgBtnType.MbtYesNo
+        }
+
+        public enum MessageIcon
+        {
+            Question = CommonBll.MsgBtnType.MbtYesNo
+        }
+
+        /// <summary>Answers: 2 is the No button.</summary>
+        public enum MessageresultIcon
+        {
+            No = 2
+        }
+
+        public enum Result
+        {
+            No = 2
+        }
+
+        #endregion
+
+        #region Message box
+
+        /// <summary>
+        /// Shows MessageBoxForm and returns its DialogResult as a number: 1 Yes, 2 No (or the
+        /// window closed), 3 Cancel. msgType picks the picture (CommonBll.MsgType: 1 warning,
+        /// 2 error, 3 information, 4 confirmation), msgBtnType the buttons (CommonBll.MsgBtnType:
+        /// 1 OK, 2 Yes/No, 3 Yes/No/Cancel).
+        /// </summary>
+        public static int ShowMessageBox(int msgType, int msgBtnType, string inputMessage, string captionMessage, bool isLongMessage = false)
+        {
+            using (var form = new MessageBoxForm(msgType, msgBtnType, inputMessage, captionMessage, isLongMessage))
+            {
+                return (int)form.ShowDialog();
+            }
+        }
+
+        /// <summary>The same with the picture named by a MessageType.</summary>
+        public static int ShowMessageBox(MessageType messageType, int msgBtnType, string inputMessage, string captionMessage, bool isLongMessage = false)
+        {
+            return ShowMessageBox((int)messageType, msgBtnType, inputMessage, captionMessage, isLongMessage);
+        }
+
+        /// <summary>The same with the picture named by a Windows Forms icon.</summary>
+        public static int ShowMessageBox(System.Windows.Forms.MessageBoxIcon icon, int msgBtnType, string inputMessage, string captionMessage)
+        {
+            return ShowMessageBox(PictureOf(icon), msgBtnType, inputMessage, captionMessage);
+        }
+
+        /// <summary>
+        /// Windows Forms form of the call: buttons and icon as System.Windows.Forms names, and the
+        /// answer as MessageBox.Show gives it (Yes/No for a Yes/No box).
+        /// </summary>
+        public static DialogResult ShowMessageBox(System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon, string inputMessage, string captionMessage)
+        {
+            bool yesNo = buttons == System.Windows.Forms.MessageBoxButtons.YesNo || buttons == System.Windows.Forms.MessageBoxButtons.YesNoCancel;
+            int buttonCode = buttons == System.Windows.Forms.MessageBoxButtons.YesNoCancel ? (int)CommonBll.MsgBtnType.MbtYesNoCancel
+                : buttons == System.Windows.Forms.MessageBoxButtons.OK ? (int)CommonBll.MsgBtnType.MbtOk
+                : (int)CommonBll.MsgBtnType.MbtYesNo;
+            switch ((DialogResult)ShowMessageBox(PictureOf(icon), buttonCode, inputMessage, captionMessage))
+            {
+                case DialogResult.OK:
+                    return yesNo ? DialogResult.Yes : DialogResult.OK;
+                case DialogResult.Abort:
+                    return DialogResult.Cancel;
+                case DialogResult.None:
+                    return DialogResult.OK;
+                default:
+                    return yesNo ? DialogResult.No : DialogResult.Cancel;
+            }
+        }
+
+        /// <summary>
+        /// Buttons code first and a Telerik icon second; the form's DialogResult comes back as it
+        /// is (No is Cancel).
+        /// </summary>
+        public static DialogResult ShowMessageBox(int msgBtnType, RadMessageIcon icon, string inputMessage, string captionMessage, bool isLongMessage)
+        {
+            int picture = icon == RadMessageIcon.Question ? (int)CommonBll.MsgType.MtConfirmation : (int)CommonBll.MsgType.MtInformation;
+            return (DialogResult)ShowMessageBox(picture, msgBtnType, inputMessage, captionMessage, isLongMessage);
+        }
+
+        private static int PictureOf(System.Windows.Forms.MessageBoxIcon icon)
+        {
+            switch (icon)
+            {
+                case System.Windows.Forms.MessageBoxIcon.Error:
+                    return (int)CommonBll.MsgType.MtError;
+                case System.Windows.Forms.MessageBoxIcon.Warning:
+                    return (int)CommonBll.MsgType.MtWarning;
+                case System.Windows.Forms.MessageBoxIcon.Question:
+                    return (int)CommonBll.MsgType.MtConfirmation;
+                default:
+                    return (int)CommonBll.MsgType.MtInformation;
+            }
+        }
+
+        #endregion
+
+        #region Balloons
+
+        /// <summary>How long a balloon stays, in milliseconds.</summary>
+        private const int BallonDuration = 3000;
+
+        private static ToolTip ballon;
+
+        /// <summary>
+        /// Shows the message in a balloon pointing at the middle of the control's lower edge. The
+        /// icon also picks the title (error, warning, or attention for the rest). A new balloon
+        /// replaces the one still showing.
+        /// </summary>
+        public static void ShowBallon(this Control control, string message, ToolTipIcon icon = ToolTipIcon.Info)
+        {
+            if (control == null || control.IsDisposed) return;
+            ToolTip tip = NewBallon(icon);
+            tip.Show(message ?? "", control, control.Width / 2, control.Height, BallonDuration);
+        }
+
+        /// <summary>
+        /// Shows the balloon at a point on the screen (a control's PointToScreen), over the active
+        /// form.
+        /// </summary>
+        public static void ShowBallon(Point screenPoint, string message, ToolTipIcon icon)
+        {
+            Form form = Form.ActiveForm;
+            if (form == null || form.IsDisposed) return;
+            ToolTip tip = NewBallon(icon);
+            Point point = form.PointToClient(screenPoint);
+            tip.Show(message ?? "", form, point.X, point.Y, BallonDuration);
+        }
+
+        private static ToolTip NewBallon(ToolTipIcon icon)
+        {
+            if (ballon != null)
+                ballon.Dispose();
+            ballon = new ToolTip
+            {
+                IsBalloon = true,
+                UseFading = true,
+                ToolTipIcon = icon,
+                ToolTipTitle = icon == ToolTipIcon.Error ? CommonBll.Error
+                    : icon == ToolTipIcon.Warning ? CommonBll.Warning
+                    : CommonBll.Attention
+            };
+            return ballon;
+        }
+
+        #endregion
+    }
+}
