@@ -69,6 +69,14 @@ namespace Spire.Doc.Documents
             SetRunText(t, text ?? "");
         }
 
+        /// <summary>Appends the image held in the bytes of an image file (PNG, JPEG, BMP, GIF...), as AppendPicture(Image).</summary>
+        public DocPicture AppendPicture(byte[] imageBytes)
+        {
+            using (var stream = new System.IO.MemoryStream(imageBytes))
+            using (var image = Image.FromStream(stream))
+                return AppendPicture(image);
+        }
+
         /// <summary>Appends the image inline, at its own size (pixels at its resolution, in points).</summary>
         public DocPicture AppendPicture(Image image)
         {

@@ -1,5 +1,5 @@
 // Part of the Stimulsoft Reports.Net stand-in: the plain window that Show and Print open. It lists,
-// page by page, the template path, the variables, the registered data (row by row) and the
+// page by page, the template path and margins, the variables, the registered data (row by row) and the
 // component positions the report was given.
 using System;
 using System.Collections;
@@ -56,7 +56,9 @@ namespace Stimulsoft.Report
                 Dock = DockStyle.Top,
                 Height = 24,
                 Text = "Template: " + (string.IsNullOrEmpty(page.TemplatePath) ? "(none loaded)" : page.TemplatePath +
-                       (page.TemplateExists ? "" : "  (file not found)"))
+                       (page.TemplateExists ? "" : "  (file not found)")) +
+                       "    Margins (left, right, top, bottom): " + string.Join(", ",
+                           new[] { page.Margins.Left, page.Margins.Right, page.Margins.Top, page.Margins.Bottom }.Select(m => Display(m)))
             };
             panel.Controls.Add(sections);
             panel.Controls.Add(template);

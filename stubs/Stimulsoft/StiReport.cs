@@ -30,6 +30,7 @@ namespace Stimulsoft.Report
         public StiReport()
         {
             Dictionary = new StiDictionary();
+            Pages = new StiPagesCollection { new StiPage(this) };
             RenderedPages = new StiPagesCollection();
             PrinterSettings = new StiPrinterSettings();
         }
@@ -65,6 +66,9 @@ namespace Stimulsoft.Report
             get { return _components.Values; }
         }
 
+        /// <summary>Pages of the template: the stand-in does not read templates, so one page, whose margins the code may set.</summary>
+        public StiPagesCollection Pages { get; private set; }
+
         public bool NeedsCompiling { get; set; } = true;
         public bool IsRendered { get; set; }
         public StiPagesCollection RenderedPages { get; private set; }
@@ -80,7 +84,7 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>
-        /// Takes the template at path as the report's layout: the variables, components and
+        /// Takes the template at path as the report's layout: the variables, components, pages and
         /// rendered pages of an earlier template are dropped; registered business objects stay.
         /// The file itself is not read (nor required): the preview window says whether it exists.
         /// </summary>
@@ -88,6 +92,8 @@ namespace Stimulsoft.Report
         {
             ReportFile = path;
             Dictionary = new StiDictionary();
+            Pages.Clear();
+            Pages.Add(new StiPage(this));
             _components.Clear();
             RenderedPages.Clear();
             IsRendered = false;
@@ -120,11 +126,15 @@ namespace Stimulsoft.Report
             NeedsCompiling = false;
         }
 
-        /// <summary>Renders one page holding what the report has now: template path, data, variables and components.</summary>
+        /// <summary>
+        /// Renders one page per template page, each holding what the report has now: template path,
+        /// margins, data, variables and components.
+        /// </summary>
         public void Render()
         {
             RenderedPages.Clear();
-            RenderedPages.Add(new StiPage(this));
+            foreach (var page in Pages)
+                RenderedPages.Add(StiPage.Rendered(this, page));
             IsRendered = true;
         }
 

@@ -100,9 +100,7 @@ namespace CalneRex.Bll
                 {
                     if (existNatId.IsDeleted != null && (bool)existNatId.IsDeleted)
                     {
-                        // The arguments here come in a different order from the call in AddPerson
-                        // (names before national code and gender).
-                        new PersonDal().UpdateDeletedPerson(personId, firstName, lastName, nationalCode, gender, mobilePhoneNumber, description, keeper, employee, personBankAccount);
+                        new PersonDal().UpdateDeletedPerson(personId, nationalCode, gender, firstName, lastName, mobilePhoneNumber, description, keeper, employee, personBankAccount);
                         return 1;
                     }
                     return -2;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity.Core.Objects;
-using CalneRex.Entity;
 
 
 namespace CalneRex.Common

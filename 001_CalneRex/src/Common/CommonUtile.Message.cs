@@ -16,31 +16,31 @@ namespace CalneRex.Common
 
         public enum Buttons
         {
-            OkOnly = CommonBll.MsgType.MtError,
-            YesNo = CommonBll.MsgType.MtConfirmation
+            OkOnly = (int)CommonBll.MsgType.MtError,
+            YesNo = (int)CommonBll.MsgType.MtConfirmation
         }
 
         public enum Icons
         {
-            Stop = CommonBll.MsgBtnType.MbtOk,
-            Question = CommonBll.MsgBtnType.MbtYesNo
+            Stop = (int)CommonBll.MsgBtnType.MbtOk,
+            Question = (int)CommonBll.MsgBtnType.MbtYesNo
         }
 
         public enum MessageBoxButtons
         {
-            Ok = CommonBll.MsgType.MtError,
-            YesNo = CommonBll.MsgType.MtConfirmation
+            Ok = (int)CommonBll.MsgType.MtError,
+            YesNo = (int)CommonBll.MsgType.MtConfirmation
         }
 
         public enum MessageBoxDefaultButtons
         {
-            Button1 = CommonBll.MsgBtnType.MbtOk,
-            Button2 = CommonBll.MsgBtnType.MbtYesNo
+            Button1 = (int)CommonBll.MsgBtnType.MbtOk,
+            Button2 = (int)CommonBll.MsgBtnType.MbtYesNo
         }
 
         public enum MessageIcon
         {
-            Question = CommonBll.MsgBtnType.MbtYesNo
+            Question = (int)CommonBll.MsgBtnType.MbtYesNo
         }
 
         /// <summary>Answers: 2 is the No button.</summary>
@@ -91,10 +91,7 @@ namespace CalneRex.Common
         public static DialogResult ShowMessageBox(System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon, string inputMessage, string captionMessage)
         {
             bool yesNo = buttons == System.Windows.Forms.MessageBoxButtons.YesNo || buttons == System.Windows.Forms.MessageBoxButtons.YesNoCancel;
-            int buttonCode = buttons == System.Windows.Forms.MessageBoxButtons.YesNoCancel ? (int)CommonBll.MsgBtnType.MbtYesNoCancel
-                : buttons == System.Windows.Forms.MessageBoxButtons.OK ? (int)CommonBll.MsgBtnType.MbtOk
-                : (int)CommonBll.MsgBtnType.MbtYesNo;
-            switch ((DialogResult)ShowMessageBox(PictureOf(icon), buttonCode, inputMessage, captionMessage))
+            switch ((DialogResult)ShowMessageBox(PictureOf(icon), ButtonsCodeOf(buttons), inputMessage, captionMessage))
             {
                 case DialogResult.OK:
                     return yesNo ? DialogResult.Yes : DialogResult.OK;
@@ -108,13 +105,26 @@ namespace CalneRex.Common
         }
 
         /// <summary>
-        /// Buttons code first and a Telerik icon second; the form's DialogResult comes back as it
-        /// is (No is Cancel).
+        /// Windows Forms buttons first and a Telerik icon second; the form's own DialogResult comes
+        /// back as it is (Yes is OK, No is Cancel).
         /// </summary>
-        public static DialogResult ShowMessageBox(int msgBtnType, RadMessageIcon icon, string inputMessage, string captionMessage, bool isLongMessage)
+        public static DialogResult ShowMessageBox(System.Windows.Forms.MessageBoxButtons buttons, RadMessageIcon icon, string inputMessage, string captionMessage, bool isLongMessage)
         {
             int picture = icon == RadMessageIcon.Question ? (int)CommonBll.MsgType.MtConfirmation : (int)CommonBll.MsgType.MtInformation;
-            return (DialogResult)ShowMessageBox(picture, msgBtnType, inputMessage, captionMessage, isLongMessage);
+            return (DialogResult)ShowMessageBox(picture, ButtonsCodeOf(buttons), inputMessage, captionMessage, isLongMessage);
+        }
+
+        private static int ButtonsCodeOf(System.Windows.Forms.MessageBoxButtons buttons)
+        {
+            switch (buttons)
+            {
+                case System.Windows.Forms.MessageBoxButtons.OK:
+                    return (int)CommonBll.MsgBtnType.MbtOk;
+                case System.Windows.Forms.MessageBoxButtons.YesNoCancel:
+                    return (int)CommonBll.MsgBtnType.MbtYesNoCancel;
+                default:
+                    return (int)CommonBll.MsgBtnType.MbtYesNo;
+            }
         }
 
         private static int PictureOf(System.Windows.Forms.MessageBoxIcon icon)

@@ -18,10 +18,10 @@ namespace CalneRex
     }
 
     /// <summary>
-    /// Button codes. Declared in namespace CalneRex for Program.cs (Ok, YesNo); every file under
-    /// CalneRex therefore reads these rather than System.Windows.Forms.MessageBoxButtons:
-    /// WelnotixProduct.cs (OK), ServerNameForm (OKCancel) and BankAccountForm (YesNo).
-    /// OKCancel is the Yes/No pair, whose buttons answer DialogResult.OK and Cancel.
+    /// Button codes. Declared in namespace CalneRex for Program.cs (Ok, YesNo); files under
+    /// CalneRex whose usings sit outside their namespace therefore read these rather than
+    /// System.Windows.Forms.MessageBoxButtons: WelnotixProduct.cs (OK) and ServerNameForm
+    /// (OKCancel). OKCancel is the Yes/No pair, whose buttons answer DialogResult.OK and Cancel.
     /// </summary>
     public static class MessageBoxButtons
     {

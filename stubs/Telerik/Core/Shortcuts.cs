@@ -102,7 +102,9 @@ namespace Telerik.WinControls
             if (m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN) return false;
             Keys key = (Keys)(m.WParam.ToInt64() & 0xFFFF);
             if (key == Keys.ControlKey || key == Keys.ShiftKey || key == Keys.Menu) return false;
-            Form form = Form.ActiveForm;
+            // the form that holds the focused control (the active form when no control is found)
+            Control focused = Control.FromChildHandle(m.HWnd);
+            Form form = focused?.FindForm() ?? Form.ActiveForm;
             if (form == null) return false;
             Keys modifiers = Control.ModifierKeys;
             IShortcutTarget target = Find(form, key, modifiers);

@@ -657,8 +657,8 @@ namespace Telerik.WinControls.UI
         public GridAggregateFunction Aggregate { get; set; }
         public string AggregateExpression { get; set; }
 
-        /// <summary>The aggregate over the grid's shown data rows.</summary>
-        public object Evaluate(RadGridView grid) => Evaluate(grid?.ShownDataRows());
+        /// <summary>The aggregate over the shown data rows of the template's grid.</summary>
+        public object Evaluate(GridViewTemplate template) => Evaluate(template?.Owner?.ShownDataRows());
 
         internal object Evaluate(IEnumerable<GridViewRowInfo> rows)
         {
@@ -700,8 +700,8 @@ namespace Telerik.WinControls.UI
         public GridViewSummaryRowItem() { }
         public GridViewSummaryRowItem(GridViewSummaryItem[] items) : base(items) { }
 
-        /// <summary>The summary item of the column with that name (null if none).</summary>
-        public GridViewSummaryItem this[string name] => this.FirstOrDefault(i => i.Name == name);
+        /// <summary>The summary items of the column with that name.</summary>
+        public GridViewSummaryItem[] this[string name] => this.Where(i => i.Name == name).ToArray();
     }
 
     public class GridViewSummaryRowItemCollection : Collection<GridViewSummaryRowItem>
@@ -820,6 +820,9 @@ namespace Telerik.WinControls.UI
         public ScrollState VerticalScrollState { get; set; }
         public GridViewBottomPinnedRowsMode BottomPinnedRowsMode { get; set; }
         public GridViewClipboardPasteMode ClipboardPasteMode { get; set; }
+
+        /// <summary>Shows the rows again (sorting, filtering, groups, totals and formatting are recomputed).</summary>
+        public void Refresh() => Owner?.RefreshView();
 
         void ISupportInitialize.BeginInit() => Owner?.BeginColumnUpdate();
         void ISupportInitialize.EndInit() => Owner?.EndColumnUpdate();

@@ -13,6 +13,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
+using Telerik.WinControls.UI.Localization;
 
 namespace Telerik.WinControls.UI
 {
@@ -49,6 +50,8 @@ namespace Telerik.WinControls.UI
         private readonly HashSet<string> expandedGroups = new HashSet<string>();
         private readonly Dictionary<DisplayRow, RowStyle> rowStyles = new Dictionary<DisplayRow, RowStyle>();
         private List<DisplayRow> display = new List<DisplayRow>();
+        private List<DisplayRow> summaries = new List<DisplayRow>();
+        private readonly SummaryFooter footer;
         private object dataSource;
         private IList boundList;
         private IBindingList notifyingList;
@@ -69,7 +72,9 @@ namespace Telerik.WinControls.UI
             tableElement = new GridTableElement(this);
             tree = new ControlTree(this, tableElement);
             dgv = new GridHost(this) { Dock = DockStyle.Fill };
+            footer = new SummaryFooter(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(dgv);
+            Controls.Add(footer);
             GridNavigator = new Navigator(this);
             HookDataGridView();
             ApplyTemplateSettings();
@@ -317,7 +322,9 @@ namespace Telerik.WinControls.UI
             if (rebuildingRows) return;
             InvalidateRow(row);
             for (int i = 0; i < display.Count; i++)
-                if (display[i].Kind == RowKind.Summary || display[i].Kind == RowKind.Group) { UpdateSummaryTexts(display[i]); SafeInvalidateRow(i); }
+                if (display[i].Kind == RowKind.Group) { UpdateSummaryTexts(display[i]); SafeInvalidateRow(i); }
+            foreach (var d in summaries) UpdateSummaryTexts(d);
+            footer.Invalidate();
         }
 
         internal void OnRowSelectionChanged(GridViewRowInfo row)
@@ -605,6 +612,8 @@ namespace Telerik.WinControls.UI
                 bool fill = template.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill;
                 dgv.AutoSizeColumnsMode = fill ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 var ordered = Columns.Where(c => c.IsVisible).OrderBy(c => c.IsPinned && c.PinPosition == PinnedColumnPosition.Left ? 0 : 1).ToList();
+                bool mirror = Mirrored;
+                if (mirror) ordered.Reverse();
                 var created = new List<DataGridViewColumn>();
                 foreach (GridViewDataColumn c in ordered)
                 {
@@ -625,11 +634,11 @@ namespace Telerik.WinControls.UI
                     col.ReadOnly = c.ReadOnly;
                     col.Resizable = c.AllowResize ? DataGridViewTriState.True : DataGridViewTriState.False;
                     col.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    col.DefaultCellStyle.Alignment = Align(c.TextAlignment);
+                    col.DefaultCellStyle.Alignment = Align(mirror ? Mirror(c.TextAlignment) : c.TextAlignment);
                     col.DefaultCellStyle.WrapMode = c.WrapText ? DataGridViewTriState.True : DataGridViewTriState.False;
-                    col.HeaderCell.Style.Alignment = Align(c.HeaderTextAlignment);
+                    col.HeaderCell.Style.Alignment = Align(mirror ? Mirror(c.HeaderTextAlignment) : c.HeaderTextAlignment);
                     col.HeaderCell.Style.WrapMode = DataGridViewTriState.True;
-                    if (c.IsPinned && c.PinPosition == PinnedColumnPosition.Left) col.Frozen = true;
+                    if (c.IsPinned && c.PinPosition == PinnedColumnPosition.Left && !mirror) col.Frozen = true;
                     created.Add(col);
                 }
                 dgv.Columns.AddRange(created.ToArray());
@@ -643,19 +652,48 @@ namespace Telerik.WinControls.UI
         /// <summary>Header cells go through ViewCellFormatting (header font, text).</summary>
         private void FormatHeaders()
         {
-            if (ViewCellFormatting == null && CellFormatting == null) return;
+            if (ViewCellFormatting == null) return;
             foreach (DataGridViewColumn col in dgv.Columns)
             {
                 var header = new GridHeaderCellElement();
                 header.Reset(this, null, (GridViewColumn)col.Tag, col.HeaderText, col.HeaderText);
                 var args = new CellFormattingEventArgs(header);
-                ViewCellFormatting?.Invoke(this, args);
-                CellFormatting?.Invoke(this, args);
+                ViewCellFormatting(this, args);
                 if (header.Font != null) col.HeaderCell.Style.Font = header.Font;
                 if (!header.ForeColor.IsEmpty) col.HeaderCell.Style.ForeColor = header.ForeColor;
                 if (header.HasValue("BackColor") && !header.BackColor.IsEmpty) col.HeaderCell.Style.BackColor = header.BackColor;
                 if (header.Text != col.HeaderText && header.Text.Length > 0) col.HeaderText = header.Text;
             }
+        }
+
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Mono's DataGridView does not lay out right to left; a right-to-left grid then shows its
+        /// columns in reverse order so the first column stands on the right, as in the original.
+        /// </summary>
+        private bool Mirrored => OnMono && RightToLeft == RightToLeft.Yes;
+
+        private static ContentAlignment Mirror(ContentAlignment a)
+        {
+            switch (a)
+            {
+                case ContentAlignment.TopLeft: return ContentAlignment.TopRight;
+                case ContentAlignment.TopRight: return ContentAlignment.TopLeft;
+                case ContentAlignment.MiddleLeft: return ContentAlignment.MiddleRight;
+                case ContentAlignment.MiddleRight: return ContentAlignment.MiddleLeft;
+                case ContentAlignment.BottomLeft: return ContentAlignment.BottomRight;
+                case ContentAlignment.BottomRight: return ContentAlignment.BottomLeft;
+                default: return a;
+            }
+        }
+
+        /// <summary>DataGridView column indexes in the grid's column order.</summary>
+        private List<int> LogicalColumns()
+        {
+            var list = dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Index).ToList();
+            if (Mirrored) list.Reverse();
+            return list;
         }
 
         private static DataGridViewContentAlignment Align(ContentAlignment a)
@@ -722,14 +760,14 @@ namespace Telerik.WinControls.UI
             if (groups.Count > 0) AddGroups(result, list, groups, 0, "");
             else result.AddRange(list.Select(r => new DisplayRow { Kind = RowKind.Data, Row = r }));
             if (newRow && template.AddNewRowPosition == SystemRowPosition.Bottom) result.Add(new DisplayRow { Kind = RowKind.New, Row = template.NewRow });
-            foreach (var s in template.SummaryRowInfos)
-            {
-                var d = new DisplayRow { Kind = RowKind.Summary, Summary = s, Row = s };
-                result.Add(d);
-            }
             display = result;
+            summaries = template.SummaryRowInfos.Select(x => new DisplayRow { Kind = RowKind.Summary, Summary = x, Row = x }).ToList();
             rowStyles.Clear();
-            foreach (var d in display) if (d.Kind == RowKind.Summary || d.Kind == RowKind.Group) UpdateSummaryTexts(d);
+            foreach (var d in display) if (d.Kind == RowKind.Group) UpdateSummaryTexts(d);
+            foreach (var d in summaries) UpdateSummaryTexts(d);
+            footer.Height = summaries.Count * Math.Max(dgv.RowTemplate.Height, Font.Height + 8) + 2;
+            footer.Visible = summaries.Count > 0;
+            footer.Invalidate();
 
             bool wasSyncing = syncing;
             syncing = true;
@@ -871,10 +909,11 @@ namespace Telerik.WinControls.UI
             SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>The DataGridView index of the grid's first shown column.</summary>
         private int FirstVisibleDgvColumn()
         {
-            foreach (DataGridViewColumn c in dgv.Columns) if (c.Visible) return c.Index;
-            return -1;
+            var list = LogicalColumns();
+            return list.Count > 0 ? list[0] : -1;
         }
 
         private void SyncCurrentCellToView()
@@ -924,6 +963,10 @@ namespace Telerik.WinControls.UI
             dgv.RowHeadersWidth = 24;
             dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dgv.ShowCellToolTips = false;
+            dgv.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dgv.Scroll += (s, e) => footer.Invalidate();
+            dgv.ColumnWidthChanged += (s, e) => footer.Invalidate();
+            dgv.Resize += (s, e) => footer.Invalidate();
 
             dgv.CellValueNeeded += OnCellValueNeeded;
             dgv.CellValuePushed += OnCellValuePushed;
@@ -1130,7 +1173,7 @@ namespace Telerik.WinControls.UI
             bool fill = !cell.HasValue("DrawFill") || cell.DrawFill;
             Color back = fill && cell.HasValue("BackColor") ? cell.BackColor : cellRule != null && !cellRule.CellBackColor.IsEmpty ? cellRule.CellBackColor : rowStyle.Back;
             if (!back.IsEmpty && back.A > 0) e.CellStyle.BackColor = back;
-            if (cell.HasValue("TextAlignment")) e.CellStyle.Alignment = Align(cell.TextAlignment);
+            if (cell.HasValue("TextAlignment")) e.CellStyle.Alignment = Align(Mirrored ? Mirror(cell.TextAlignment) : cell.TextAlignment);
         }
 
         private int lastStyleGeneration = -1;
@@ -1258,7 +1301,7 @@ namespace Telerik.WinControls.UI
             bool header = hit.Type == DataGridViewHitTestType.ColumnHeader;
             if (header && !template.AllowColumnHeaderContextMenu || !header && hit.Type != DataGridViewHitTestType.Cell) return;
             if (!header && !template.AllowCellContextMenu) return;
-            RadDropDownMenu menu = BuildContextMenu(header ? ColumnAt(hit.ColumnIndex) : currentColumn, header);
+            RadDropDownMenu menu = BuildContextMenu(header ? ColumnAt(hit.ColumnIndex) : currentColumn as GridViewDataColumn, header);
             var args = new ContextMenuOpeningEventArgs(header ? (object)ColumnAt(hit.ColumnIndex) : CurrentCell, menu);
             ContextMenuOpening?.Invoke(this, args);
             if (args.Cancel || args.ContextMenu == null || args.ContextMenu.Items.Count == 0) return;
@@ -1311,7 +1354,7 @@ namespace Telerik.WinControls.UI
                 ? FormatDisplay(currentRow.GetValue(currentColumn), currentColumn as GridViewDataColumn)
                 : string.Join("\t", Columns.Where(c => c.IsVisible).Select(c => FormatDisplay(currentRow.GetValue(c), c)));
             try { Clipboard.SetText(text.Length == 0 ? " " : text); }
-            catch (Exception ex) when (ex is ExternalException || ex is ThreadStateException) { }
+            catch (Exception ex) when (ex is System.Runtime.InteropServices.ExternalException || ex is System.Threading.ThreadStateException) { }
         }
 
         private void OnDgvCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
@@ -1457,11 +1500,12 @@ namespace Telerik.WinControls.UI
             if (index >= 0 && col >= 0) dgv.CurrentCell = dgv[col, index];
         }
 
+        /// <summary>The DataGridView index of the column after this one in the grid's order (-1 at the end).</summary>
         private int NextColumn(int col)
         {
-            for (int i = col + 1; i < dgv.Columns.Count; i++)
-                if (dgv.Columns[i].Visible) return i;
-            return -1;
+            var list = LogicalColumns();
+            int i = list.IndexOf(col);
+            return i >= 0 && i + 1 < list.Count ? list[i + 1] : -1;
         }
 
         private int NextNavigableRow(int from, int step)
@@ -1480,6 +1524,7 @@ namespace Telerik.WinControls.UI
         protected override void OnRightToLeftChanged(EventArgs e)
         {
             base.OnRightToLeftChanged(e);
+            if (OnMono) OnColumnsChanged();
             dgv.Invalidate();
         }
 
@@ -1525,6 +1570,47 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>The summary rows, pinned under the rows and aligned with the columns.</summary>
+        private sealed class SummaryFooter : Control
+        {
+            private readonly RadGridView grid;
+            public SummaryFooter(RadGridView grid)
+            {
+                this.grid = grid;
+                SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+                BackColor = SystemColors.ControlLight;
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                var dgv = grid.dgv;
+                int rowHeight = grid.summaries.Count == 0 ? Height : (Height - 2) / grid.summaries.Count;
+                using (var bold = new Font(dgv.Font, FontStyle.Bold))
+                {
+                    for (int r = 0; r < grid.summaries.Count; r++)
+                    {
+                        var texts = grid.summaries[r].SummaryTexts;
+                        int top = 1 + r * rowHeight;
+                        e.Graphics.DrawLine(SystemPens.ControlDark, 0, top - 1, Width, top - 1);
+                        if (texts == null) continue;
+                        foreach (DataGridViewColumn col in dgv.Columns)
+                        {
+                            if (!col.Visible || !(col.Tag is GridViewColumn c) || !texts.TryGetValue(c.Name, out var text)) continue;
+                            Rectangle cell = dgv.GetColumnDisplayRectangle(col.Index, false);
+                            if (cell.Width <= 0) continue;
+                            var bounds = new Rectangle(cell.Left + 2, top, cell.Width - 4, rowHeight);
+                            TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+                            var align = col.DefaultCellStyle.Alignment;
+                            if (align == DataGridViewContentAlignment.MiddleCenter || align == DataGridViewContentAlignment.TopCenter || align == DataGridViewContentAlignment.BottomCenter) flags |= TextFormatFlags.HorizontalCenter;
+                            else if (align == DataGridViewContentAlignment.MiddleRight || align == DataGridViewContentAlignment.TopRight || align == DataGridViewContentAlignment.BottomRight) flags |= TextFormatFlags.Right;
+                            TextRenderer.DrawText(e.Graphics, text, bold, bounds, SystemColors.ControlText, flags);
+                        }
+                    }
+                }
+            }
+        }
+
         /// <summary>Moves the current row and column in shown order.</summary>
         private sealed class Navigator : IGridNavigator
         {
@@ -1532,7 +1618,7 @@ namespace Telerik.WinControls.UI
             public Navigator(RadGridView grid) { this.grid = grid; }
 
             private List<GridViewRowInfo> RowsInView => grid.display.Where(d => d.Kind == RowKind.Data || d.Kind == RowKind.New).Select(d => d.Row).ToList();
-            private List<GridViewDataColumn> ColumnsInView => grid.dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => (GridViewDataColumn)c.Tag).ToList();
+            private List<GridViewDataColumn> ColumnsInView => grid.LogicalColumns().Select(i => (GridViewDataColumn)grid.dgv.Columns[i].Tag).ToList();
 
             private bool GoRow(GridViewRowInfo row)
             {

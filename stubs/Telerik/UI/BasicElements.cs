@@ -123,6 +123,7 @@ namespace Telerik.WinControls.UI
         public RadTextBoxItem TextBoxItem { get; }
         public override string Text { get => TextBoxItem.Text; set => TextBoxItem.Text = value; }
         public bool UseGenericBorderPaint { get => GetValue("UseGenericBorderPaint", false); set => SetValue("UseGenericBorderPaint", value); }
+        public int MaxLength { get => TextBoxItem.MaxLength; set => TextBoxItem.MaxLength = value; }
     }
 
     /// <summary>Element of a panel; it is its own fill: [0] TextPrimitive, [1] BorderPrimitive.</summary>

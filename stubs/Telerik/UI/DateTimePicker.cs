@@ -152,8 +152,9 @@ namespace Telerik.WinControls.UI
 
         private void SetValue(DateTime v, bool fromEditor)
         {
-            if (v < MinDate) v = MinDate;
-            if (v > MaxDate) v = MaxDate;
+            // dates typed part by part pass through other dates; they are held to MinDate/MaxDate when the picker is left
+            if (!fromEditor && v < MinDate) v = MinDate;
+            if (!fromEditor && v > MaxDate) v = MaxDate;
             if (v == value && !isNull)
             {
                 if (!fromEditor) RefreshText();
@@ -165,7 +166,6 @@ namespace Telerik.WinControls.UI
             value = v;
             isNull = false;
             if (!fromEditor) RefreshText();
-            else if (maskElement.Provider is MaskDateTimeProvider p && p.Value is DateTime pv && pv != v) p.SetValueSilently(v);
             OnValueChanged(EventArgs.Empty);
         }
 
@@ -232,7 +232,11 @@ namespace Telerik.WinControls.UI
                 else RefreshText();
                 return;
             }
-            if (!isNull && provider.Validate(text) && provider.Value is DateTime d) SetValue(d, false);
+            if (!isNull && provider.Validate(text) && provider.Value is DateTime d)
+            {
+                SetValue(d, false);
+                if (value != d) RefreshText();
+            }
             else RefreshText();
         }
 
