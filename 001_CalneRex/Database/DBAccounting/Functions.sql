@@ -166,3 +166,20 @@ RETURN
     SELECT AccountHeaddingsID, Depth FROM Up
 );
 GO
+
+-- A salary time as the pay slip shows it: days, hours and minutes ('2 روز و 3 ساعت و 15 دقیقه');
+-- minutes over 60 are carried into the hours, parts that are 0 are left out, all 0 gives '0'.
+CREATE OR ALTER FUNCTION [dbo].[fn_GetSalaryTime] (@Day int, @Hour int, @Minute int)
+RETURNS nvarchar(100)
+AS
+BEGIN
+    DECLARE @d int = ISNULL(@Day, 0), @m int = ISNULL(@Hour, 0) * 60 + ISNULL(@Minute, 0);
+    DECLARE @h int = @m / 60;
+    SET @m = @m % 60;
+    DECLARE @Text nvarchar(100) =
+        CASE WHEN @d <> 0 THEN CAST(@d AS nvarchar(10)) + N' روز' ELSE N'' END
+        + CASE WHEN @h <> 0 THEN CASE WHEN @d <> 0 THEN N' و ' ELSE N'' END + CAST(@h AS nvarchar(10)) + N' ساعت' ELSE N'' END
+        + CASE WHEN @m <> 0 THEN CASE WHEN @d <> 0 OR @h <> 0 THEN N' و ' ELSE N'' END + CAST(@m AS nvarchar(10)) + N' دقیقه' ELSE N'' END;
+    RETURN CASE WHEN @Text = N'' THEN N'0' ELSE @Text END;
+END
+GO

@@ -261,7 +261,6 @@ namespace CalneRex.UI
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.PersonBusinessLicenseGridView);
             this.Controls.Add(this.radGroupBox1);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.KeyPreview = true;
             this.Name = "AccountHeaddingsToBusinessLicenseForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

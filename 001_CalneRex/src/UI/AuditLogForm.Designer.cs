@@ -240,7 +240,6 @@ namespace CalneRex.UI
             this.Controls.Add(this.AuditLogGridView);
             this.Controls.Add(this.AuditLogButtonsPanel);
             this.Controls.Add(this.FilterPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "AuditLogForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -181,7 +181,6 @@ namespace CalneRex.UI
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Controls.Add(this.BankGridView);
             this.Controls.Add(this.GuildButtonsPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.KeyPreview = true;
             this.Name = "BankForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -352,7 +352,7 @@ namespace CalneRex.UI
             this.ClearButton.Name = "ClearButton";
             this.ClearButton.Size = new System.Drawing.Size(30, 28);
             this.ClearButton.TabIndex = 9;
-            this.ClearButton.Text = "";
+            this.ClearButton.Text = "×";
             this.ClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ClearButton.ThemeName = "Office2010Silver";
             this.ClearButton.Click += new System.EventHandler(this.ClearButton_Click);
@@ -386,7 +386,7 @@ namespace CalneRex.UI
             this.radButton1.Name = "radButton1";
             this.radButton1.Size = new System.Drawing.Size(30, 28);
             this.radButton1.TabIndex = 11;
-            this.radButton1.Text = "";
+            this.radButton1.Text = "×";
             this.radButton1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.radButton1.ThemeName = "Office2010Silver";
             this.radButton1.Click += new System.EventHandler(this.radButton1_Click);
@@ -419,7 +419,7 @@ namespace CalneRex.UI
             this.radButton2.Name = "radButton2";
             this.radButton2.Size = new System.Drawing.Size(30, 28);
             this.radButton2.TabIndex = 13;
-            this.radButton2.Text = "";
+            this.radButton2.Text = "×";
             this.radButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.radButton2.ThemeName = "Office2010Silver";
             this.radButton2.Click += new System.EventHandler(this.radButton2_Click);
@@ -480,7 +480,7 @@ namespace CalneRex.UI
             this.clearFDateButton.Name = "clearFDateButton";
             this.clearFDateButton.Size = new System.Drawing.Size(30, 28);
             this.clearFDateButton.TabIndex = 16;
-            this.clearFDateButton.Text = "";
+            this.clearFDateButton.Text = "×";
             this.clearFDateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.clearFDateButton.ThemeName = "Office2010Silver";
             this.clearFDateButton.Click += new System.EventHandler(this.clearFDateButton_Click);
@@ -512,7 +512,7 @@ namespace CalneRex.UI
             this.clearToDateButton.Name = "clearToDateButton";
             this.clearToDateButton.Size = new System.Drawing.Size(30, 28);
             this.clearToDateButton.TabIndex = 18;
-            this.clearToDateButton.Text = "";
+            this.clearToDateButton.Text = "×";
             this.clearToDateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.clearToDateButton.ThemeName = "Office2010Silver";
             this.clearToDateButton.Click += new System.EventHandler(this.clearToDateButton_Click);
@@ -1046,7 +1046,6 @@ namespace CalneRex.UI
             this.Controls.Add(this.PersonBusinessLicenseGridView);
             this.Controls.Add(this.DegreeButtonsPanel);
             this.Controls.Add(this.GuildsGroupBox);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.KeyPreview = true;
             this.Name = "BusinessLicenseForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

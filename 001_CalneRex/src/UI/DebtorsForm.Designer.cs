@@ -172,6 +172,7 @@ namespace CalneRex.UI
             this.ClearBranchGuildButton.Name = "ClearBranchGuildButton";
             this.ClearBranchGuildButton.Size = new System.Drawing.Size(30, 28);
             this.ClearBranchGuildButton.TabIndex = 3;
+            this.ClearBranchGuildButton.Text = "×";
             this.ClearBranchGuildButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ClearBranchGuildButton.ThemeName = "Office2010Silver";
             this.ClearBranchGuildButton.Click += new System.EventHandler(this.ClearBranchGuildButton_Click);
@@ -467,7 +468,6 @@ namespace CalneRex.UI
             this.Controls.Add(this.DebtorsGridView);
             this.Controls.Add(this.ButtonsPanel);
             this.Controls.Add(this.FilterPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.KeyPreview = true;
             this.Name = "DebtorsForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

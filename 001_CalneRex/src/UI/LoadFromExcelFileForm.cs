@@ -4,6 +4,7 @@ using CalneRex.Dal;
 using CalneRex.UI.CostCenter;
 using DNTPersianUtils.Core;
 using Helpers;
+using StringHelper = CalneRex.Common.StringHelper;
 using OfficeOpenXml;
 using System;
 using System.Collections.Generic;

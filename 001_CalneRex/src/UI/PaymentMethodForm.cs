@@ -880,6 +880,56 @@ namespace CalneRex.UI
 
 
 
+        /// <summary>
+        /// The delete command removes the row; a row already saved (IdColumn above 0) is queued in
+        /// rowDeletedIds, and its saved cheque in rowDeletedChequeIds, for UpdateDeletedRowsStatus.
+        /// The edit command loads the row into the entry boxes; RowIndexLabel keeps its 1-based
+        /// index and savedIdLabel its saved id, so AddPaymentButton writes the row back.
+        /// </summary>
+        private void PaymentsGridView_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Row == null) return;
+            var row = e.Row;
+            if (e.Column.Name == "DeleteRowColumn")
+            {
+                // Removing a row would shift the index of the row being edited.
+                if (RowIndexLabel.Text.MyStrToInt() > 0)
+                {
+                    CommonUtile.ShowBallon(PaymentsGridView, "ابتدا وضعیت ردیف در حال ویرایش را مشخص نمایید", ToolTipIcon.Error);
+                    return;
+                }
+                int id = row.Cells["IdColumn"].Value.MyStrToInt();
+                if (id > 0)
+                    rowDeletedIds = String.IsNullOrEmpty(rowDeletedIds) ? id.ToString() : rowDeletedIds + "," + id;
+                int chequeId = row.Cells["ChequeIdColumn"].Value.MyStrToInt();
+                if (chequeId > 0)
+                    rowDeletedChequeIds = String.IsNullOrEmpty(rowDeletedChequeIds) ? chequeId.ToString() : rowDeletedChequeIds + "," + chequeId;
+                PaymentsGridView.Rows.Remove(row);
+                CalculateRemainAmount();
+            }
+            else if (e.Column.Name == "EditRowColumn")
+            {
+                RowIndexLabel.Text = (row.Index + 1).ToString();
+                savedIdLabel.Text = row.Cells["IdColumn"].Value.MyStrToInt().ToString();
+                PaymentTypeDropDownList.SelectedValue = row.Cells["PaymentTypeLIDColumn"].Value.MyStrToInt();
+                BankAccountDropDownList.SelectedValue = row.Cells["BankAccountIdColumn"].Value.MyStrToInt();
+                AmountTextBox.Text = Convert.ToString(row.Cells["AmountColumn"].Value);
+                SharingPlanCheckBox.Checked = Convert.ToBoolean(row.Cells["SharingPlanColumn"].Value);
+                if (row.Cells["IsChequeRowColumn"].Value.MyStrToInt() == 1)
+                {
+                    // A cheque row keeps its cheque details as JSON; they are attached again when
+                    // the row is written back.
+                    var chequeJson = Convert.ToString(row.Cells["ChequeInfoColumn"].Value);
+                    if (!String.IsNullOrEmpty(chequeJson))
+                        currentChequeInfoInPaymentMethod = ConvertFromJson(chequeJson);
+                    ChequeNo = Convert.ToString(row.Cells["PaymentNumberColumn"].Value);
+                    ChequeInfoLabel.Text = string.Format("شماره چک: {0}", ChequeNo);
+                }
+                else
+                    PaymentNumberTextBox.Text = Convert.ToString(row.Cells["PaymentNumberColumn"].Value);
+                CalculateRemainAmount();
+            }
+        }
         private void InsertValueToGrd()
         {
 

@@ -510,7 +510,7 @@ namespace Telerik.WinControls.UI
 
         internal override void SetValue(GridViewColumn column, object value)
         {
-            HasValues = true;
+            if (value != null && !(value is string text && text.Length == 0)) HasValues = true;
             base.SetValue(column, value);
         }
 
@@ -809,7 +809,8 @@ namespace Telerik.WinControls.UI
         public bool AllowRowResize { get; set; } = true;
         public bool AllowCopy { get; set; } = true;
         public bool AllowDragToGroup { get; set; } = true;
-        public bool AutoExpandGroups { get; set; }
+        public bool AutoExpandGroups { get => autoExpandGroups; set { autoExpandGroups = value; Owner?.RefreshView(); } }
+        private bool autoExpandGroups;
         public bool ShowHeaderSortButtons { get; set; }
         public bool ShowHeaderCellButtons { get; set; }
         public bool ShowPinnedSelectedColumn { get; set; }

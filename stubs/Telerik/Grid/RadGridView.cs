@@ -785,7 +785,11 @@ namespace Telerik.WinControls.UI
             finally { syncing = wasSyncing; }
 
             foreach (var r in Rows.Inner) if (r.IsSelected && DisplayIndexOf(r) < 0 && !template.MultiSelect) r.SetSelectedSilently(false);
-            if (currentRow != null && DisplayIndexOf(currentRow) < 0)
+            // a current row that left the rows or was filtered out gives way to the first shown row;
+            // one only hidden in a collapsed group stays current
+            bool gone = currentRow != null && DisplayIndexOf(currentRow) < 0
+                && (!(currentRow is GridViewNewRowInfo) && !list.Contains(currentRow) || currentRow is GridViewNewRowInfo && !newRow);
+            if (gone)
                 SetCurrentRow(display.FirstOrDefault(d => d.Kind == RowKind.Data)?.Row, true);
             else SyncCurrentCellToView();
         }
@@ -902,14 +906,26 @@ namespace Telerik.WinControls.UI
                 foreach (var r in Rows.Inner) r.SetSelectedSilently(r == row);
             }
             else if (row != null) row.SetSelectedSilently(true);
-            if (currentColumn == null || !currentColumn.IsVisible)
-                currentColumn = dgv.Columns.Count > 0 ? ColumnAt(FirstVisibleDgvColumn()) : null;
+            if (currentColumn == null || !currentColumn.IsVisible || currentColumn.OwnerTemplate != template)
+                currentColumn = Columns.FirstOrDefault(c => c.IsVisible);
             if (syncView) SyncCurrentCellToView();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
             SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>The DataGridView index of the grid's first shown column.</summary>
+        /// <summary>Once the view has a size: the current cell is shown, columns that fit are not scrolled.</summary>
+        private void AfterViewShown()
+        {
+            if (IsDisposed || !dgv.IsHandleCreated) return;
+            int columnsWidth = dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + (dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0);
+            if (columnsWidth <= dgv.ClientSize.Width && dgv.HorizontalScrollingOffset != 0)
+            {
+                try { dgv.HorizontalScrollingOffset = 0; } catch (ArgumentOutOfRangeException) { }
+            }
+            SyncCurrentCellToView();
+        }
+
         private int FirstVisibleDgvColumn()
         {
             var list = LogicalColumns();
@@ -918,7 +934,11 @@ namespace Telerik.WinControls.UI
 
         private void SyncCurrentCellToView()
         {
-            if (syncing && !IsHandleCreated) return;
+            if (!dgv.IsHandleCreated)
+            {
+                // before the view is shown it has no size; setting its current cell would scroll it wrongly
+                return;
+            }
             int rowIndex = DisplayIndexOf(currentRow);
             bool wasSyncing = syncing;
             syncing = true;
@@ -965,13 +985,15 @@ namespace Telerik.WinControls.UI
             dgv.ShowCellToolTips = false;
             dgv.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv.Scroll += (s, e) => footer.Invalidate();
+            dgv.HandleCreated += (s, e) => dgv.BeginInvoke((Action)AfterViewShown);
+            dgv.VisibleChanged += (s, e) => { if (dgv.Visible && dgv.IsHandleCreated) dgv.BeginInvoke((Action)AfterViewShown); };
             dgv.ColumnWidthChanged += (s, e) => footer.Invalidate();
             dgv.Resize += (s, e) => footer.Invalidate();
 
             dgv.CellValueNeeded += OnCellValueNeeded;
             dgv.CellValuePushed += OnCellValuePushed;
             dgv.CellFormatting += OnDgvCellFormatting;
-            dgv.RowPrePaint += OnRowPrePaint;
+            dgv.RowPostPaint += OnRowPostPaint;
             dgv.CurrentCellChanged += OnDgvCurrentCellChanged;
             dgv.SelectionChanged += OnDgvSelectionChanged;
             dgv.CellClick += (s, e) => RaiseCellEvent(CellClick, e.RowIndex, e.ColumnIndex);
@@ -1014,7 +1036,7 @@ namespace Telerik.WinControls.UI
                     object v = d.Row.GetValue(c);
                     if (c is GridViewCheckBoxColumn) e.Value = ToBool(v);
                     else if (c is GridViewImageColumn) e.Value = ToImage(v);
-                    else e.Value = v;
+                    else e.Value = v ?? "";
                     break;
                 case RowKind.Summary:
                     e.Value = d.SummaryTexts != null && d.SummaryTexts.TryGetValue(c.Name, out var t) ? t : null;
@@ -1180,15 +1202,17 @@ namespace Telerik.WinControls.UI
 
         private GridViewDataColumn FirstShownColumn() => ColumnAt(FirstVisibleDgvColumn());
 
-        private void OnRowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        /// <summary>A group header row is drawn across the whole row after the cells (some runtimes paint the cells anyway).</summary>
+        private void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             DisplayRow d = DisplayAt(e.RowIndex);
             if (d == null || d.Kind != RowKind.Group) return;
             Rectangle bounds = e.RowBounds;
-            bounds.Width = Math.Min(bounds.Width, dgv.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + (dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0));
+            int columnsWidth = dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) - dgv.HorizontalScrollingOffset;
+            bounds.Width = Math.Min(bounds.Width, columnsWidth + (dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0));
             using (var back = new SolidBrush(Color.FromArgb(228, 232, 238))) e.Graphics.FillRectangle(back, bounds);
             e.Graphics.DrawLine(SystemPens.ControlDark, bounds.Left, bounds.Bottom - 1, bounds.Right, bounds.Bottom - 1);
-            bool rtl = dgv.RightToLeft == RightToLeft.Yes;
+            bool rtl = RightToLeft == RightToLeft.Yes;
             bool expanded = template.AutoExpandGroups ? !expandedGroups.Contains(d.GroupKey) : expandedGroups.Contains(d.GroupKey);
             int indent = 6 + d.Level * 16;
             Rectangle glyph = new Rectangle(rtl ? bounds.Right - indent - 10 : bounds.Left + indent, bounds.Top + (bounds.Height - 10) / 2, 10, 10);
@@ -1200,8 +1224,8 @@ namespace Telerik.WinControls.UI
             TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
             if (rtl) flags |= TextFormatFlags.Right | TextFormatFlags.RightToLeft;
             string caption = d.SummaryTexts != null && d.SummaryTexts.TryGetValue("", out var t) ? t : Convert.ToString(d.Group.Key);
-            TextRenderer.DrawText(e.Graphics, caption, new Font(dgv.Font, FontStyle.Bold), text, SystemColors.ControlText, flags);
-            e.Handled = true;
+            using (var bold = new Font(dgv.Font, FontStyle.Bold))
+                TextRenderer.DrawText(e.Graphics, caption, bold, text, SystemColors.ControlText, flags);
         }
 
         private void OnDgvCurrentCellChanged(object sender, EventArgs e)

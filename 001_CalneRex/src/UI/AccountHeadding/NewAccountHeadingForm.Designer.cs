@@ -178,7 +178,6 @@ namespace CalneRex.UI.AccountHeadding
             this.kolRb.TabIndex = 0;
             this.kolRb.Text = "حساب کل";
             this.kolRb.ThemeName = "Office2010Silver";
-            this.kolRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.kolRb_ToggleStateChanged);
             // 
             // moeinRb
             // 
@@ -190,7 +189,6 @@ namespace CalneRex.UI.AccountHeadding
             this.moeinRb.TabIndex = 1;
             this.moeinRb.Text = "حساب معین";
             this.moeinRb.ThemeName = "Office2010Silver";
-            this.moeinRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.moeinRb_ToggleStateChanged);
             // 
             // tafziliRb
             // 
@@ -202,7 +200,6 @@ namespace CalneRex.UI.AccountHeadding
             this.tafziliRb.TabIndex = 2;
             this.tafziliRb.Text = "حساب تفصیلی";
             this.tafziliRb.ThemeName = "Office2010Silver";
-            this.tafziliRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.tafziliRb_ToggleStateChanged);
             // 
             // label1
             // 
@@ -225,7 +222,6 @@ namespace CalneRex.UI.AccountHeadding
             this.groupAccountsDdl.TabIndex = 3;
             this.groupAccountsDdl.ThemeName = "Office2010Silver";
             this.groupAccountsDdl.Enabled = false;
-            this.groupAccountsDdl.SelectedValueChanged += new System.EventHandler(this.groupAccountsDdl_SelectedValueChanged);
             // 
             // label2
             // 
@@ -248,7 +244,6 @@ namespace CalneRex.UI.AccountHeadding
             this.kolAccountsDdl.TabIndex = 4;
             this.kolAccountsDdl.ThemeName = "Office2010Silver";
             this.kolAccountsDdl.Enabled = false;
-            this.kolAccountsDdl.SelectedValueChanged += new System.EventHandler(this.kolAccountsDdl_SelectedValueChanged);
             // 
             // label4
             // 
@@ -271,7 +266,6 @@ namespace CalneRex.UI.AccountHeadding
             this.moeinAccountsDdl.TabIndex = 5;
             this.moeinAccountsDdl.ThemeName = "Office2010Silver";
             this.moeinAccountsDdl.Enabled = false;
-            this.moeinAccountsDdl.SelectedValueChanged += new System.EventHandler(this.moeinAccountsDdl_SelectedValueChanged);
             // 
             // label3
             // 
@@ -368,7 +362,6 @@ namespace CalneRex.UI.AccountHeadding
             this.SubmitButton.Text = "ذخیره";
             this.SubmitButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.SubmitButton.ThemeName = "Office2010Silver";
-            this.SubmitButton.Click += new System.EventHandler(this.SubmitButton_Click);
             // 
             // ClearAllButton
             // 
@@ -383,7 +376,6 @@ namespace CalneRex.UI.AccountHeadding
             this.ClearAllButton.Text = "پاک کردن";
             this.ClearAllButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ClearAllButton.ThemeName = "Office2010Silver";
-            this.ClearAllButton.Click += new System.EventHandler(this.ClearAllButton_Click);
             // 
             // panel9
             // 
@@ -528,7 +520,6 @@ namespace CalneRex.UI.AccountHeadding
             this.SearchButton.Text = "جستجو";
             this.SearchButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.SearchButton.ThemeName = "Office2010Silver";
-            this.SearchButton.Click += new System.EventHandler(this.SearchButton_Click);
             // 
             // panel5
             // 
@@ -556,7 +547,6 @@ namespace CalneRex.UI.AccountHeadding
             this.PrintButton.Text = "چاپ";
             this.PrintButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.PrintButton.ThemeName = "Office2010Silver";
-            this.PrintButton.Click += new System.EventHandler(this.PrintButton_Click);
             // 
             // ExcellExportButton
             // 
@@ -570,7 +560,6 @@ namespace CalneRex.UI.AccountHeadding
             this.ExcellExportButton.Text = "خروجی اکسل";
             this.ExcellExportButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ExcellExportButton.ThemeName = "Office2010Silver";
-            this.ExcellExportButton.Click += new System.EventHandler(this.ExcellExportButton_Click);
             // 
             // ImportButton
             // 
@@ -599,7 +588,6 @@ namespace CalneRex.UI.AccountHeadding
             this.ExportButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ExportButton.ThemeName = "Office2010Silver";
             this.ExportButton.Visible = false;
-            this.ExportButton.Click += new System.EventHandler(this.ExportButton_Click);
             // 
             // HelpBtn
             // 
@@ -612,7 +600,6 @@ namespace CalneRex.UI.AccountHeadding
             this.HelpBtn.TabIndex = 20;
             this.HelpBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.HelpBtn.ThemeName = "Office2010Silver";
-            this.HelpBtn.Click += new System.EventHandler(this.HelpBtn_Click);
             // 
             // CancelButton
             // 
@@ -626,7 +613,6 @@ namespace CalneRex.UI.AccountHeadding
             this.CancelButton.Text = "خروج";
             this.CancelButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.CancelButton.ThemeName = "Office2010Silver";
-            this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // ExcellprogressBar
             // 
@@ -767,8 +753,6 @@ namespace CalneRex.UI.AccountHeadding
             this.AccountGridView.Size = new System.Drawing.Size(1000, 374);
             this.AccountGridView.TabIndex = 23;
             this.AccountGridView.ThemeName = "Office2010Silver";
-            this.AccountGridView.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.AccountGridView_RowFormatting);
-            this.AccountGridView.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.MasterTemplate_CommandCellClick);
             // 
             // AccountingTreeStiReport
             // 
@@ -794,7 +778,6 @@ namespace CalneRex.UI.AccountHeadding
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "سرفصل حسابداری";
             this.ThemeName = "Office2010Silver";
-            this.Load += new System.EventHandler(this.NewAccountHeadingForm_Load);
             this.panel1.ResumeLayout(false);
             this.panel8.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.kolRb)).EndInit();

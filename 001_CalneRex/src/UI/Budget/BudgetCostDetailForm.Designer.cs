@@ -152,7 +152,6 @@ namespace CalneRex.UI.Budget
             this.ClientSize = new System.Drawing.Size(900, 550);
             this.Controls.Add(this.CostDetailListGridView);
             this.Controls.Add(this.ButtonsPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "BudgetCostDetailForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

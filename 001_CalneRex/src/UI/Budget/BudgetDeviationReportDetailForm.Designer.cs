@@ -197,7 +197,6 @@ namespace CalneRex.UI.Budget
             this.Controls.Add(this.radPanel1);
             this.Controls.Add(this.ButtonsPanel);
             this.Controls.Add(this.panel1);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "BudgetDeviationReportDetailForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -8,7 +8,6 @@ using CalneRex.DataModel;
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Excell;
-using CalneRex.Ado;
 using Telerik.WinControls;
 using DNTPersianUtils.Core;
 using CalneRex.Dal;

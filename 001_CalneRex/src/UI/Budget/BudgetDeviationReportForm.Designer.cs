@@ -508,7 +508,6 @@ namespace CalneRex.UI.Budget
             this.Controls.Add(this.panel5);
             this.Controls.Add(this.ButtonsPanel);
             this.Controls.Add(this.radGroupBox1);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "BudgetDeviationReportForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -255,7 +255,6 @@ namespace CalneRex.UI.ChangeAccountCode
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.radGroupBox2);
             this.Controls.Add(this.radGroupBox1);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

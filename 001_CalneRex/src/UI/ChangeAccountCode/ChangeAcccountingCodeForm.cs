@@ -4,7 +4,6 @@ using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
-using CalneRex.UI.ReportUI;
 using Telerik.WinControls.UI;
 
 namespace CalneRex.UI.ChangeAccountCode

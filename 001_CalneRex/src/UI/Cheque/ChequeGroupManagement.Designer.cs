@@ -119,7 +119,6 @@ namespace CalneRex.UI.Cheque
             this.ClientSize = new System.Drawing.Size(500, 500);
             this.Controls.Add(this.CGroupGridView);
             this.Controls.Add(this.GuildButtonsPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "ChequeGroupManagement";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

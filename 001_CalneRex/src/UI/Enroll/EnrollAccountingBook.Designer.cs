@@ -322,7 +322,6 @@ namespace CalneRex.UI.Enroll
             this.Controls.Add(this.EnrollListGridView);
             this.Controls.Add(this.ButtonsPanel);
             this.Controls.Add(this.SearchPanel);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "EnrollAccountingBook";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -189,6 +189,7 @@ namespace CalneRex.UI.Enroll
             this.AccountHeadingAddButton.Name = "AccountHeadingAddButton";
             this.AccountHeadingAddButton.Size = new System.Drawing.Size(30, 28);
             this.AccountHeadingAddButton.TabIndex = 2;
+            this.AccountHeadingAddButton.Text = "+";
             this.AccountHeadingAddButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.AccountHeadingAddButton.ThemeName = "Office2010Silver";
             this.AccountHeadingAddButton.Click += new System.EventHandler(this.AccountHeadingAddButton_Click);
@@ -445,6 +446,7 @@ namespace CalneRex.UI.Enroll
             this.LoadCostDetailAccountButton.Name = "LoadCostDetailAccountButton";
             this.LoadCostDetailAccountButton.Size = new System.Drawing.Size(30, 28);
             this.LoadCostDetailAccountButton.TabIndex = 13;
+            this.LoadCostDetailAccountButton.Text = "+";
             this.LoadCostDetailAccountButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.LoadCostDetailAccountButton.ThemeName = "Office2010Silver";
             this.LoadCostDetailAccountButton.Click += new System.EventHandler(this.LoadCostDetailAccountButton_Click);
@@ -827,7 +829,6 @@ namespace CalneRex.UI.Enroll
             this.Controls.Add(this.ButtonPanel);
             this.Controls.Add(this.DetailGroupBox);
             this.Controls.Add(this.TopGroupBox);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "EnrollForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -578,7 +578,7 @@ namespace CalneRex.UI.Enroll
 
             // The user confirms before the check that the clicked cell is the delete column. Any
             // other command cell click still asks for confirmation, but then does nothing.
-            DialogResult result = CommonUtile.ShowMessageBox(4, 2, CommonBll.DeleteConfirmation, CommonBll.Warning);
+            DialogResult result = (DialogResult)CommonUtile.ShowMessageBox(4, 2, CommonBll.DeleteConfirmation, CommonBll.Warning);
             if (result == DialogResult.Cancel)
                 return;
 
@@ -663,7 +663,7 @@ namespace CalneRex.UI.Enroll
             
             if (!showMessage)
             {
-                if (CommonUtile.ShowMessageBox(4, 2, CommonBll.DoConfirmation, CommonBll.Warning) == DialogResult.Cancel)
+                if ((DialogResult)CommonUtile.ShowMessageBox(4, 2, CommonBll.DoConfirmation, CommonBll.Warning) == DialogResult.Cancel)
                 return;
             }
             
@@ -682,7 +682,7 @@ namespace CalneRex.UI.Enroll
             if (result == CommonBll.LookUpConfirmationRejectInt)
             {
                 showMessage = true;
-                if (CommonUtile.ShowMessageBox(4, 2, "این تنخواه توسط حسابدار تایید نشده است، " + Environment.NewLine + "آیا مایل به ادامه ی عملیات هستید؟",
+                if ((DialogResult)CommonUtile.ShowMessageBox(4, 2, "این تنخواه توسط حسابدار تایید نشده است، " + Environment.NewLine + "آیا مایل به ادامه ی عملیات هستید؟",
                         CommonBll.Attention) == DialogResult.Cancel)
                     return false;
                 return true;

@@ -361,7 +361,6 @@ namespace CalneRex.UI.Institute
             this.Controls.Add(this.InstituteGridView);
             this.Controls.Add(this.ButtonsPanel);
             this.Controls.Add(this.HeaderGroupBox);
-            this.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "DefineNewInstituteForm";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 

@@ -100,6 +100,19 @@ namespace CalneRex.UI.LoadFromBankExcell
             e.SetRowNumber();
         }
 
+        /// <summary>
+        /// The delete command removes the detail line and the remainder is shown again.
+        /// </summary>
+        private void PaymentsGridView_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Row == null) return;
+            if (e.Column.Name == "DeleteRowColumn")
+            {
+                PaymentsGridView.Rows.Remove(e.Row);
+                SumAmount();
+            }
+        }
+
         private void CancelButton_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
