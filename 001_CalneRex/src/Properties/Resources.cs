@@ -33,6 +33,8 @@ namespace CalneRex.Properties
 
         internal static Bitmap Handle => BlankImage.NewBitmap();
 
+        internal static Bitmap HelpIcon => BlankImage.NewBitmap();
+
         internal static Bitmap HorizLine => BlankImage.NewBitmap();
 
         internal static Bitmap Logo_80x54 => BlankImage.NewBitmap();

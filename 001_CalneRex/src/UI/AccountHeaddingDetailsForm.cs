@@ -4,6 +4,7 @@ using System;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using Enumerations = Telerik.WinControls.Enumerations;
 
 namespace CalneRex.UI
 {

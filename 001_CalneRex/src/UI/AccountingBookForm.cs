@@ -16,7 +16,6 @@ using Stimulsoft.Report;
 using CalneRex.Excell;
 using DNTPersianUtils.Core;
 using System.Drawing;
-using CalneRex.Sms;
 
 namespace CalneRex.UI
 {

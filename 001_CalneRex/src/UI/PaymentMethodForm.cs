@@ -641,7 +641,7 @@ namespace CalneRex.UI
             if (memberShipPaymentId == 0 && CurrentsavedChequeId > 0)
             {
                 string msg = "با انصراف از این فرم، مشخصات چک ثبت شده حذف خواهد شد." + Environment.NewLine + "آیا مایل به ادامه کار هستید؟";
-                DialogResult res = CommonUtile.ShowMessageBox(4, 2, msg, CommonBll.Warning);
+                DialogResult res = (DialogResult)CommonUtile.ShowMessageBox(4, 2, msg, CommonBll.Warning);
                 if (res == DialogResult.Cancel)
                     return;
                 var deletedResult = new ChequeDal().ChequeDelete(CurrentsavedChequeId, CommonBll.GuildId);

@@ -13,6 +13,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Data;
 
 namespace CalneRex.UI
 {

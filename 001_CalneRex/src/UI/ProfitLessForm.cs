@@ -65,7 +65,7 @@ namespace CalneRex.UI
         /// </summary>
         private void SetCostCenter()
         {
-            new CostCenterDal().SetCostCenterInForms(costCenterPanel, costCenterTitleLabel, costCenterDropDownList);
+            new CostCenterDal().SetCostCenterInForms(costCenterPanel, costCenterTitleLabel, costCenterDropDownList, null);
         }
 
         private void SetDateFormat()

@@ -30,14 +30,6 @@ namespace Telerik.WinControls.UI
             return formattedValue;
         }
 
-        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
-        {
-            var column = OwningColumn?.Tag as GridViewComboBoxColumn;
-            if (column != null && value != null && !(value is string))
-                return Convert.ToString(column.GetLookupValue(value)) ?? "";
-            return value ?? "";
-        }
-
         public override bool KeyEntersEditMode(KeyEventArgs e)
         {
             if (e.Alt || e.Control) return e.Alt && e.KeyCode == Keys.Down;

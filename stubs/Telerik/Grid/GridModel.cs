@@ -500,8 +500,14 @@ namespace Telerik.WinControls.UI
         public GridViewDataRowInfo(GridViewTemplate viewTemplate) : base(viewTemplate) { }
     }
 
+    /// <summary>A row the grid shows for its own purposes (not a data row).</summary>
+    public abstract class GridViewSystemRowInfo : GridViewRowInfo
+    {
+        protected GridViewSystemRowInfo(GridViewTemplate viewTemplate) : base(viewTemplate) { }
+    }
+
     /// <summary>The "add new row" row; its values become a new row when it is committed.</summary>
-    public class GridViewNewRowInfo : GridViewDataRowInfo
+    public class GridViewNewRowInfo : GridViewSystemRowInfo
     {
         public GridViewNewRowInfo(GridViewTemplate viewTemplate) : base(viewTemplate) { }
 
@@ -714,7 +720,7 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>A shown summary row (one per summary row item).</summary>
-    public class GridViewSummaryRowInfo : GridViewRowInfo
+    public class GridViewSummaryRowInfo : GridViewSystemRowInfo
     {
         internal GridViewSummaryRowInfo(GridViewTemplate template, GridViewSummaryRowItem item) : base(template) { SummaryRowItem = item; }
         public GridViewSummaryRowItem SummaryRowItem { get; }

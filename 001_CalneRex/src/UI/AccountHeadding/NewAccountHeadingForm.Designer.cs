@@ -178,6 +178,7 @@ namespace CalneRex.UI.AccountHeadding
             this.kolRb.TabIndex = 0;
             this.kolRb.Text = "حساب کل";
             this.kolRb.ThemeName = "Office2010Silver";
+            this.kolRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.kolRb_ToggleStateChanged);
             // 
             // moeinRb
             // 
@@ -189,6 +190,7 @@ namespace CalneRex.UI.AccountHeadding
             this.moeinRb.TabIndex = 1;
             this.moeinRb.Text = "حساب معین";
             this.moeinRb.ThemeName = "Office2010Silver";
+            this.moeinRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.moeinRb_ToggleStateChanged);
             // 
             // tafziliRb
             // 
@@ -200,6 +202,7 @@ namespace CalneRex.UI.AccountHeadding
             this.tafziliRb.TabIndex = 2;
             this.tafziliRb.Text = "حساب تفصیلی";
             this.tafziliRb.ThemeName = "Office2010Silver";
+            this.tafziliRb.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.tafziliRb_ToggleStateChanged);
             // 
             // label1
             // 
@@ -222,6 +225,7 @@ namespace CalneRex.UI.AccountHeadding
             this.groupAccountsDdl.TabIndex = 3;
             this.groupAccountsDdl.ThemeName = "Office2010Silver";
             this.groupAccountsDdl.Enabled = false;
+            this.groupAccountsDdl.SelectedValueChanged += new System.EventHandler(this.groupAccountsDdl_SelectedValueChanged);
             // 
             // label2
             // 
@@ -244,6 +248,7 @@ namespace CalneRex.UI.AccountHeadding
             this.kolAccountsDdl.TabIndex = 4;
             this.kolAccountsDdl.ThemeName = "Office2010Silver";
             this.kolAccountsDdl.Enabled = false;
+            this.kolAccountsDdl.SelectedValueChanged += new System.EventHandler(this.kolAccountsDdl_SelectedValueChanged);
             // 
             // label4
             // 
@@ -266,6 +271,7 @@ namespace CalneRex.UI.AccountHeadding
             this.moeinAccountsDdl.TabIndex = 5;
             this.moeinAccountsDdl.ThemeName = "Office2010Silver";
             this.moeinAccountsDdl.Enabled = false;
+            this.moeinAccountsDdl.SelectedValueChanged += new System.EventHandler(this.moeinAccountsDdl_SelectedValueChanged);
             // 
             // label3
             // 
@@ -362,6 +368,7 @@ namespace CalneRex.UI.AccountHeadding
             this.SubmitButton.Text = "ذخیره";
             this.SubmitButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.SubmitButton.ThemeName = "Office2010Silver";
+            this.SubmitButton.Click += new System.EventHandler(this.SubmitButton_Click);
             // 
             // ClearAllButton
             // 
@@ -376,6 +383,7 @@ namespace CalneRex.UI.AccountHeadding
             this.ClearAllButton.Text = "پاک کردن";
             this.ClearAllButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ClearAllButton.ThemeName = "Office2010Silver";
+            this.ClearAllButton.Click += new System.EventHandler(this.ClearAllButton_Click);
             // 
             // panel9
             // 
@@ -520,6 +528,7 @@ namespace CalneRex.UI.AccountHeadding
             this.SearchButton.Text = "جستجو";
             this.SearchButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.SearchButton.ThemeName = "Office2010Silver";
+            this.SearchButton.Click += new System.EventHandler(this.SearchButton_Click);
             // 
             // panel5
             // 
@@ -547,6 +556,7 @@ namespace CalneRex.UI.AccountHeadding
             this.PrintButton.Text = "چاپ";
             this.PrintButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.PrintButton.ThemeName = "Office2010Silver";
+            this.PrintButton.Click += new System.EventHandler(this.PrintButton_Click);
             // 
             // ExcellExportButton
             // 
@@ -560,6 +570,7 @@ namespace CalneRex.UI.AccountHeadding
             this.ExcellExportButton.Text = "خروجی اکسل";
             this.ExcellExportButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ExcellExportButton.ThemeName = "Office2010Silver";
+            this.ExcellExportButton.Click += new System.EventHandler(this.ExcellExportButton_Click);
             // 
             // ImportButton
             // 
@@ -588,6 +599,7 @@ namespace CalneRex.UI.AccountHeadding
             this.ExportButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.ExportButton.ThemeName = "Office2010Silver";
             this.ExportButton.Visible = false;
+            this.ExportButton.Click += new System.EventHandler(this.ExportButton_Click);
             // 
             // HelpBtn
             // 
@@ -600,6 +612,7 @@ namespace CalneRex.UI.AccountHeadding
             this.HelpBtn.TabIndex = 20;
             this.HelpBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.HelpBtn.ThemeName = "Office2010Silver";
+            this.HelpBtn.Click += new System.EventHandler(this.HelpBtn_Click);
             // 
             // CancelButton
             // 
@@ -613,6 +626,7 @@ namespace CalneRex.UI.AccountHeadding
             this.CancelButton.Text = "خروج";
             this.CancelButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.CancelButton.ThemeName = "Office2010Silver";
+            this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // ExcellprogressBar
             // 
@@ -753,6 +767,8 @@ namespace CalneRex.UI.AccountHeadding
             this.AccountGridView.Size = new System.Drawing.Size(1000, 374);
             this.AccountGridView.TabIndex = 23;
             this.AccountGridView.ThemeName = "Office2010Silver";
+            this.AccountGridView.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.AccountGridView_RowFormatting);
+            this.AccountGridView.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.MasterTemplate_CommandCellClick);
             // 
             // AccountingTreeStiReport
             // 
@@ -778,6 +794,7 @@ namespace CalneRex.UI.AccountHeadding
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "سرفصل حسابداری";
             this.ThemeName = "Office2010Silver";
+            this.Load += new System.EventHandler(this.NewAccountHeadingForm_Load);
             this.panel1.ResumeLayout(false);
             this.panel8.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.kolRb)).EndInit();

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CalneRex.Bll;
-using CalneRex.Bll.ChequeBll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;

@@ -307,14 +307,14 @@ namespace CalneRex.UI.ElectronicPayment
                     // selection above filters only on PaymentSmsSend.
                     if (CommonUtile.MyStrToInt(paymentStatus) == 2)
                     {
-                        string mysql = "update " + CommonBll.FinancialDbName + ".dbo.ElectronicPay " +
+                        string mysqlStatus = "update " + CommonBll.FinancialDbName + ".dbo.ElectronicPay " +
                                 " set PaymentStatus = '" + SqlText(paymentStatus) +
                                 "',PaymentStatusDesc = N'" + SqlText(paymentStatusTitle) +
                                 "' ,transactionNumber = N'" + SqlText(transactionNumber) +
                                 "'   ,PaymentResponseLink = N'" + SqlText(paymentResultLink) +
                                 "',paymentDate='" + SqlText(paymentDateStr) +
                                 "'  where ElectronicPayId =" + payment.ElectronicPayId;
-                        CommonUtile.RunQuery(mysql);
+                        CommonUtile.RunQuery(mysqlStatus);
                     }
                 }
 

@@ -8,7 +8,6 @@ using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
 using CalneRex.Dal;
-using CalneRex.Dal.Resources;
 using RestSharp;
 using Newtonsoft.Json;
 using Telerik.WinControls.UI;

@@ -104,7 +104,6 @@ namespace CalneRex.UI.PaymentDifferent
             this.ItemsGridView.Size = new System.Drawing.Size(720, 250);
             this.ItemsGridView.TabIndex = 9;
             this.ItemsGridView.ThemeName = "Office2010Silver";
-            this.ItemsGridView.CellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(this.ItemsGridView_CellFormatting);
             this.ItemsGridView.CellEndEdit += new Telerik.WinControls.UI.GridViewCellEventHandler(this.ItemsGridView_CellEndEdit);
             // 
             // HeaderPanel

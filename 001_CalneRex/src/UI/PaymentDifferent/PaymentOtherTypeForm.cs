@@ -245,12 +245,6 @@ namespace CalneRex.UI.PaymentDifferent
             ShowTotal();
         }
 
-        private void ItemsGridView_CellFormatting(object sender, CellFormattingEventArgs e)
-        {
-            if (e.Column.Name == "AmountColumn")
-                e.CellElement.Font = Constant.NumberFontName;
-        }
-
         private void PersianTextBox_Enter(object sender, EventArgs e)
         {
             CommonUtile.SetPersianLanguage();

@@ -484,6 +484,21 @@ namespace CalneRex.UI.Salary
             if (id <= 0) return;
             LoadAgentsParam();
         }
+        /// <summary>
+        /// The delete command removes the salary component; a row already saved
+        /// (SalaryPaymentDetailIdColumn above 0) is queued in rowDeletedIds, which SaveDetail
+        /// deletes on save. The salary is then calculated again.
+        /// </summary>
+        private void MasterTemplate_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Row == null) return;
+            if (e.Column.Name != "Deletecolumn") return;
+            int salaryDetailId = CommonUtile.MyStrToInt(e.Row.Cells["SalaryPaymentDetailIdColumn"].Value);
+            if (salaryDetailId > 0)
+                rowDeletedIds = string.IsNullOrEmpty(rowDeletedIds) ? salaryDetailId.ToString() : rowDeletedIds + "," + salaryDetailId;
+            AgentListGridView.Rows.Remove(e.Row);
+            CalculateSalary();
+        }
         private void MasterTemplate_CellFormatting(object sender, CellFormattingEventArgs e)
         {
             if (e.Column.Name == "AmountColumn")

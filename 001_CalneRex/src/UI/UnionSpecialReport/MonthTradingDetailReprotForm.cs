@@ -6,7 +6,6 @@ using CalneRex.Common;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using CalneRex.DataModel;
-using CalneRex.UI.RepportForms;
 using DNTPersianUtils.Core;
  
 namespace CalneRex.UI.UnionSpecialReport

@@ -69,14 +69,14 @@ namespace CalneRex.UI.Secretariat.LicenseSpireClass
                 Paragraph paragraph_title = section.AddParagraph();
                 paragraph_title.AppendText("بسمه تعالی");
 
-                ParagraphStyle paraStyle = new ParagraphStyle(document);
-                paraStyle.Name = "titleStyle";
-                paraStyle.CharacterFormat.TextColor = Color.Black;
-                paraStyle.CharacterFormat.FontName = "Vazir FD";
-                paraStyle.CharacterFormat.FontSize = 12;
-                paraStyle.CharacterFormat.Bold = true;
+                ParagraphStyle titleStyle = new ParagraphStyle(document);
+                titleStyle.Name = "titleStyle";
+                titleStyle.CharacterFormat.TextColor = Color.Black;
+                titleStyle.CharacterFormat.FontName = "Vazir FD";
+                titleStyle.CharacterFormat.FontSize = 12;
+                titleStyle.CharacterFormat.Bold = true;
 
-                document.Styles.Add(paraStyle);
+                document.Styles.Add(titleStyle);
                 paragraph_title.ApplyStyle("titleStyle");
 
                 paragraph_title.Format.HorizontalAlignment = HorizontalAlignment.Center;
