@@ -183,3 +183,29 @@ BEGIN
     RETURN CASE WHEN @Text = N'' THEN N'0' ELSE @Text END;
 END
 GO
+
+-- What a membership payment was paid with, for its receipt: @Type 3 the payment methods (lookup
+-- values, e.g. cheque, cash slip), @Type 2 their numbers (a cheque's number, else the payment
+-- number), joined with commas; any other type gives NULL. @BusinessLicenseID limits it to the
+-- licence's payment (NULL or 0: no limit).
+CREATE OR ALTER FUNCTION [dbo].[fn_GetPaymentsInfo] (@Type int, @BusinessLicenseID int, @MembershipPaymentID int)
+RETURNS nvarchar(max)
+AS
+BEGIN
+    DECLARE @Result nvarchar(max);
+    IF @Type NOT IN (2, 3)
+        RETURN NULL;
+    SELECT @Result = COALESCE(@Result + N', ', N'') +
+                     CASE WHEN @Type = 3 THEN ISNULL(l.LookupValue, N'')
+                          ELSE ISNULL(COALESCE(NULLIF(c.ChequeNo, N''), cg.ChequeGroupNumber, m.PaymentNumber), N'') END
+    FROM dbo.MembershipPaymentMethods m
+    JOIN dbo.MembershipPayment p ON p.MembershipPaymentID = m.MembershipPaymentID
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = m.PaymentTypeLID
+    LEFT JOIN dbo.Cheque c ON c.ChequeID = m.ChequeID
+    LEFT JOIN dbo.ChequeGroup cg ON cg.ChequeGroupID = c.ChequeGroupID
+    WHERE m.MembershipPaymentID = @MembershipPaymentID AND ISNULL(m.IsDeleted, 0) = 0
+      AND (ISNULL(@BusinessLicenseID, 0) = 0 OR p.BusinessLicenseID = @BusinessLicenseID)
+    ORDER BY m.MembershipPaymentMethodsId;
+    RETURN @Result;
+END
+GO

@@ -1157,3 +1157,56 @@ CREATE TABLE [dbo].[WebServiceLog] (
     CONSTRAINT [PK_WebServiceLog] PRIMARY KEY CLUSTERED ([WSL_ID])
 );
 GO
+
+-- no entity class: the budget items (Procedures/Budget.sql): a heading that is an income (type 1)
+-- or cost (type 2) row of the budget, AmountFromVoucher 1 when its proposed amount is what the
+-- vouchers posted to it
+IF OBJECT_ID(N'[dbo].[MatchingBudgetAccounting]', N'U') IS NULL
+CREATE TABLE [dbo].[MatchingBudgetAccounting] (
+    [MatchingBudgetAccountingID] int IDENTITY(1,1) NOT NULL,
+    [AccountHeaddingsID] int NULL,
+    [BudgetAccountingType] int NULL,
+    [AmountFromVoucher] int NULL,
+    [IsDeleted] bit NULL,
+    CONSTRAINT [PK_MatchingBudgetAccounting] PRIMARY KEY CLUSTERED ([MatchingBudgetAccountingID])
+);
+GO
+
+-- no entity class: miscellaneous receipts and payments (Procedures/Fees.sql, PaymentDifferent
+-- screens): the header, paid from bank account BankAccountID (method PaymentTypeLkpId), and its
+-- voucher
+IF OBJECT_ID(N'[dbo].[Payment]', N'U') IS NULL
+CREATE TABLE [dbo].[Payment] (
+    [PaymentId] int IDENTITY(1,1) NOT NULL,
+    [PaymentDate] datetime NULL,
+    [TotalAmount] decimal(18, 2) NULL,
+    [BankAccountID] int NULL,
+    [PaymentTypeLkpId] int NULL,
+    [PaymentNumber] nvarchar(50) NULL,
+    [PayTo] nvarchar(500) NULL,
+    [ForWhat] nvarchar(500) NULL,
+    [Description] nvarchar(max) NULL,
+    [IsDeleted] int NULL,
+    [VoucherId] int NULL,
+    [CostCenterId] int NULL,
+    [ModifiedDate] datetime NULL CONSTRAINT [DF_Payment_ModifiedDate] DEFAULT (getdate()),
+    CONSTRAINT [PK_Payment] PRIMARY KEY CLUSTERED ([PaymentId])
+);
+GO
+
+-- no entity class: the lines of a miscellaneous payment (the headings it is paid for)
+IF OBJECT_ID(N'[dbo].[PaymentItem]', N'U') IS NULL
+CREATE TABLE [dbo].[PaymentItem] (
+    [PaymentItemId] int IDENTITY(1,1) NOT NULL,
+    [PaymentId] int NULL,
+    [AccountHeadingID] int NULL,
+    [Amount] decimal(18, 2) NULL,
+    [Description] nvarchar(max) NULL,
+    [IsDeleted] int NULL,
+    [PersonName] nvarchar(500) NULL,
+    [NationaleCode] nvarchar(50) NULL,
+    [PersonType] int NULL,
+    [Address] nvarchar(max) NULL,
+    CONSTRAINT [PK_PaymentItem] PRIMARY KEY CLUSTERED ([PaymentItemId])
+);
+GO

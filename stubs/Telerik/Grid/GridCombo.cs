@@ -122,7 +122,7 @@ namespace Telerik.WinControls.UI
                     return true;
                 case Keys.Enter:
                 case Keys.Escape:
-                    return DroppedDown;
+                    return DroppedDown || SuggestVisible;
                 case Keys.Left:
                 case Keys.Right:
                 case Keys.Home:

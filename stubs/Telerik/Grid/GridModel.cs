@@ -117,15 +117,15 @@ namespace Telerik.WinControls.UI
         internal RadGridView Grid => OwnerTemplate?.Owner;
 
         public string Name { get => name; set { name = value ?? ""; Changed(true); } }
-        public string HeaderText { get => headerText; set { headerText = value ?? ""; Changed(true); } }
+        public string HeaderText { get => headerText; set { headerText = value ?? ""; Changed(true, nameof(HeaderText)); } }
         public bool IsVisible { get => isVisible; set { if (isVisible == value) return; isVisible = value; Changed(true); } }
-        public int Width { get => width; set { width = value; Changed(true); } }
-        public int MinWidth { get => minWidth; set { minWidth = value; Changed(true); } }
+        public int Width { get => width; set { width = value; Changed(true, nameof(Width)); } }
+        public int MinWidth { get => minWidth; set { minWidth = value; Changed(true, nameof(MinWidth)); } }
         public int MaxWidth { get; set; }
-        public bool ReadOnly { get => readOnly; set { readOnly = value; Changed(true); } }
-        public ContentAlignment TextAlignment { get => textAlignment; set { textAlignment = value; Changed(true); } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; Changed(true, nameof(ReadOnly)); } }
+        public ContentAlignment TextAlignment { get => textAlignment; set { textAlignment = value; Changed(true, nameof(TextAlignment)); } }
         public ContentAlignment HeaderTextAlignment { get; set; } = ContentAlignment.MiddleCenter;
-        public bool WrapText { get => wrapText; set { wrapText = value; Changed(true); } }
+        public bool WrapText { get => wrapText; set { wrapText = value; Changed(true, nameof(WrapText)); } }
         public bool AllowSort { get; set; } = true;
         public bool AllowResize { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
@@ -150,7 +150,7 @@ namespace Telerik.WinControls.UI
             set { if (value && Grid != null) Grid.CurrentColumn = this; }
         }
 
-        internal void Changed(bool layout) => Grid?.OnColumnChanged(this, layout);
+        internal void Changed(bool layout, string property = null) => Grid?.OnColumnChanged(this, layout, property);
 
         public override string ToString() => Name;
     }

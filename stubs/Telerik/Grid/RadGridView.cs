@@ -71,6 +71,7 @@ namespace Telerik.WinControls.UI
             template = new MasterGridViewTemplate { Owner = this };
             tableElement = new GridTableElement(this);
             tree = new ControlTree(this, tableElement);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             dgv = new GridHost(this) { Dock = DockStyle.Fill };
             footer = new SummaryFooter(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(dgv);
@@ -302,9 +303,34 @@ namespace Telerik.WinControls.UI
             SyncColumns();
         }
 
-        internal void OnColumnChanged(GridViewColumn column, bool layout)
+        internal void OnColumnChanged(GridViewColumn column, bool layout, string property = null)
         {
             if (syncing) return;
+            int index = DgvColumnOf(column);
+            if (index >= 0 && property != null && columnUpdateLevel == 0)
+            {
+                // a change that keeps the set of shown columns is made on the shown column itself
+                DataGridViewColumn col = dgv.Columns[index];
+                bool fill = template.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill;
+                syncing = true;
+                try
+                {
+                    switch (property)
+                    {
+                        case "HeaderText": col.HeaderText = column.HeaderText; return;
+                        case "Width": if (fill) col.FillWeight = Math.Max(1, column.Width); else col.Width = Math.Max(col.MinimumWidth, column.Width); return;
+                        case "MinWidth": col.MinimumWidth = Math.Max(2, column.MinWidth); return;
+                        case "ReadOnly": col.ReadOnly = column.ReadOnly; return;
+                        case "TextAlignment": col.DefaultCellStyle.Alignment = Align(Mirrored ? Mirror(column.TextAlignment) : column.TextAlignment); return;
+                        case "WrapText": col.DefaultCellStyle.WrapMode = column.WrapText ? DataGridViewTriState.True : DataGridViewTriState.False; return;
+                    }
+                }
+                finally
+                {
+                    syncing = false;
+                    footer.Invalidate();
+                }
+            }
             if (layout) OnColumnsChanged();
             else dgv.Invalidate();
         }
@@ -1174,7 +1200,7 @@ namespace Telerik.WinControls.UI
             ViewCellFormatting?.Invoke(this, args);
 
             if (c is GridViewCheckBoxColumn) e.Value = ToBool(value);
-            else if (c is GridViewImageColumn) e.Value = ToImage(value) ?? (object)new Bitmap(1, 1);
+            else if (c is GridViewImageColumn) e.Value = ToImage(value) ?? (object)NoImage;
             else if (c is GridViewCommandColumn cc) e.Value = cc.UseDefaultText || value == null ? cc.DefaultText : cell.Text;
             else e.Value = cell.Text;
             e.FormattingApplied = true;
@@ -1199,6 +1225,7 @@ namespace Telerik.WinControls.UI
         }
 
         private int lastStyleGeneration = -1;
+        private static readonly Image NoImage = new Bitmap(1, 1);
 
         private GridViewDataColumn FirstShownColumn() => ColumnAt(FirstVisibleDgvColumn());
 

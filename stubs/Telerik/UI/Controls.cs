@@ -33,6 +33,7 @@ namespace Telerik.WinControls.UI
         public RadForm()
         {
             tree = new ControlTree(this, new RadFormElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -52,6 +53,7 @@ namespace Telerik.WinControls.UI
         public RadButton()
         {
             tree = new ControlTree(this, new RadButtonElement(), OnElementChanged);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -114,6 +116,7 @@ namespace Telerik.WinControls.UI
         public RadLabel()
         {
             tree = new ControlTree(this, new RadLabelElement(), OnElementChanged);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             AutoSize = true;
         }
 
@@ -145,6 +148,7 @@ namespace Telerik.WinControls.UI
         public RadTextBox()
         {
             tree = new ControlTree(this, new RadTextBoxElement(this));
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -156,6 +160,9 @@ namespace Telerik.WinControls.UI
         public string NullText { get; set; }
         public string Mask { get; set; }
         public MaskType MaskType { get; set; }
+
+        /// <summary>A see-through colour is not taken: the box keeps its own window colour, as the original's fill does.</summary>
+        public override Color BackColor { get => base.BackColor; set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         public bool AllowShowFocusCues { get; set; }
 
         void ISupportInitialize.BeginInit() { }
@@ -169,6 +176,7 @@ namespace Telerik.WinControls.UI
         public RadCheckBox()
         {
             tree = new ControlTree(this, new RadCheckBoxElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -202,6 +210,7 @@ namespace Telerik.WinControls.UI
         public RadRadioButton()
         {
             tree = new ControlTree(this, new RadCheckBoxElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -251,6 +260,7 @@ namespace Telerik.WinControls.UI
         public RadPanel()
         {
             tree = new ControlTree(this, new RadPanelElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
@@ -309,6 +319,7 @@ namespace Telerik.WinControls.UI
         public RadGroupBox()
         {
             tree = new ControlTree(this, new RadGroupBoxElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;
@@ -339,6 +350,7 @@ namespace Telerik.WinControls.UI
         public RadProgressBar()
         {
             tree = new ControlTree(this, new RadProgressBarElement());
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public RootRadElement RootElement => tree.Root;

@@ -63,6 +63,7 @@ namespace Telerik.WinControls.UI
             Controls.Add(dropButton);
             maskElement = new RadMaskedEditBoxElement(textBox) { Picker = this };
             tree = new ControlTree(this, new RadDateTimePickerElement(this, maskElement), OnElementChanged);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             calendar = new RadCalendar();
             CalendarBehavior = new RadDateTimePickerCalendar(calendar);
             maskElement.Provider = new MaskDateTimeProvider(CurrentMask(), Culture, maskElement);

@@ -133,7 +133,12 @@ namespace Telerik.WinControls.UI
 
         internal RadDropDownListElement Owner { get; }
         public RadDropDownListElement DropDownList { get; }
-        public SuggestMode SuggestMode { get; set; } = SuggestMode.StartsWith;
+        public SuggestMode SuggestMode
+        {
+            get => suggestMode;
+            set { suggestMode = value; Owner?.Owner?.ApplyAutoComplete(); }
+        }
+        private SuggestMode suggestMode = SuggestMode.StartsWith;
     }
 
     /// <summary>
@@ -214,6 +219,7 @@ namespace Telerik.WinControls.UI
             Items = new RadListDataItemCollection(this);
             var element = new RadDropDownListElement(this, true);
             tree = new ControlTree(this, element);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             ListElement = new RadListElement(this);
             base.DropDownStyle = ComboBoxStyle.DropDown;
         }
@@ -235,19 +241,41 @@ namespace Telerik.WinControls.UI
 
         public new RadListDataItemCollection Items { get; }
 
+        /// <summary>A see-through colour is not taken: the list keeps its own window colour, as the original's fill does.</summary>
+        public override Color BackColor { get => base.BackColor; set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
+
         public new RadDropDownStyle DropDownStyle
         {
             get => base.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown;
-            set => base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            set { base.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; ApplyAutoComplete(); }
         }
 
         public new AutoCompleteMode AutoCompleteMode
         {
-            get => base.AutoCompleteMode;
-            set
+            get => autoCompleteMode;
+            set { autoCompleteMode = value; ApplyAutoComplete(); }
+        }
+        private AutoCompleteMode autoCompleteMode = AutoCompleteMode.None;
+
+        /// <summary>
+        /// Suggestions of items containing the typed text are shown by this list itself; suggestions
+        /// of items starting with it use the WinForms auto-complete.
+        /// </summary>
+        private bool ContainsSuggest => DropDownStyle == RadDropDownStyle.DropDown
+            && (autoCompleteMode == AutoCompleteMode.Suggest || autoCompleteMode == AutoCompleteMode.SuggestAppend)
+            && DropDownListElement.AutoCompleteSuggest.SuggestMode == SuggestMode.Contains;
+
+        internal void ApplyAutoComplete()
+        {
+            AutoCompleteMode mode = ContainsSuggest ? AutoCompleteMode.None : autoCompleteMode;
+            try
             {
-                if (value != AutoCompleteMode.None) AutoCompleteSource = AutoCompleteSource.ListItems;
-                base.AutoCompleteMode = value;
+                if (mode != AutoCompleteMode.None) AutoCompleteSource = AutoCompleteSource.ListItems;
+                base.AutoCompleteMode = mode;
+            }
+            catch (NotSupportedException)
+            {
+                // some runtimes refuse auto-complete for a list-only style; typing then selects by first letters
             }
         }
 
@@ -398,6 +426,134 @@ namespace Telerik.WinControls.UI
         {
             if (readOnly) e.Handled = true;
             base.OnKeyPress(e);
+        }
+
+        private ListBox suggestList;
+        private SuggestWindow suggestPopup;
+
+        internal bool SuggestVisible => suggestPopup != null && suggestPopup.Visible;
+
+        /// <summary>A borderless window under the box that lists suggestions without taking the focus.</summary>
+        private sealed class SuggestWindow : Form
+        {
+            public SuggestWindow(ListBox list)
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                ShowInTaskbar = false;
+                StartPosition = FormStartPosition.Manual;
+                list.Dock = DockStyle.Fill;
+                list.BorderStyle = BorderStyle.FixedSingle;
+                Controls.Add(list);
+            }
+
+            protected override bool ShowWithoutActivation => true;
+
+            protected override CreateParams CreateParams
+            {
+                get
+                {
+                    CreateParams cp = base.CreateParams;
+                    cp.ExStyle |= 0x08000000 | 0x00000080; // no activation, tool window
+                    return cp;
+                }
+            }
+        }
+
+        protected override void OnTextUpdate(EventArgs e)
+        {
+            base.OnTextUpdate(e);
+            if (ContainsSuggest && !readOnly) ShowSuggestions(Text);
+        }
+
+        /// <summary>Lists the items whose text contains the typed text under the box.</summary>
+        private void ShowSuggestions(string typed)
+        {
+            if (string.IsNullOrEmpty(typed)) { HideSuggestions(); return; }
+            var matches = new List<RadListDataItem>();
+            foreach (RadListDataItem item in base.Items)
+                if ((item.Text ?? "").IndexOf(typed, StringComparison.CurrentCultureIgnoreCase) >= 0) matches.Add(item);
+            if (matches.Count == 0) { HideSuggestions(); return; }
+            if (suggestList == null)
+            {
+                suggestList = new ListBox { IntegralHeight = false, TabStop = false };
+                suggestList.MouseClick += (s, a) => AcceptSuggestion();
+                suggestPopup = new SuggestWindow(suggestList);
+            }
+            suggestList.BeginUpdate();
+            suggestList.Items.Clear();
+            foreach (var m in matches) suggestList.Items.Add(m);
+            suggestList.EndUpdate();
+            suggestList.Font = Font;
+            suggestList.RightToLeft = RightToLeft;
+            suggestList.SelectedIndex = 0;
+            int rows = Math.Min(10, matches.Count);
+            suggestPopup.Bounds = new Rectangle(PointToScreen(new Point(0, Height)), new Size(Math.Max(Width, 120), rows * suggestList.ItemHeight + 4));
+            if (!suggestPopup.Visible)
+            {
+                int start = SelectionStart, length = SelectionLength;
+                suggestPopup.Show(FindForm());
+                // the typing stays in the box
+                FindForm()?.Activate();
+                Focus();
+                SelectionStart = start;
+                SelectionLength = length;
+            }
+        }
+
+        private void HideSuggestions()
+        {
+            if (suggestPopup != null && suggestPopup.Visible) suggestPopup.Hide();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) suggestPopup?.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void AcceptSuggestion()
+        {
+            var item = suggestList?.SelectedItem as RadListDataItem;
+            HideSuggestions();
+            if (item == null) return;
+            SelectedIndex = base.Items.IndexOf(item);
+            SelectAll();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (SuggestVisible)
+            {
+                switch (e.KeyCode)
+                {
+                    case Keys.Down:
+                        if (suggestList.SelectedIndex < suggestList.Items.Count - 1) suggestList.SelectedIndex++;
+                        e.Handled = e.SuppressKeyPress = true;
+                        return;
+                    case Keys.Up:
+                        if (suggestList.SelectedIndex > 0) suggestList.SelectedIndex--;
+                        e.Handled = e.SuppressKeyPress = true;
+                        return;
+                    case Keys.Enter:
+                    case Keys.Tab:
+                        AcceptSuggestion();
+                        if (e.KeyCode == Keys.Enter) e.Handled = e.SuppressKeyPress = true;
+                        break;
+                    case Keys.Escape:
+                        HideSuggestions();
+                        e.Handled = e.SuppressKeyPress = true;
+                        return;
+                }
+            }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e);
+            // showing the suggestion window may move the focus for a moment; it is hidden once the focus is really elsewhere
+            if (SuggestVisible && IsHandleCreated)
+                BeginInvoke((Action)(() => { if (!Focused && !ContainsFocus && !suggestPopup.ContainsFocus) HideSuggestions(); }));
         }
 
         protected override void OnDropDown(EventArgs e)

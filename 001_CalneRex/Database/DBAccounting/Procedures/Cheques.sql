@@ -931,7 +931,7 @@ BEGIN
     SELECT @GuildID, @VoucherID, AccountID, Description, Amount, 0, 0, GETDATE(), @PayChequeID, PayChequeItemID, 8, 4, @CostCenterId
     FROM @Lines ORDER BY PayChequeItemID;
     -- credits, one per cheque, each recorded in the cheque's history
-    DECLARE @ItemID int, @ChequeID bigint, @CreditID int, @Amount decimal(18, 2), @Direct int, @Desc nvarchar(max), @Status int;
+    DECLARE @ItemID int, @ChequeID bigint, @CreditID int, @Amount decimal(18, 2), @Direct int, @Desc nvarchar(max), @Status int, @NewItem int;
     DECLARE lines CURSOR LOCAL FAST_FORWARD FOR
         SELECT PayChequeItemID, ChequeID, CreditAccountID, ChequeAmount, Direct, Description FROM @Lines WHERE ChequeID IS NOT NULL ORDER BY PayChequeItemID;
     OPEN lines;
@@ -941,8 +941,8 @@ BEGIN
         INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
                                      HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
         VALUES (@GuildID, @VoucherID, @CreditID, @Desc, 0, @Amount, 0, GETDATE(), @PayChequeID, @ItemID, 8, 4, @CostCenterId);
+        SET @NewItem = SCOPE_IDENTITY();
         SET @Status = [dbo].[fnChequeStatusID](CASE WHEN @Direct = 1 THEN N'پاس شده' ELSE N'صادر شده' END);
-        DECLARE @NewItem int = SCOPE_IDENTITY();
         EXEC dbo.spChequeHistoryUpdate @ChequeID = @ChequeID, @ChequeStatusLID = @Status, @voucherId = @NewItem, @OldvoucherId = NULL;
         FETCH NEXT FROM lines INTO @ItemID, @ChequeID, @CreditID, @Amount, @Direct, @Desc;
     END
@@ -1014,10 +1014,16 @@ BEGIN
     FETCH NEXT FROM cheques INTO @ChequeID, @Type, @Amount, @Desc;
     WHILE @@FETCH_STATUS = 0
     BEGIN
+        -- the bank's row, then the row on the cheque's own account, which the history points at
         INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
                                      HeaderId, DetailId, TBL_ID, VoucherOperationType)
-        VALUES (@GuildID, @VoucherID, CASE WHEN @Type = 2 THEN @Payable ELSE @Bank END, @Desc, @Amount, 0, 0, GETDATE(), @BankAccountID, @ChequeID, 9, 5),
-               (@GuildID, @VoucherID, CASE WHEN @Type = 2 THEN @Bank ELSE @Receivable END, @Desc, 0, @Amount, 0, GETDATE(), @BankAccountID, @ChequeID, 9, 5);
+        VALUES (@GuildID, @VoucherID, @Bank, @Desc, CASE WHEN @Type = 2 THEN 0 ELSE @Amount END, CASE WHEN @Type = 2 THEN @Amount ELSE 0 END,
+                0, GETDATE(), @BankAccountID, @ChequeID, 9, 5);
+        INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
+                                     HeaderId, DetailId, TBL_ID, VoucherOperationType)
+        VALUES (@GuildID, @VoucherID, CASE WHEN @Type = 2 THEN @Payable ELSE @Receivable END, @Desc,
+                CASE WHEN @Type = 2 THEN @Amount ELSE 0 END, CASE WHEN @Type = 2 THEN 0 ELSE @Amount END,
+                0, GETDATE(), @BankAccountID, @ChequeID, 9, 5);
         SET @Item = SCOPE_IDENTITY();
         INSERT INTO dbo.ChequeHistory (ChequeID, Description, ChequeStatusLID, voucherId, IsDeleted) VALUES (@ChequeID, @Desc, @Passed, @Item, 0);
         UPDATE dbo.Cheque SET ChequeStatusLID = @Passed, ModifiedBy = @UserID, ModifiedDate = GETDATE() WHERE ChequeID = @ChequeID;

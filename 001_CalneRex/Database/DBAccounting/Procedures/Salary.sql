@@ -597,8 +597,8 @@ GO
 -- the additions, and rows of the same account are summed (with no tax account the tax is left out
 -- of the cost). The accounts are the settings (SystemSetting) of those titles.
 -- @Done is the voucher id, or -3 no voucher has that number, -4 a setting's account or an
--- addition's account is missing, -8 an employee has no details account, -10 the voucher is final
--- (date licence), -15 a final voucher has a later date (date licence), -1 no salary to post.
+-- addition's account is missing, -8 an employee has no details account, -15 the voucher is final
+-- or a final voucher has a later date (date licence), -1 no salary to post.
 CREATE OR ALTER PROCEDURE [dbo].[spIdentityVoucherInsertInSalaryPayment]
     @GuildID int,
     @SalaryPaymentHedearIds nvarchar(max),
@@ -719,7 +719,7 @@ BEGIN
         END
         IF @HaslisenceDate = 1 AND @Ultimate = 1
         BEGIN
-            SET @Done = -10;
+            SET @Done = -15;
             RETURN;
         END
     END

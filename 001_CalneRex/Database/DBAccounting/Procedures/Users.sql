@@ -308,7 +308,7 @@ BEGIN
            CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 3) THEN 1 ELSE 0 END AS Edit,
            CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 4) THEN 1 ELSE 0 END AS [Delete],
            CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 5) THEN 1 ELSE 0 END AS [Action],
-           CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 6) THEN 1 ELSE 0 END AS Print,
+           CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 6) THEN 1 ELSE 0 END AS [Print],
            CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 7) THEN 1 ELSE 0 END AS Excell,
            CASE WHEN EXISTS (SELECT 1 FROM dbo.AccessLevels a WHERE a.accessTypeId = @accessTypeId AND a.formId = f.FormID AND a.actionId = 8) THEN 1 ELSE 0 END AS Sms
     FROM dbo.Forms f

@@ -298,7 +298,7 @@ namespace CalneRex.UI.Cheque
             // panel3
             // 
             this.panel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.panel3.Location = new System.Drawing.Point(10, 112);
+            this.panel3.Location = new System.Drawing.Point(10, 96);
             this.panel3.Name = "panel3";
             this.panel3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.panel3.Size = new System.Drawing.Size(700, 2);
@@ -307,7 +307,7 @@ namespace CalneRex.UI.Cheque
             // panel4
             // 
             this.panel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.panel4.Location = new System.Drawing.Point(10, 250);
+            this.panel4.Location = new System.Drawing.Point(10, 236);
             this.panel4.Name = "panel4";
             this.panel4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.panel4.Size = new System.Drawing.Size(700, 2);

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using CalneRex.Dal.Account;
 using CalneRex.Common;
-using CalneRex.Dal.DrugStore;
 using Telerik.WinControls.Data;
 using CalneRex.DataModel;
 using CalneRex.Bll;
 using System.Runtime.CompilerServices;
-using CalneRex.UI.Account;
 using CalneRex.Dal.Salary;
 
 namespace CalneRex.UI.Salary

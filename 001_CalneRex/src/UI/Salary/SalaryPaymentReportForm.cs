@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CalneRex.Bll;
-using CalneRex.Bll.Vouchers;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.Dal.Salary;

@@ -14,7 +14,6 @@ using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.UI.Cheque;
 using CalneRex.Calculator;
-using CalneRex.Report.ReportsForm;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Localization;

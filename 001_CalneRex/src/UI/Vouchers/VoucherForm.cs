@@ -9,7 +9,6 @@ using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
 using CalneRex.Excell;
-using CalneRex.UI.BaseInformationUi;
 using CalneRex.UI.Reports;
 using CalneRex.UI.Scanner;
 using Telerik.WinControls;

@@ -1,5 +1,4 @@
 using CalneRex.Bll;
-using CalneRex.Bll.Global;
 using CalneRex.Common;
 using CalneRex.Dal.SecretariatDal;
 using CalneRex.Excell;

@@ -1,0 +1,155 @@
+-- Starting rows of a financial database that the program reads and cannot make itself: the
+-- access-level actions (CommonBll.Actions), the forms whose rights are checked by form name
+-- (CommonUtile.HavePermission; Name is the form's class name, Description its title), a system
+-- administrator group holding every right on every form (the first users go in it), and the
+-- version of the schema these scripts make (DatabaseVersion, compared with the program's
+-- Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
+-- missing, so the script can be run again. Run it after Tables.sql, Functions.sql and
+-- Procedures/*.sql.
+SET ANSI_NULLS ON;
+SET QUOTED_IDENTIFIER ON;
+SET NOCOUNT ON;
+GO
+
+SET IDENTITY_INSERT [dbo].[Actions] ON;
+INSERT INTO [dbo].[Actions] ([id], [name])
+SELECT a.id, a.name
+FROM (VALUES (1, N'مشاهده'), (2, N'درج'), (3, N'ویرایش'), (4, N'حذف'), (5, N'عملیات'), (6, N'چاپ'), (7, N'خروجی اکسل'), (8, N'ارسال پیامک')) AS a (id, name)
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Actions] x WHERE x.id = a.id);
+SET IDENTITY_INSERT [dbo].[Actions] OFF;
+GO
+
+INSERT INTO [dbo].[Forms] ([Name], [Description], [IsActive], [IsDeleted], [ViewAccess], [InsertAccess], [EditAccess], [DeleteAccess],
+                           [ActionAccess], [PrintAccess], [ExcellAccess], [SendSmsAccess])
+SELECT f.Name, f.Description, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1
+FROM (VALUES
+    (N'AccountHeaddingDetailsForm', N'AccountHeaddingDetailsForm'),
+    (N'AccountHeaddingsToBusinessLicenseForm', N'حساب های پروانه های کسب'),
+    (N'AccountMatchingForm', N'تطابق حساب های مالی'),
+    (N'AccountantCardAccountConfirmationForm', N'اطلاعات سند'),
+    (N'AccountingBookForm', N'دفتر کل'),
+    (N'AuditLogForm', N'گزارش عملیات کاربران'),
+    (N'BackupForm', N'تهیه نسخه پشتیبان'),
+    (N'BankAccountDetailsForm', N'حساب بانکی'),
+    (N'BankAccountForm', N'حساب بانکی'),
+    (N'BankDetailsForm', N'بانک'),
+    (N'BankForm', N'بانک'),
+    (N'BranchGuildForm', N'رسته ها'),
+    (N'BudgetCostDetailForm', N'ریز هزینه های بودجه'),
+    (N'BudgetDeviationReportDetailForm', N'ریز انحراف بودجه'),
+    (N'BudgetDeviationReportForm', N'گزارش انحراف بودجه'),
+    (N'BudgetNewYearForm', N'سال جدید بودجه'),
+    (N'BusinessLicenseForm', N'پروانه کسب اعضا'),
+    (N'CalculateSalaryInfoForm', N'CalculateSalaryInfoForm'),
+    (N'CalculatorForm', N'ماشین حساب'),
+    (N'ChangeAcccountingCodeForm', N'تغییر کد حساب'),
+    (N'ChangePasswordForm', N'تغییر رمز عبور'),
+    (N'ChequeConfigForm', N'قالب چاپ چک'),
+    (N'ChequeForm', N'ثبت مشخصات چک'),
+    (N'ChequeGroupDetailForm', N'دسته چک'),
+    (N'ChequeGroupForm', N'دسته چک'),
+    (N'ChequeGroupManagement', N'مدیریت برگ های دسته چک'),
+    (N'ChequeHistoryForm', N'سابقه چک'),
+    (N'ChequePrintForm', N'لیست چک های پرداختی'),
+    (N'CostCenterForm', N'مرکز هزینه'),
+    (N'CostDetailBudgetForm', N'هزینه حقوق کارمندان'),
+    (N'CostDetailBudgetGuildForm', N'آزمایشی'),
+    (N'DebtorsForm', N'بدهکاران'),
+    (N'DefaultAccountHeaddingsForm', N'حساب های پیش فرض'),
+    (N'DefaultGuildsMainInfoForm', N'اطلاعات اصلی اتحادیه'),
+    (N'DefineAgentForm', N'تعریف عامل حقوقی'),
+    (N'DefineInstituteClientForm', N'قفل های کلاینت'),
+    (N'DefineNewInstituteForm', N'تعریف اتحادیه جدید'),
+    (N'DetailEnrollForm', N'DetailEnrollForm'),
+    (N'EmployeeListForm', N'انتخاب کارمند'),
+    (N'EnrollAccountingBook', N'دفتر تنخواه'),
+    (N'EnrollForm', N'تنخواه'),
+    (N'EnrollReportForm', N'لیست تنخواه'),
+    (N'ExcellColumnForm', N'عنوان ستون های فایل اکسل'),
+    (N'FillCustomerInfoInSiteForm', N'ثبت اطلاعات مشتری در سایت'),
+    (N'FinancialBalanceForm', N'تراز مالی'),
+    (N'FinancialGuildBalanceReportForm', N'صورت وضعیت مالی'),
+    (N'FinancialYearForm', N'سال مالی'),
+    (N'GetChequeSerialForm', N'انتخاب چک'),
+    (N'GuildBudgetListForm', N'بودجه ی بسته 4'),
+    (N'GuildBudgetReportForm', N'بودجه اتحادیه'),
+    (N'GuildDetailsForm', N'اتحادیه'),
+    (N'GuildForm', N'اتحادیه'),
+    (N'IncomeListForm', N'درآمدهای مشمول سهم اتحادیه'),
+    (N'ListAttachedFileForm', N'فایل های پیوست'),
+    (N'ListBankInPassChequeForm', N'انتخاب حساب بانکی وصول چک'),
+    (N'ListFinancialYearForm', N'انتخاب سال مالی'),
+    (N'ListHesabForChangeForm', N'تغییر حساب پروانه'),
+    (N'LoadDetailAccountForm', N'جزئیات ریز حساب'),
+    (N'LoadFromBankExcellSettingForm', N'تنظیمات  برای بخش خواندن از اکسل'),
+    (N'LoadFromExcelFileForm', N'بارگذاری اطلاعات اعضا از فایل اکسل'),
+    (N'LookUpForm', N'شرح سند حسابداری'),
+    (N'MemberShipBookForm', N'دفتر حق عضویت'),
+    (N'MemberShipFeeDetailsByListForm', N'مبلغ حق عضویت رسته ها'),
+    (N'MemberShipFeeForm', N'MemberShipFeeForm'),
+    (N'MemberShipPaymentDetailsForm', N'دریافت حق عضویت'),
+    (N'MonthTradingDetailReprotForm', N'ریز گردش ماهانه حساب'),
+    (N'MoreSalaryAddtionalForm', N'اضافات و کسورات بیشتر'),
+    (N'NewAccountHeaddingForm', N'سرفصل حسابداری'),
+    (N'NewAccountHeadingForm', N'سرفصل حسابداری'),
+    (N'NotesForm', N'یادداشت'),
+    (N'OfficeSealsForm', N'گردش حساب دفاتر'),
+    (N'OfflineLockActivationForm', N'فعال سازی قفل'),
+    (N'PayChequeForm', N'پرداخت چک'),
+    (N'PayChequeReportForm', N'PayChequeReportForm'),
+    (N'PaymentMethodForm', N'نحوه پرداخت وجه'),
+    (N'PaymentOtherTypeForm', N'دریافت و پرداخت متفرقه'),
+    (N'PaymentOtherTypeReportForm', N'دریافت و پرداخت های متفرقه'),
+    (N'PeriodDetailsForm', N'دوره'),
+    (N'PeriodForm', N'دوره ها'),
+    (N'PeriodToMemberShipForm', N'انتساب دوره به عضویت اشخاص'),
+    (N'PersonDetailsForm', N'اطلاعات شخص'),
+    (N'PersonForm', N'اشخاص'),
+    (N'PrintVoucherForm', N'چاپ اسناد'),
+    (N'RecieveCostIncomeForm', N'اتحادیه در یک نگاه'),
+    (N'ReturnChequeForm', N'عودت / تعویض چک'),
+    (N'SMSResultForm', N'گزارش پیامک های ارسالی'),
+    (N'SalaryPaymentForm', N'محاسبه ی حقوق'),
+    (N'SalaryPaymentReportForm', N'لیست حقوق'),
+    (N'SalaryTaxSettingForm', N'جدول معافیت و نرخ مالیات حقوق'),
+    (N'SelectAccountForBooksForm', N'انتخاب حساب'),
+    (N'SelectSmsForm', N'انتخاب متن پیامک'),
+    (N'SendQueueHistoryForm', N'صف ارسال نامه ها'),
+    (N'SendReportsForm', N'ارسال بودجه به اتاق'),
+    (N'SendSmsToGuildsForm', N'ارسال پیامک به روسای اتحادیه ها'),
+    (N'ServerNameForm', N'نام سرور'),
+    (N'SummeryOfMembersReportForm', N'خلاصه وضعیت بدهی اعضا'),
+    (N'TaxMoreInfoForm', N'جزئیات محاسبه مالیات پلکانی'),
+    (N'TwentyPercentVoucherForm', N'سند 20 درصد سهم اتحادیه'),
+    (N'UpdateForm', N'بروزرسانی دیتابیس'),
+    (N'UserAccessLevelForm', N'تعیین سطوح دسترسی'),
+    (N'VoucherDetailsForm', N'سند حسابداری'),
+    (N'VoucherForm', N'اسناد حسابداری'),
+    (N'VoucherRetailForm', N'سند جزء'),
+    (N'WebServiceReportForm', N'گزارش وب سرویس ها')
+) AS f (Name, Description)
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Forms] x WHERE x.Name = f.Name AND ISNULL(x.IsDeleted, 0) = 0);
+GO
+
+-- The system administrator group (the first group) with every action on every form.
+IF NOT EXISTS (SELECT 1 FROM [dbo].[UserGroups] WHERE [Name] = N'مدیر سیستم' AND ISNULL([IsDeleted], 0) = 0)
+    INSERT INTO [dbo].[UserGroups] ([Name], [IsActive], [IsDeleted], [EnglishName]) VALUES (N'مدیر سیستم', 1, 0, N'Administrator');
+GO
+DECLARE @GroupID int = (SELECT MIN([UserGroupID]) FROM [dbo].[UserGroups] WHERE [Name] = N'مدیر سیستم' AND ISNULL([IsDeleted], 0) = 0), @AccessTypeID int;
+SELECT @AccessTypeID = [id] FROM [dbo].[AccessTypes] WHERE [accessid] = @GroupID AND [type] = 1;
+IF @AccessTypeID IS NULL
+BEGIN
+    INSERT INTO [dbo].[AccessTypes] ([accessid], [type]) VALUES (@GroupID, 1);
+    SET @AccessTypeID = SCOPE_IDENTITY();
+END
+INSERT INTO [dbo].[AccessLevels] ([accessTypeId], [actionId], [formId])
+SELECT @AccessTypeID, a.id, f.FormID
+FROM [dbo].[Forms] f CROSS JOIN [dbo].[Actions] a
+WHERE ISNULL(f.IsDeleted, 0) = 0
+  AND NOT EXISTS (SELECT 1 FROM [dbo].[AccessLevels] x WHERE x.accessTypeId = @AccessTypeID AND x.actionId = a.id AND x.formId = f.FormID);
+GO
+
+IF NOT EXISTS (SELECT 1 FROM [dbo].[SystemSetting] WHERE [SystemSettingTitle] = N'DatabaseVersion')
+    INSERT INTO [dbo].[SystemSetting] ([SystemSettingTitle], [SystemSettingValue], [ModifiedBy], [ModifiedDate])
+    VALUES (N'DatabaseVersion', N'7.05', 1, GETDATE());
+GO
