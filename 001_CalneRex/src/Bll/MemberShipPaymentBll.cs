@@ -101,7 +101,7 @@ namespace CalneRex.Bll
                 cmd.Parameters.Add(new SqlParameter("@PaymentReasonLID", paymentReason));
                 cmd.Parameters.Add(new SqlParameter("@VerificationStatusLID", verificationStatus));
                 cmd.Parameters.Add(new SqlParameter("@FullMemberShip", FullMemberShip));
-                cmd.Parameters.Add(new SqlParameter("@paymentReason", paymentReason));
+                cmd.Parameters.Add(new SqlParameter("@paymentReason", paymentReasonDesc));
                 cmd.Parameters.Add(new SqlParameter("@VoucherNumberFrom", VoucherNumberFrom));
                 cmd.Parameters.Add(new SqlParameter("@VoucherNumberTo", VoucherNumberTo));
                 cmd.Parameters.Add(new SqlParameter("@CostCenterId", CostCenterId));

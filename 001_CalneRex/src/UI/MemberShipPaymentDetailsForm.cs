@@ -791,7 +791,7 @@ namespace CalneRex.UI
                     info = CommonBll.GuildId + "|" + memberShipPaymentId + "|" + id + "|" + calcValue + "|" +
                            ((int)PaymentPayForDropDownList.SelectedValue) + "|" + description + "|" +
                            debt + "|" + membershipDebtIds;
-                    var itemId = bll.AddMemberShipPaymentItem(CommonBll.GuildId, memberShipPaymentId, id, 0,
+                    var itemId = bll.AddMemberShipPaymentItem(CommonBll.GuildId, memberShipPaymentId, id, calcValue,
                          (int)PaymentPayForDropDownList.SelectedValue, description,
                          debt, membershipDebtIds);
 

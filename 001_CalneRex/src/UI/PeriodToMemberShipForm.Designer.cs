@@ -91,7 +91,7 @@ namespace CalneRex.UI
             this.PeriodsDropDownList.Size = new System.Drawing.Size(150, 21);
             this.PeriodsDropDownList.TabIndex = 1;
             this.PeriodsDropDownList.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.PeriodsDropDownList_SelectedIndexChanged);
-            this.PeriodsDropDownList.VisualListItemFormatting += new Telerik.WinControls.UI.VisualItemFormattingEventHandler(this.PeriodsDropDownList_VisualListItemFormatting);
+            this.PeriodsDropDownList.VisualListItemFormatting += new Telerik.WinControls.UI.VisualListItemFormattingEventHandler(this.PeriodsDropDownList_VisualListItemFormatting);
             // 
             // periodToMemberShipTitleLabel
             // 

@@ -47,12 +47,13 @@ namespace Telerik.WinControls
                     if (main && element is RadItem item) Control.Text = element.GetValue("Text", "");
                     break;
                 case "StringValue":
-                    if (element is TextPrimitive tp && !(element is ImagePrimitive && tp.StringValue.Length == 0) && IsInside(element, Main))
+                    // the text slot of a button's element shows the button's text
+                    if (element is TextPrimitive tp && !(element is ImagePrimitive && tp.StringValue.Length == 0) && ButtonPart(element))
                         Control.Text = tp.StringValue;
                     break;
                 case "Font":
                     Font f = ((VisualElement)element).Font;
-                    if (f != null && (main || element is TextPrimitive && IsInside(element, Main))) Control.Font = f;
+                    if (f != null && (main || element is TextPrimitive && ButtonPart(element))) Control.Font = f;
                     break;
                 case "ForeColor":
                     Color fc = ((VisualElement)element).ForeColor;
@@ -74,10 +75,11 @@ namespace Telerik.WinControls
             }
         }
 
-        private static bool IsInside(RadElement element, RadElement ancestor)
+        private bool ButtonPart(RadElement element)
         {
+            if (!(Main is Telerik.WinControls.UI.RadButtonItem)) return false;
             for (RadElement e = element; e != null; e = e.Parent)
-                if (e == ancestor) return true;
+                if (e == Main) return true;
             return false;
         }
     }

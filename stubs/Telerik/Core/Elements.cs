@@ -90,7 +90,6 @@ namespace Telerik.WinControls
         public bool StretchHorizontally { get => GetValue("StretchHorizontally", true); set => SetValue("StretchHorizontally", value); }
         public bool StretchVertically { get => GetValue("StretchVertically", true); set => SetValue("StretchVertically", value); }
         public bool Enabled { get => GetValue("Enabled", true); set => SetValue("Enabled", value); }
-        public bool IsElementVisible => Visibility == ElementVisibility.Visible;
 
         /// <summary>Forgets a locally set value, so the default shows again.</summary>
         public void ResetValue(RadProperty property, ValueResetFlags flags)
@@ -173,7 +172,6 @@ namespace Telerik.WinControls
         protected internal virtual void OnKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
         protected internal virtual void OnKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
         protected internal virtual void OnKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
-        internal bool HasClickHandlers => Click != null;
     }
 
     /// <summary>The root of a control's element tree.</summary>
@@ -189,7 +187,6 @@ namespace Telerik.WinControls
         public SizeF AlignmentOffset { get => GetValue("AlignmentOffset", SizeF.Empty); set => SetValue("AlignmentOffset", value); }
         public StringAlignment StringAlignment { get => GetValue("StringAlignment", StringAlignment.Near); set => SetValue("StringAlignment", value); }
         public string StringValue { get => GetValue("StringValue", ""); set => SetValue("StringValue", value); }
-        public ElementShape Shape { get => GetValue<ElementShape>("Shape", null); set => SetValue("Shape", value); }
 
         /// <summary>Key combinations that click the owning control (buttons).</summary>
         public RadItemOwnerCollection Shortcuts

@@ -259,7 +259,7 @@ namespace Telerik.WinControls.UI
             }
             if (isNull) return;
             (maskElement.Provider)?.KeyDown(textBox, e);
-            if (e.Handled) e.SuppressKeyPress = e.KeyCode == Keys.Delete;
+            if (e.Handled && e.KeyCode == Keys.Delete) e.SuppressKeyPress = true;
         }
 
         private void ToggleDropDown()

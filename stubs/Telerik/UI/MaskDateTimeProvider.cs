@@ -495,11 +495,6 @@ namespace Telerik.WinControls.UI
 
         internal RadMaskedEditBoxElement(TextBox textBox) : base(textBox)
         {
-            textBox.KeyDown += (s, e) =>
-            {
-                provider?.KeyDown(s, e);
-                if (e.Handled) e.SuppressKeyPress = e.KeyCode == Keys.Delete;
-            };
             textBox.MouseUp += (s, e) => (provider as MaskDateTimeProvider)?.SelectPartAtCaret();
         }
 

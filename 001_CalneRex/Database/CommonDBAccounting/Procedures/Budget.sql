@@ -243,6 +243,7 @@ CREATE OR ALTER PROCEDURE [dbo].[spCopyBudgetInEdit]
 AS
 BEGIN
     SET NOCOUNT ON;
+    SET XACT_ABORT ON;
     DECLARE @NewBudgetId int;
     BEGIN TRANSACTION;
     INSERT INTO dbo.Budget (guildId, ModifiedDate, ModifiedBy, IsDeleted, SumIncomeBudget, SumCostBudget, FinancialYearId, UnionRefId,

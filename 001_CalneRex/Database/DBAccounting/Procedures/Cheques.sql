@@ -288,6 +288,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SET XACT_ABORT ON;
+    SET @Done = NULL;
     DECLARE @Cheques TABLE (ChequeID bigint PRIMARY KEY, StatusLID int, HistoryID int, ItemID int, ItemLive bit);
     INSERT INTO @Cheques (ChequeID, StatusLID, HistoryID, ItemID, ItemLive)
     SELECT c.ChequeID, c.ChequeStatusLID, h.ChequeHistoryId, h.voucherId,

@@ -7,9 +7,9 @@
 -- حسابداری rejected, منتظر تایید حسابداری waiting, سند موقت temporary voucher). An item paying a
 -- debt has MembershipDebtID; the other items' PaymentReasonLID is the income heading they pay.
 -- A payment counts in a member's book unless it is deleted or rejected.
--- Voucher items made here carry VoucherOperationType 1 (document confirmation) or 3 (petty cash)
--- and TBL_ID 1 (payment method; HeaderId the payment, DetailId the method), 2 (payment item),
--- 3 (free payment), 11 / 12 (miscellaneous payment / its line).
+-- Voucher items made here carry VoucherOperationType 1 (document confirmation) or 8 (miscellaneous
+-- payment) and TBL_ID 1 (payment method; HeaderId the payment, DetailId the method), 2 (payment
+-- item), 3 (free payment), 11 / 12 (miscellaneous payment / its line).
 SET ANSI_NULLS ON;
 SET QUOTED_IDENTIFIER ON;
 GO
@@ -213,6 +213,7 @@ CREATE OR ALTER PROCEDURE [dbo].[spCheckMemberShipFeeExistsInExcell]
 AS
 BEGIN
     SET NOCOUNT ON;
+    SET @Done = NULL;
     DECLARE @PeriodID int, @BranchID int;
     DECLARE @Degrees TABLE (BusinessDegreeID int);
     INSERT INTO @Degrees
@@ -609,5 +610,1055 @@ BEGIN
     JOIN dbo.Person p ON p.PersonID = bl.PersonID
     WHERE ISNULL(@PersonID, 0) = 0 OR bl.PersonID = @PersonID
     ORDER BY bl.BusinessLicenseID;
+END
+GO
+
+---------------------------------------------------------------------------------------------------
+-- Membership payments
+---------------------------------------------------------------------------------------------------
+
+-- Adds a payment (@ChequeID, @BankAccountID 0: none); its id comes back in @MembershipPaymentID.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentInsert]
+    @GuildID int,
+    @BusinessLicenseID int,
+    @PaymentAmount decimal(18, 2),
+    @PaymentDate datetime,
+    @PaymentTypeLID int,
+    @PaymentReasonLID int,
+    @ChequeID bigint,
+    @PaymentNumber nvarchar(50),
+    @Description nvarchar(max),
+    @VerificationStatusLID int,
+    @ModifiedBy int,
+    @DiscountAmount decimal(18, 2),
+    @DiscountExplanation nvarchar(500),
+    @BankAccountID int,
+    @IsPercent int,
+    @DiscountPercentAmount decimal(18, 2),
+    @CostAmount decimal(18, 2),
+    @CostCenterId int,
+    @MembershipPaymentID int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.MembershipPayment (GuildID, BusinessLicenseID, PaymentAmount, PaymentReasonLID, PaymentTypeLID, ChequeID, BankAccountID, PaymentDate,
+                                       PaymentNumber, DiscountAmount, DiscountExplanation, VerificationStatusLID, Description, IsDeleted, ModifiedDate,
+                                       ModifiedBy, IsPercent, DiscountPercentAmount, CostAmount, CostCenterId)
+    VALUES (@GuildID, NULLIF(@BusinessLicenseID, 0), ISNULL(@PaymentAmount, 0), @PaymentReasonLID, ISNULL(@PaymentTypeLID, 0), NULLIF(@ChequeID, 0),
+            NULLIF(@BankAccountID, 0), @PaymentDate, @PaymentNumber, @DiscountAmount, @DiscountExplanation, @VerificationStatusLID, @Description, 0,
+            GETDATE(), @ModifiedBy, @IsPercent, @DiscountPercentAmount, @CostAmount, NULLIF(@CostCenterId, 0));
+    SET @MembershipPaymentID = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a payment's header.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentUpdate]
+    @GuildID int,
+    @MemberShipPaymentID int,
+    @BusinessLicenseID int,
+    @PaymentDate datetime,
+    @PaymentTypeLID int,
+    @PaymentReasonLID int,
+    @ChequeID bigint,
+    @PaymentNumber nvarchar(50),
+    @Description nvarchar(max),
+    @VerificationStatusLID int,
+    @modifildBy int,
+    @DiscountAmount decimal(18, 2),
+    @DiscountExplanation nvarchar(500),
+    @BankAccountID int,
+    @PaymentAmount decimal(18, 2),
+    @IsPercent int,
+    @DiscountPercentAmount decimal(18, 2),
+    @CostAmount decimal(18, 2),
+    @CostCenterId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.MembershipPayment
+    SET GuildID = @GuildID, BusinessLicenseID = NULLIF(@BusinessLicenseID, 0), PaymentDate = @PaymentDate, PaymentTypeLID = ISNULL(@PaymentTypeLID, 0),
+        PaymentReasonLID = @PaymentReasonLID, ChequeID = NULLIF(@ChequeID, 0), PaymentNumber = @PaymentNumber, Description = @Description,
+        VerificationStatusLID = @VerificationStatusLID, ModifiedBy = @modifildBy, ModifiedDate = GETDATE(), DiscountAmount = @DiscountAmount,
+        DiscountExplanation = @DiscountExplanation, BankAccountID = NULLIF(@BankAccountID, 0), PaymentAmount = ISNULL(@PaymentAmount, 0),
+        IsPercent = @IsPercent, DiscountPercentAmount = @DiscountPercentAmount, CostAmount = @CostAmount, CostCenterId = NULLIF(@CostCenterId, 0)
+    WHERE MembershipPaymentID = @MemberShipPaymentID;
+END
+GO
+
+-- Deletes a payment with its items, payment methods and free-payment rows; the cheques its methods
+-- brought in are deleted too unless a saved voucher has posted them.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentDelete]
+    @MembershipPaymentID int,
+    @modifiedBy int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Cheques TABLE (ChequeID bigint);
+    INSERT INTO @Cheques
+    SELECT ChequeID FROM dbo.MembershipPaymentMethods WHERE MembershipPaymentID = @MembershipPaymentID AND ISNULL(ChequeID, 0) > 0 AND ISNULL(IsDeleted, 0) = 0
+    UNION
+    SELECT ChequeID FROM dbo.MembershipPayment WHERE MembershipPaymentID = @MembershipPaymentID AND ISNULL(ChequeID, 0) > 0;
+    UPDATE dbo.MembershipPayment SET IsDeleted = 1, ModifiedBy = @modifiedBy, ModifiedDate = GETDATE() WHERE MembershipPaymentID = @MembershipPaymentID;
+    UPDATE dbo.MembershipPaymentItem SET IsDeleted = 1, ModifiedDate = GETDATE() WHERE MembershipPaymentID = @MembershipPaymentID;
+    UPDATE dbo.MembershipPaymentMethods SET IsDeleted = 1 WHERE MembershipPaymentID = @MembershipPaymentID;
+    UPDATE dbo.MiscellaneousPayment SET IsDeleted = 1 WHERE MembershipPaymentID = @MembershipPaymentID;
+    UPDATE c SET IsDeleted = 1, ModifiedDate = GETDATE(), ModifiedBy = @modifiedBy
+    FROM dbo.Cheque c JOIN @Cheques x ON x.ChequeID = c.ChequeID
+    WHERE NOT EXISTS (SELECT 1 FROM dbo.ChequeHistory h JOIN dbo.VoucherItem vi ON vi.VoucherItemID = h.voucherId AND ISNULL(vi.IsDeleted, 0) = 0
+                      WHERE h.ChequeID = c.ChequeID AND ISNULL(h.IsDeleted, 0) = 0);
+    UPDATE h SET IsDeleted = 1
+    FROM dbo.ChequeHistory h JOIN dbo.Cheque c ON c.ChequeID = h.ChequeID AND c.IsDeleted = 1 JOIN @Cheques x ON x.ChequeID = c.ChequeID;
+END
+GO
+
+-- Adds an item to a payment: what it pays towards debt @MembershipDbtID (NULL: an income, the
+-- lookup @PaymentReasonLID), with its discount; its id comes back in @MembershipPaymentItemID.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemInsert]
+    @GuildID int,
+    @MembershipPaymentID int,
+    @MembershipDbtID int,
+    @PaymentAmountItem decimal(18, 2),
+    @PaymentReasonLID int,
+    @DiscountAmount decimal(18, 2),
+    @DiscountExplanation nvarchar(500),
+    @Description nvarchar(max),
+    @MembershipPaymentItemID int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.MembershipPaymentItem (MembershipPaymentID, GuildID, MembershipDebtID, PaymentAmountItem, PaymentReasonLID, DiscountAmount,
+                                           DiscountExplanation, Description, IsDeleted, ModifiedDate)
+    VALUES (@MembershipPaymentID, @GuildID, NULLIF(@MembershipDbtID, 0), ISNULL(@PaymentAmountItem, 0), ISNULL(@PaymentReasonLID, 0),
+            ISNULL(@DiscountAmount, 0), @DiscountExplanation, @Description, 0, GETDATE());
+    SET @MembershipPaymentItemID = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a payment item.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemUpdate]
+    @MembershipPaymentItemID int,
+    @GuildID int,
+    @PaymentAmountItem decimal(18, 2),
+    @PaymentReasonLID int,
+    @DiscountAmount decimal(18, 2),
+    @DiscountExplanation nvarchar(500),
+    @Description nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.MembershipPaymentItem
+    SET GuildID = @GuildID, PaymentAmountItem = ISNULL(@PaymentAmountItem, 0), PaymentReasonLID = ISNULL(@PaymentReasonLID, 0),
+        DiscountAmount = ISNULL(@DiscountAmount, 0), DiscountExplanation = @DiscountExplanation, Description = @Description, ModifiedDate = GETDATE()
+    WHERE MembershipPaymentItemID = @MembershipPaymentItemID;
+END
+GO
+
+-- Deletes every item of a payment.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemDelete]
+    @MembershipPaymentID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.MembershipPaymentItem SET IsDeleted = 1, ModifiedDate = GETDATE() WHERE MembershipPaymentID = @MembershipPaymentID;
+END
+GO
+
+-- The live items of a payment, with what each pays for (lookup) and the licence's sign.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemLoad]
+    @MembershipPaymentID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT i.MembershipPaymentItemID, i.MembershipPaymentID, i.GuildID, i.MembershipDebtID, i.PaymentAmountItem, i.PaymentReasonLID, i.DiscountAmount,
+           i.DiscountExplanation, i.Description, i.IsDeleted, i.ModifiedDate, l.LookupValue AS PayForValue, ISNULL(i.VoucherId, p.VoucherID) AS VoucherId,
+           bl.BusinessSignTitle
+    FROM dbo.MembershipPaymentItem i
+    JOIN dbo.MembershipPayment p ON p.MembershipPaymentID = i.MembershipPaymentID
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = i.PaymentReasonLID
+    LEFT JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
+    WHERE i.MembershipPaymentID = @MembershipPaymentID AND ISNULL(i.IsDeleted, 0) = 0
+    ORDER BY i.MembershipPaymentItemID;
+END
+GO
+
+-- Adds a way a payment was paid (method lookup, cheque, bank account, number, amount); its id comes
+-- back in @MembershipPaymentMethodsId.
+CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentMethodsInsert]
+    @PaymentTypeLID int,
+    @ChequeID bigint,
+    @BankAccountID int,
+    @PaymentDate datetime,
+    @PaymentNumber nvarchar(50),
+    @Amount decimal(18, 2),
+    @SharingPlan bit,
+    @MembershipPaymentID int,
+    @EblaghCostAmount decimal(18, 2),
+    @MembershipPaymentMethodsId int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.MembershipPaymentMethods (PaymentTypeLID, ChequeID, BankAccountID, PaymentDate, PaymentNumber, Amount, SharingPlan,
+                                              MembershipPaymentID, IsDeleted, EblaghCostAmount)
+    VALUES (@PaymentTypeLID, NULLIF(@ChequeID, 0), NULLIF(@BankAccountID, 0), @PaymentDate, @PaymentNumber, @Amount, @SharingPlan,
+            @MembershipPaymentID, 0, @EblaghCostAmount);
+    SET @MembershipPaymentMethodsId = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a payment method.
+CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentMethodsUpdate]
+    @PaymentTypeLID int,
+    @ChequeID bigint,
+    @BankAccountID int,
+    @PaymentDate datetime,
+    @PaymentNumber nvarchar(50),
+    @Amount decimal(18, 2),
+    @SharingPlan bit,
+    @MembershipPaymentID int,
+    @EblaghCostAmount decimal(18, 2),
+    @MembershipPaymentMethodsId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.MembershipPaymentMethods
+    SET PaymentTypeLID = @PaymentTypeLID, ChequeID = NULLIF(@ChequeID, 0), BankAccountID = NULLIF(@BankAccountID, 0), PaymentDate = @PaymentDate,
+        PaymentNumber = @PaymentNumber, Amount = @Amount, SharingPlan = @SharingPlan, MembershipPaymentID = @MembershipPaymentID,
+        EblaghCostAmount = @EblaghCostAmount
+    WHERE MembershipPaymentMethodsId = @MembershipPaymentMethodsId;
+END
+GO
+
+-- Sets the verification status of the payments in @MembershipPaymentIDs ('12,15'); the rows
+-- changed is what the caller gets back.
+CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentUpdateStatus]
+    @MembershipPaymentIDs nvarchar(max),
+    @VerificationStatusLID int,
+    @VerifiedBy int
+AS
+BEGIN
+    UPDATE dbo.MembershipPayment
+    SET VerificationStatusLID = @VerificationStatusLID, VerifiedBy = @VerifiedBy, ModifiedDate = GETDATE()
+    WHERE CAST(MembershipPaymentID AS nvarchar(20)) IN (SELECT ITEMS FROM [dbo].[SYS_Split_STR](@MembershipPaymentIDs, N','));
+END
+GO
+
+-- The live payments of a guild (of a licence, when @BusinessLicenseID is given) still waiting for
+-- the accountant: not posted to a voucher and not rejected; one row (the id) each.
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentInqueue]
+    @BusinessLicenseID int,
+    @GuildID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT MembershipPaymentID
+    FROM dbo.MembershipPayment
+    WHERE ISNULL(IsDeleted, 0) = 0 AND ISNULL(VoucherID, 0) = 0
+      AND ISNULL(VerificationStatusLID, 0) <> ISNULL([dbo].[fnLookupID](6, N'عدم تایید حسابداری'), -1)
+      AND (ISNULL(@GuildID, 0) = 0 OR GuildID = @GuildID)
+      AND (ISNULL(@BusinessLicenseID, 0) = 0 OR BusinessLicenseID = @BusinessLicenseID)
+    ORDER BY MembershipPaymentID;
+END
+GO
+
+-- What a licence has paid in counted payments (items), in @SumOUT.
+CREATE OR ALTER PROCEDURE [dbo].[spGetSumMemberShipPayment]
+    @BusinessLicenseID int,
+    @GuildID int,
+    @SumOUT int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT @SumOUT = CAST(ISNULL(SUM(i.PaymentAmountItem), 0) AS int)
+    FROM dbo.MembershipPaymentItem i
+    JOIN dbo.MembershipPayment p ON p.MembershipPaymentID = i.MembershipPaymentID
+    WHERE p.BusinessLicenseID = @BusinessLicenseID AND ISNULL(i.IsDeleted, 0) = 0 AND ISNULL(p.IsDeleted, 0) = 0
+      AND (ISNULL(@GuildID, 0) = 0 OR p.GuildID = @GuildID)
+      AND ISNULL(p.VerificationStatusLID, 0) <> ISNULL([dbo].[fnLookupID](6, N'عدم تایید حسابداری'), -1);
+END
+GO
+
+-- A licence's live payments: @status 1 those paying debts (membership), 0 the others, any other
+-- value all; @lookupID a payment reason (0: all).
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentLoad]
+    @BusinessLicenseID int,
+    @lookupID int,
+    @status int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.MembershipPaymentID, p.GuildID, p.BusinessLicenseID, p.PaymentAmount, p.PaymentReasonLID, p.PaymentTypeLID, p.PaymentDate, p.ChequeID,
+           p.VerificationStatusLID, lr.LookupValue AS PaymentReason, lv.LookupValue AS VerificationStatus,
+           ISNULL([dbo].[fn_GetPaymentsInfo](3, p.BusinessLicenseID, p.MembershipPaymentID), lt.LookupValue) AS PaymentType,
+           g.Name AS GuildName, bl.GuildBranchID, gb.Name AS BranchName, bl.PersonID, bl.IssueDate, p.DiscountAmount, p.DiscountExplanation,
+           bl.FileNumber, ISNULL([dbo].[fn_GetPaymentsInfo](2, p.BusinessLicenseID, p.MembershipPaymentID), p.PaymentNumber) AS PaymentNumber,
+           bl.LicenseIdentifier, bl.BusinessSignTitle, pe.NationalCode, pe.Gender, pe.Firstname, pe.Lastname, p.Description, bl.BusinessAddress,
+           (SELECT COUNT(1) FROM dbo.MembershipPaymentMethods m WHERE m.MembershipPaymentID = p.MembershipPaymentID AND m.SharingPlan = 1
+              AND ISNULL(m.IsDeleted, 0) = 0) AS isSharePlan,
+           v.VoucherNo AS voucherNo
+    FROM dbo.MembershipPayment p
+    JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
+    JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
+    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
+    LEFT JOIN dbo.[Lookup] lt ON lt.LookupID = p.PaymentTypeLID
+    LEFT JOIN dbo.Guilds g ON g.GuildID = p.GuildID
+    LEFT JOIN dbo.Guilds gb ON gb.GuildID = bl.GuildBranchID
+    LEFT JOIN dbo.Voucher v ON v.VoucherID = p.VoucherID AND ISNULL(v.IsDeleted, 0) = 0
+    WHERE ISNULL(p.IsDeleted, 0) = 0 AND p.BusinessLicenseID = @BusinessLicenseID
+      AND (ISNULL(@lookupID, 0) = 0 OR p.PaymentReasonLID = @lookupID)
+      AND (@status NOT IN (0, 1)
+           OR (@status = 1 AND EXISTS (SELECT 1 FROM dbo.MembershipPaymentItem i WHERE i.MembershipPaymentID = p.MembershipPaymentID
+                                         AND i.MembershipDebtID IS NOT NULL AND ISNULL(i.IsDeleted, 0) = 0))
+           OR (@status = 0 AND NOT EXISTS (SELECT 1 FROM dbo.MembershipPaymentItem i WHERE i.MembershipPaymentID = p.MembershipPaymentID
+                                             AND i.MembershipDebtID IS NOT NULL AND ISNULL(i.IsDeleted, 0) = 0)))
+    ORDER BY p.PaymentDate DESC, p.MembershipPaymentID DESC;
+END
+GO
+
+-- The live payments made with payment method @PaymentTypeID (on the header or one of its methods).
+CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentLoadByPaymentTypeID]
+    @PaymentTypeID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.MembershipPaymentID, p.GuildID, p.BusinessLicenseID, p.PaymentAmount, p.PaymentReasonLID, p.PaymentTypeLID,
+           ISNULL(p.PaymentDate, p.ModifiedDate) AS PaymentDate, p.ChequeID, p.VerificationStatusLID, lr.LookupValue AS PaymentReason,
+           lv.LookupValue AS VerificationStatus, lt.LookupValue AS PaymentType, g.Name AS GuildName, bl.GuildBranchID, gb.Name AS BranchName,
+           bl.PersonID, bl.IssueDate, p.DiscountAmount, p.DiscountExplanation, bl.FileNumber, p.PaymentNumber, bl.LicenseIdentifier,
+           bl.BusinessSignTitle, pe.NationalCode, pe.Gender, pe.Firstname, pe.Lastname, p.Description
+    FROM dbo.MembershipPayment p
+    JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
+    JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
+    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
+    LEFT JOIN dbo.[Lookup] lt ON lt.LookupID = @PaymentTypeID
+    LEFT JOIN dbo.Guilds g ON g.GuildID = p.GuildID
+    LEFT JOIN dbo.Guilds gb ON gb.GuildID = bl.GuildBranchID
+    WHERE ISNULL(p.IsDeleted, 0) = 0
+      AND (p.PaymentTypeLID = @PaymentTypeID
+           OR EXISTS (SELECT 1 FROM dbo.MembershipPaymentMethods m WHERE m.MembershipPaymentID = p.MembershipPaymentID
+                        AND m.PaymentTypeLID = @PaymentTypeID AND ISNULL(m.IsDeleted, 0) = 0))
+    ORDER BY p.PaymentDate DESC, p.MembershipPaymentID DESC;
+END
+GO
+
+-- Every live payment of a guild for the accountant's list, filtered (NULL, 0 or empty: no filter)
+-- by payment date, reason, verification status, payer (name, sign or national code containing
+-- @FullMemberShip), description or reason text containing @paymentReason, voucher numbers and cost
+-- centre.
+CREATE OR ALTER PROCEDURE [dbo].[spAllPaymentLoad]
+    @GuildID int,
+    @PaymentFromDate datetime,
+    @PaymentToDate datetime,
+    @PaymentReasonLID int,
+    @VerificationStatusLID int,
+    @FullMemberShip nvarchar(500),
+    @paymentReason nvarchar(500),
+    @VoucherNumberFrom int,
+    @VoucherNumberTo int,
+    @CostCenterId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.MembershipPaymentID, p.BusinessLicenseID, p.PaymentDate, p.PaymentAmount, p.DiscountAmount, p.CostAmount,
+           COALESCE(LTRIM(ISNULL(pe.Firstname, N'') + N' ' + ISNULL(pe.Lastname, N'')) + ISNULL(N' [' + bl.BusinessSignTitle + N']', N''),
+                    mp.PaymentName) AS FullMemberShip,
+           pe.NationalCode, bl.LicenseIdentifier, p.PaymentReasonLID, lr.LookupValue AS PaymentReason,
+           [dbo].[fn_GetPaymentsInfo](3, NULL, p.MembershipPaymentID) AS PaymentType,
+           [dbo].[fn_GetPaymentsInfo](2, NULL, p.MembershipPaymentID) AS PaymentNumber,
+           p.VerificationStatusLID, lv.LookupValue AS VerificationStatus, p.VoucherID, v.VoucherNo AS voucherNo, p.Description,
+           ISNULL(p.CostCenterId, 0) AS CostCenterId, cc.CostCenterName
+    FROM dbo.MembershipPayment p
+    LEFT JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
+    LEFT JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
+    OUTER APPLY (SELECT TOP (1) PaymentName FROM dbo.MiscellaneousPayment WHERE MembershipPaymentID = p.MembershipPaymentID AND ISNULL(IsDeleted, 0) = 0) mp
+    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
+    LEFT JOIN dbo.Voucher v ON v.VoucherID = p.VoucherID AND ISNULL(v.IsDeleted, 0) = 0
+    LEFT JOIN dbo.CostCenter cc ON cc.CostCenterId = p.CostCenterId
+    WHERE ISNULL(p.IsDeleted, 0) = 0
+      AND (ISNULL(@GuildID, 0) = 0 OR p.GuildID = @GuildID)
+      AND (@PaymentFromDate IS NULL OR CAST(p.PaymentDate AS date) >= CAST(@PaymentFromDate AS date))
+      AND (@PaymentToDate IS NULL OR CAST(p.PaymentDate AS date) <= CAST(@PaymentToDate AS date))
+      AND (ISNULL(@PaymentReasonLID, 0) = 0 OR p.PaymentReasonLID = @PaymentReasonLID)
+      AND (ISNULL(@VerificationStatusLID, 0) = 0 OR p.VerificationStatusLID = @VerificationStatusLID)
+      AND (ISNULL(@FullMemberShip, N'') = N''
+           OR [dbo].[fnCorrectYeKe](ISNULL(pe.Firstname, N'') + N' ' + ISNULL(pe.Lastname, N'') + N' ' + ISNULL(bl.BusinessSignTitle, N'') + N' '
+                                    + ISNULL(pe.NationalCode, N'') + N' ' + ISNULL(mp.PaymentName, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@FullMemberShip) + N'%')
+      AND (ISNULL(@paymentReason, N'') = N''
+           OR [dbo].[fnCorrectYeKe](ISNULL(p.Description, N'') + N' ' + ISNULL(lr.LookupValue, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@paymentReason) + N'%')
+      AND (ISNULL(@VoucherNumberFrom, 0) = 0 OR v.VoucherNo >= @VoucherNumberFrom)
+      AND (ISNULL(@VoucherNumberTo, 0) = 0 OR v.VoucherNo <= @VoucherNumberTo)
+      AND (ISNULL(@CostCenterId, 0) <= 0 OR p.CostCenterId = @CostCenterId)
+    ORDER BY p.PaymentDate DESC, p.MembershipPaymentID DESC;
+END
+GO
+
+-- Posts the payments in @MembershipPaymentIDs ('12,15') that have no voucher yet: each way a
+-- payment was paid debits documents receivable (a cheque; the cheque becomes received) or the
+-- bank account's heading by its amount; each item credits the licence's heading under the heading
+-- matched to its reason lookup (else that heading itself) and each free-payment row its heading.
+-- The payments become confirmed (تایید شده حسابداری) with this voucher. @Done is the voucher id,
+-- or -1 when there is nothing to post, -3 / -15 (voucher, see spVoucherForOperation), -4 when an
+-- item's heading is missing, -5 when a bank account has no heading, -6 when documents receivable
+-- is not set.
+CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInDocumentConfimation]
+    @GuildID int,
+    @MembershipPaymentIDs nvarchar(max),
+    @UserID int,
+    @InputVoucherType int,
+    @InputVoucherID int,
+    @VoucherDate datetime,
+    @HaslisenceDate int,
+    @Done int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET XACT_ABORT ON;
+    DECLARE @Receivable int = [dbo].[fnDefaultAccountHeading](100);
+    DECLARE @Received int = [dbo].[fnChequeStatusID](N'دریافت شده');
+    DECLARE @Confirmed int = [dbo].[fnLookupID](6, N'تایید شده حسابداری');
+    DECLARE @Payments TABLE (MembershipPaymentID int PRIMARY KEY, BusinessLicenseID int, CostCenterId int, Description nvarchar(max));
+    INSERT INTO @Payments
+    SELECT p.MembershipPaymentID, p.BusinessLicenseID, p.CostCenterId,
+           ISNULL(NULLIF(p.Description, N''), N'دریافت') + ISNULL(N' - ' + bl.BusinessSignTitle, N'')
+    FROM dbo.MembershipPayment p
+    LEFT JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
+    WHERE ISNULL(p.IsDeleted, 0) = 0 AND ISNULL(p.VoucherID, 0) = 0
+      AND CAST(p.MembershipPaymentID AS nvarchar(20)) IN (SELECT ITEMS FROM [dbo].[SYS_Split_STR](@MembershipPaymentIDs, N','));
+
+    -- debit lines: the ways of payment
+    DECLARE @Debits TABLE (MembershipPaymentID int, MethodID int, AccountID int, Amount decimal(18, 2), ChequeID bigint, Description nvarchar(max));
+    INSERT INTO @Debits
+    SELECT m.MembershipPaymentID, m.MembershipPaymentMethodsId,
+           CASE WHEN ISNULL(m.ChequeID, 0) > 0 THEN @Receivable ELSE ba.AccountHeadingID END, ISNULL(m.Amount, 0), NULLIF(m.ChequeID, 0),
+           x.Description + ISNULL(N' - ' + l.LookupValue, N'') + ISNULL(N' ' + NULLIF(m.PaymentNumber, N''), N'')
+    FROM dbo.MembershipPaymentMethods m
+    JOIN @Payments x ON x.MembershipPaymentID = m.MembershipPaymentID
+    LEFT JOIN dbo.BankAccount ba ON ba.BankAccountID = m.BankAccountID
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = m.PaymentTypeLID
+    WHERE ISNULL(m.IsDeleted, 0) = 0 AND ISNULL(m.Amount, 0) <> 0;
+
+    -- credit lines: the items (TBL_ID 2) and the free-payment rows (TBL_ID 3)
+    DECLARE @Credits TABLE (MembershipPaymentID int, DetailID int, TblID int, AccountID int, Amount decimal(18, 2), Description nvarchar(max));
+    INSERT INTO @Credits
+    SELECT i.MembershipPaymentID, i.MembershipPaymentItemID, 2,
+           COALESCE((SELECT TOP (1) lk.AccountHeaddingsID FROM dbo.LinkBusinessToAccount lk
+                     JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = lk.AccountHeaddingsID AND ISNULL(a.IsDeleted, 0) = 0
+                     WHERE lk.BusinessLicenseID = x.BusinessLicenseID AND a.ParentID = mh.AccountHeaddingsID
+                     ORDER BY lk.LinkBusinessToAccountID),
+                    mh.AccountHeaddingsID,
+                    (SELECT a.AccountHeaddingsID FROM dbo.AccountHeaddings a WHERE a.AccountHeaddingsID = i.PaymentReasonLID AND ISNULL(a.IsDeleted, 0) = 0)),
+           i.PaymentAmountItem, ISNULL(NULLIF(i.Description, N''), x.Description)
+    FROM dbo.MembershipPaymentItem i
+    JOIN @Payments x ON x.MembershipPaymentID = i.MembershipPaymentID
+    OUTER APPLY (SELECT TOP (1) m.AccountHeaddingsID FROM dbo.MatchingAccountHeaddings m
+                 JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = m.AccountHeaddingsID AND ISNULL(a.IsDeleted, 0) = 0
+                 WHERE m.LookUpID = i.PaymentReasonLID AND ISNULL(m.IsDeleted, 0) = 0
+                 ORDER BY m.MatchingAccountHeaddingsID) mh
+    WHERE ISNULL(i.IsDeleted, 0) = 0 AND ISNULL(i.PaymentAmountItem, 0) <> 0
+    UNION ALL
+    SELECT mp.MembershipPaymentID, mp.id, 3, mp.AccountHeaddingsID, mp.Amount, ISNULL(NULLIF(mp.PaymentName, N''), x.Description)
+    FROM dbo.MiscellaneousPayment mp
+    JOIN @Payments x ON x.MembershipPaymentID = mp.MembershipPaymentID
+    WHERE ISNULL(mp.IsDeleted, 0) = 0 AND ISNULL(mp.Amount, 0) <> 0;
+
+    IF NOT EXISTS (SELECT 1 FROM @Debits) AND NOT EXISTS (SELECT 1 FROM @Credits) BEGIN SET @Done = -1; RETURN; END
+    IF EXISTS (SELECT 1 FROM @Debits WHERE ChequeID IS NOT NULL) AND @Receivable IS NULL BEGIN SET @Done = -6; RETURN; END
+    IF EXISTS (SELECT 1 FROM @Debits WHERE AccountID IS NULL) BEGIN SET @Done = -5; RETURN; END
+    IF EXISTS (SELECT 1 FROM @Credits WHERE AccountID IS NULL) BEGIN SET @Done = -4; RETURN; END
+
+    DECLARE @VoucherID int;
+    BEGIN TRANSACTION;
+    EXEC dbo.spVoucherForOperation @GuildID, @UserID, @InputVoucherType, @InputVoucherID, @VoucherDate, @HaslisenceDate, 1,
+         N'تایید دریافت ها', @VoucherID OUTPUT;
+    IF @VoucherID <= 0
+    BEGIN
+        COMMIT TRANSACTION;
+        SET @Done = @VoucherID;
+        RETURN;
+    END
+    DECLARE @PaymentID int, @MethodID int, @AccountID int, @Amount decimal(18, 2), @ChequeID bigint, @Desc nvarchar(max), @Item int;
+    DECLARE debits CURSOR LOCAL FAST_FORWARD FOR
+        SELECT MembershipPaymentID, MethodID, AccountID, Amount, ChequeID, Description FROM @Debits ORDER BY MembershipPaymentID, MethodID;
+    OPEN debits;
+    FETCH NEXT FROM debits INTO @PaymentID, @MethodID, @AccountID, @Amount, @ChequeID, @Desc;
+    WHILE @@FETCH_STATUS = 0
+    BEGIN
+        INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
+                                     HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
+        SELECT @GuildID, @VoucherID, @AccountID, @Desc, @Amount, 0, 0, GETDATE(), @PaymentID, @MethodID, 1, 1, CostCenterId
+        FROM @Payments WHERE MembershipPaymentID = @PaymentID;
+        SET @Item = SCOPE_IDENTITY();
+        IF @ChequeID IS NOT NULL
+            EXEC dbo.spChequeHistoryUpdate @ChequeID = @ChequeID, @ChequeStatusLID = @Received, @voucherId = @Item, @OldvoucherId = NULL;
+        FETCH NEXT FROM debits INTO @PaymentID, @MethodID, @AccountID, @Amount, @ChequeID, @Desc;
+    END
+    CLOSE debits;
+    DEALLOCATE debits;
+    INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
+                                 HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
+    SELECT @GuildID, @VoucherID, c.AccountID, c.Description, 0, c.Amount, 0, GETDATE(), c.MembershipPaymentID, c.DetailID, c.TblID, 1, x.CostCenterId
+    FROM @Credits c JOIN @Payments x ON x.MembershipPaymentID = c.MembershipPaymentID
+    ORDER BY c.MembershipPaymentID, c.TblID, c.DetailID;
+    UPDATE i SET VoucherId = @VoucherID FROM dbo.MembershipPaymentItem i JOIN @Payments x ON x.MembershipPaymentID = i.MembershipPaymentID
+    WHERE ISNULL(i.IsDeleted, 0) = 0;
+    UPDATE p SET VoucherID = @VoucherID, VerificationStatusLID = ISNULL(@Confirmed, p.VerificationStatusLID), VerifiedBy = @UserID, ModifiedDate = GETDATE()
+    FROM dbo.MembershipPayment p JOIN @Payments x ON x.MembershipPaymentID = p.MembershipPaymentID;
+    EXEC dbo.spVoucherSetBalanceStatus @VoucherID = @VoucherID;
+    COMMIT TRANSACTION;
+    SET @Done = @VoucherID;
+END
+GO
+
+-- Takes back the accountant's decision on a payment: the voucher items posted for it are deleted
+-- (its cheques' history rows with them) and the payment leaves the voucher; @type 1 marks it
+-- rejected (عدم تایید حسابداری), any other type waiting again (منتظر تایید حسابداری). done: 1, or
+-- -3 when there is no such payment, -10 when its voucher is final.
+CREATE OR ALTER PROCEDURE [dbo].[spRejectVoucherInDocumentConfimation]
+    @MembershipPaymentID int,
+    @ModifyBy int,
+    @type int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET XACT_ABORT ON;
+    DECLARE @VoucherID int;
+    IF NOT EXISTS (SELECT 1 FROM dbo.MembershipPayment WHERE MembershipPaymentID = @MembershipPaymentID AND ISNULL(IsDeleted, 0) = 0)
+    BEGIN
+        SELECT -3 AS done;
+        RETURN;
+    END
+    SELECT @VoucherID = VoucherID FROM dbo.MembershipPayment WHERE MembershipPaymentID = @MembershipPaymentID;
+    IF EXISTS (SELECT 1 FROM dbo.Voucher WHERE VoucherID = @VoucherID AND UltimateVoucher = 1)
+    BEGIN
+        SELECT -10 AS done;
+        RETURN;
+    END
+    BEGIN TRANSACTION;
+    DECLARE @Items TABLE (VoucherItemID int);
+    INSERT INTO @Items
+    SELECT VoucherItemID FROM dbo.VoucherItem
+    WHERE VoucherID = @VoucherID AND HeaderId = @MembershipPaymentID AND TBL_ID IN (1, 2, 3) AND ISNULL(IsDeleted, 0) = 0;
+    UPDATE vi SET IsDeleted = 1, ModifiedDate = GETDATE() FROM dbo.VoucherItem vi JOIN @Items x ON x.VoucherItemID = vi.VoucherItemID;
+    UPDATE h SET IsDeleted = 1 FROM dbo.ChequeHistory h JOIN @Items x ON x.VoucherItemID = h.voucherId;
+    UPDATE dbo.MembershipPaymentItem SET VoucherId = NULL WHERE MembershipPaymentID = @MembershipPaymentID;
+    UPDATE dbo.MembershipPayment
+    SET VoucherID = NULL, ModifiedBy = @ModifyBy, ModifiedDate = GETDATE(),
+        VerificationStatusLID = ISNULL([dbo].[fnLookupID](6, CASE WHEN @type = 1 THEN N'عدم تایید حسابداری' ELSE N'منتظر تایید حسابداری' END), VerificationStatusLID)
+    WHERE MembershipPaymentID = @MembershipPaymentID;
+    IF @VoucherID IS NOT NULL
+        EXEC dbo.spVoucherSetBalanceStatus @VoucherID = @VoucherID;
+    COMMIT TRANSACTION;
+    SELECT 1 AS done;
+END
+GO
+
+---------------------------------------------------------------------------------------------------
+-- Free (miscellaneous) payments: a payment by someone who is not a member, each row an income
+---------------------------------------------------------------------------------------------------
+
+-- Adds a free-payment row to payment @MembershipPaymentID; its id comes back in @id.
+CREATE OR ALTER PROCEDURE [dbo].[spInsertMiscellaneousPayment]
+    @MembershipPaymentID int,
+    @guildid int,
+    @AccountHeaddingsID int,
+    @PaymentName nvarchar(500),
+    @PaymentMobile nvarchar(50),
+    @PaymentBussinessTitle nvarchar(500),
+    @ModifiedDate datetime,
+    @Amount decimal(18, 2),
+    @TeacherName nvarchar(500),
+    @UnionId int,
+    @IsLearn int,
+    @NationalCode nvarchar(50),
+    @IsLearnLKP int,
+    @id int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.MiscellaneousPayment (MembershipPaymentID, GuildID, AccountHeaddingsID, PaymentName, PaymentMobile, PaymentBussinessTitle, ModifiedDate,
+                                          Amount, UnionTeacherName, UnionId, IsLearn, NationalCode, IsLearnLKP, IsDeleted)
+    VALUES (@MembershipPaymentID, @guildid, @AccountHeaddingsID, @PaymentName, @PaymentMobile, @PaymentBussinessTitle, ISNULL(@ModifiedDate, GETDATE()),
+            @Amount, @TeacherName, NULLIF(@UnionId, 0), @IsLearn, @NationalCode, NULLIF(@IsLearnLKP, 0), 0);
+    SET @id = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a free-payment row.
+CREATE OR ALTER PROCEDURE [dbo].[spUpdateMiscellaneousPayment]
+    @AccountHeaddingsID int,
+    @PaymentName nvarchar(500),
+    @PaymentMobile nvarchar(50),
+    @PaymentBussinessTitle nvarchar(500),
+    @ModifiedDate datetime,
+    @Amount decimal(18, 2),
+    @TeacherName nvarchar(500),
+    @UnionId int,
+    @NationalCode nvarchar(50),
+    @IsLearnLKP int,
+    @id int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.MiscellaneousPayment
+    SET AccountHeaddingsID = @AccountHeaddingsID, PaymentName = @PaymentName, PaymentMobile = @PaymentMobile,
+        PaymentBussinessTitle = @PaymentBussinessTitle, ModifiedDate = ISNULL(@ModifiedDate, GETDATE()), Amount = @Amount,
+        UnionTeacherName = @TeacherName, UnionId = NULLIF(@UnionId, 0), NationalCode = @NationalCode, IsLearnLKP = NULLIF(@IsLearnLKP, 0)
+    WHERE id = @id;
+END
+GO
+
+-- The free payments made from @fromDate to @toDate by a payer whose name contains @paymentName
+-- (NULL: no filter), training ones only when @isLearn is 1 (0: all): one row per payment, with its
+-- headings, union and training lookup.
+CREATE OR ALTER PROCEDURE [dbo].[spLoadMiscellaneousPayment]
+    @fromDate datetime,
+    @toDate datetime,
+    @paymentName nvarchar(500),
+    @isLearn int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.MembershipPaymentID, p.PaymentAmount, p.PaymentDate, [dbo].[fn_GetPaymentsInfo](3, NULL, p.MembershipPaymentID) AS PaymentType,
+           m.PaymentName, p.VerificationStatusLID, p.Description, v.VoucherNo AS voucherNo,
+           STUFF((SELECT N', ' + a.Name FROM dbo.MiscellaneousPayment x JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = x.AccountHeaddingsID
+                  WHERE x.MembershipPaymentID = p.MembershipPaymentID AND ISNULL(x.IsDeleted, 0) = 0
+                  ORDER BY x.id FOR XML PATH(''), TYPE).value('.', 'nvarchar(max)'), 1, 2, N'') AS accountName,
+           m.UnionTeacherName, g.Name AS guildName, m.UnionId, m.IsLearnLKP, l.LookupValue AS Learn,
+           ISNULL(p.CostCenterId, 0) AS CostCenterId, cc.CostCenterName
+    FROM dbo.MembershipPayment p
+    CROSS APPLY (SELECT TOP (1) * FROM dbo.MiscellaneousPayment x
+                 WHERE x.MembershipPaymentID = p.MembershipPaymentID AND ISNULL(x.IsDeleted, 0) = 0 ORDER BY x.id) m
+    LEFT JOIN dbo.Voucher v ON v.VoucherID = p.VoucherID AND ISNULL(v.IsDeleted, 0) = 0
+    LEFT JOIN dbo.Guilds g ON g.GuildID = m.UnionId
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = m.IsLearnLKP
+    LEFT JOIN dbo.CostCenter cc ON cc.CostCenterId = p.CostCenterId
+    WHERE ISNULL(p.IsDeleted, 0) = 0
+      AND (@fromDate IS NULL OR CAST(p.PaymentDate AS date) >= CAST(@fromDate AS date))
+      AND (@toDate IS NULL OR CAST(p.PaymentDate AS date) <= CAST(@toDate AS date))
+      AND (ISNULL(@paymentName, N'') = N'' OR [dbo].[fnCorrectYeKe](m.PaymentName) LIKE N'%' + [dbo].[fnCorrectYeKe](@paymentName) + N'%')
+      AND (ISNULL(@isLearn, 0) = 0 OR ISNULL(m.IsLearn, 0) = @isLearn)
+    ORDER BY p.PaymentDate DESC, p.MembershipPaymentID DESC;
+END
+GO
+
+-- The receipt text of a free payment, as one row.
+CREATE OR ALTER PROCEDURE [dbo].[SpGetMiscellaneousPaymentInPrint]
+    @MembershipPaymentID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT N'مبلغ ' + [dbo].[SYS_AttachCamma](p.PaymentAmount) + N' ریال'
+           + ISNULL(N' طی ' + [dbo].[fn_GetPaymentsInfo](3, NULL, p.MembershipPaymentID), N'')
+           + ISNULL(N' به شماره ' + NULLIF([dbo].[fn_GetPaymentsInfo](2, NULL, p.MembershipPaymentID), N''), N'')
+           + N' در تاریخ ' + ISNULL([dbo].[UPD_Gregorian_To_Persian](p.PaymentDate), N'')
+           + N' از آقای/خانم ' + ISNULL(m.PaymentName, N'')
+           + ISNULL(N' با کد ملی ' + NULLIF(m.NationalCode, N''), N'')
+           + ISNULL(N' (' + NULLIF(m.PaymentBussinessTitle, N'') + N')', N'')
+           + N' بابت ' + ISNULL(STUFF((SELECT N'، ' + a.Name FROM dbo.MiscellaneousPayment x JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = x.AccountHeaddingsID
+                                       WHERE x.MembershipPaymentID = p.MembershipPaymentID AND ISNULL(x.IsDeleted, 0) = 0
+                                       ORDER BY x.id FOR XML PATH(''), TYPE).value('.', 'nvarchar(max)'), 1, 2, N''), ISNULL(p.Description, N''))
+           + N' دریافت گردید.' AS Receipt
+    FROM dbo.MembershipPayment p
+    CROSS APPLY (SELECT TOP (1) PaymentName, NationalCode, PaymentBussinessTitle FROM dbo.MiscellaneousPayment x
+                 WHERE x.MembershipPaymentID = p.MembershipPaymentID AND ISNULL(x.IsDeleted, 0) = 0 ORDER BY x.id) m
+    WHERE p.MembershipPaymentID = @MembershipPaymentID AND ISNULL(p.IsDeleted, 0) = 0;
+END
+GO
+
+---------------------------------------------------------------------------------------------------
+-- Petty cash (Enroll: an advance to a petty-cash holder's heading; EnrollItem: what it paid)
+---------------------------------------------------------------------------------------------------
+
+-- Adds an advance; its id comes back in @id. It waits for the accountant (منتظر تایید حسابداری).
+CREATE OR ALTER PROCEDURE [dbo].[spInsertEnroll]
+    @EnrolChequeDate datetime,
+    @EnrolChequeSerial nvarchar(50),
+    @EnrolFromDate datetime,
+    @EnrolToDate datetime,
+    @EnrolAmount decimal(18, 2),
+    @EnrolRemain decimal(18, 2),
+    @EnrolSumAmount decimal(18, 2),
+    @EnrolRegDate datetime,
+    @GuildID int,
+    @AccountHeaddingsID int,
+    @CostCenterId int,
+    @id int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.Enroll (EnrolChequeDate, EnrolChequeSerial, EnrolFromDate, EnrolToDate, EnrolAmount, EnrolRemain, EnrolSumAmount, EnrolFinished,
+                            IsDeleted, GuildID, EnrolRegDate, VerificationStatusLID, AccountHeaddingsID, CostCenterId)
+    VALUES (@EnrolChequeDate, @EnrolChequeSerial, @EnrolFromDate, @EnrolToDate, @EnrolAmount, @EnrolRemain, @EnrolSumAmount, 0,
+            0, @GuildID, ISNULL(@EnrolRegDate, GETDATE()), [dbo].[fnLookupID](6, N'منتظر تایید حسابداری'), @AccountHeaddingsID, NULLIF(@CostCenterId, 0));
+    SET @id = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes an advance.
+CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnroll]
+    @EnrolChequeDate datetime,
+    @EnrolChequeSerial nvarchar(50),
+    @EnrolFromDate datetime,
+    @EnrolToDate datetime,
+    @EnrolAmount decimal(18, 2),
+    @EnrolRemain decimal(18, 2),
+    @EnrolSumAmount decimal(18, 2),
+    @AccountHeaddingsID int,
+    @id int,
+    @CostCenterId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.Enroll
+    SET EnrolChequeDate = @EnrolChequeDate, EnrolChequeSerial = @EnrolChequeSerial, EnrolFromDate = @EnrolFromDate, EnrolToDate = @EnrolToDate,
+        EnrolAmount = @EnrolAmount, EnrolRemain = @EnrolRemain, EnrolSumAmount = @EnrolSumAmount, AccountHeaddingsID = @AccountHeaddingsID,
+        CostCenterId = NULLIF(@CostCenterId, 0)
+    WHERE EnrolID = @id;
+END
+GO
+
+-- Deletes an advance with its lines.
+CREATE OR ALTER PROCEDURE [dbo].[spDeleteEnroll]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.EnrollItem SET IsDeleted = 1 WHERE EnrolID = @EnrolID;
+    UPDATE dbo.Enroll SET IsDeleted = 1 WHERE EnrolID = @EnrolID;
+END
+GO
+
+-- Deletes every line of an advance (before they are written again).
+CREATE OR ALTER PROCEDURE [dbo].[spDeleteEnrollItem]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.EnrollItem SET IsDeleted = 1 WHERE EnrolID = @EnrolID;
+END
+GO
+
+-- Adds a line (an expense paid from the advance), numbered after the advance's last line; its id
+-- comes back in @EnrolItemId.
+CREATE OR ALTER PROCEDURE [dbo].[spInsertEnrollItem]
+    @EnrolID int,
+    @RegDate datetime,
+    @AccountHeaddingsID int,
+    @Amount decimal(18, 2),
+    @EnrollDesc nvarchar(max),
+    @PersonName nvarchar(500),
+    @NationaleCode nvarchar(50),
+    @PersonType int,
+    @Address nvarchar(max),
+    @EnrolItemId int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.EnrollItem (EnrolID, RegDate, AccountHeaddingsID, Amount, IsDeleted, EnrollDesc, EnrollNumber, PersonName, NationaleCode, PersonType, Address)
+    SELECT @EnrolID, @RegDate, @AccountHeaddingsID, @Amount, 0, @EnrollDesc, ISNULL(MAX(EnrollNumber), 0) + 1, @PersonName, @NationaleCode, @PersonType, @Address
+    FROM dbo.EnrollItem WHERE EnrolID = @EnrolID AND ISNULL(IsDeleted, 0) = 0;
+    SET @EnrolItemId = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a line of an advance.
+CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnrollItem]
+    @RegDate datetime,
+    @AccountHeaddingsID int,
+    @Amount decimal(18, 2),
+    @EnrolItemID int,
+    @EnrollDesc nvarchar(max),
+    @PersonName nvarchar(500),
+    @NationaleCode nvarchar(50),
+    @PersonType int,
+    @Address nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.EnrollItem
+    SET RegDate = @RegDate, AccountHeaddingsID = @AccountHeaddingsID, Amount = @Amount, EnrollDesc = @EnrollDesc, PersonName = @PersonName,
+        NationaleCode = @NationaleCode, PersonType = @PersonType, Address = @Address, IsDeleted = 0
+    WHERE EnrolItemID = @EnrolItemID;
+END
+GO
+
+-- Works out what is left of an advance (its amount less its live lines): stores it with the
+-- lines' total, marks the advance finished when nothing is left, and returns it as one row.
+CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnrollStatus]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Sum decimal(18, 2) = (SELECT ISNULL(SUM(Amount), 0) FROM dbo.EnrollItem WHERE EnrolID = @EnrolID AND ISNULL(IsDeleted, 0) = 0);
+    UPDATE dbo.Enroll
+    SET EnrolSumAmount = @Sum, EnrolRemain = ISNULL(EnrolAmount, 0) - @Sum,
+        EnrolFinished = CASE WHEN ISNULL(EnrolAmount, 0) - @Sum <= 0 THEN 1 ELSE 0 END
+    WHERE EnrolID = @EnrolID;
+    SELECT CAST(ISNULL(EnrolAmount, 0) - @Sum AS decimal(18, 2)) AS EnrolRemain FROM dbo.Enroll WHERE EnrolID = @EnrolID;
+END
+GO
+
+-- One advance.
+CREATE OR ALTER PROCEDURE [dbo].[spLoadEnrollById]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT EnrolID, EnrolChequeDate, EnrolChequeSerial, EnrolFromDate, EnrolToDate, EnrolAmount, EnrolRemain, EnrolSumAmount, EnrolFinished,
+           IsDeleted, GuildID, EnrolRegDate, VerificationStatusLID, AccountHeaddingsID
+    FROM dbo.Enroll
+    WHERE EnrolID = @EnrolID;
+END
+GO
+
+-- The live lines of an advance, with each line's heading name and person type (حقیقی / حقوقی).
+CREATE OR ALTER PROCEDURE [dbo].[spLoadEnroll]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT i.EnrolItemID, i.EnrolID, i.Amount, i.RegDate, i.AccountHeaddingsID, a.Name AS description, i.EnrollNumber, i.EnrollDesc, i.PersonName,
+           i.NationaleCode, i.PersonType, CASE WHEN i.PersonType = 1 THEN N'حقوقی' ELSE N'حقیقی' END AS PersonTypeName, i.Address
+    FROM dbo.EnrollItem i
+    LEFT JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = i.AccountHeaddingsID
+    WHERE i.EnrolID = @EnrolID AND ISNULL(i.IsDeleted, 0) = 0
+    ORDER BY i.EnrollNumber, i.EnrolItemID;
+END
+GO
+
+-- The live advances (one, when @EnrolID > 0), with the holder's heading name, the lines' total and
+-- the voucher posting them.
+CREATE OR ALTER PROCEDURE [dbo].[spLoadEnrollList]
+    @EnrolID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT e.EnrolID, e.EnrolChequeDate, e.EnrolChequeSerial, e.EnrolFromDate, e.EnrolToDate, e.EnrolAmount, e.EnrolRemain, e.EnrolSumAmount,
+           e.EnrolFinished, e.IsDeleted, e.GuildID, e.EnrolRegDate, e.VerificationStatusLID, e.AccountHeaddingsID, a.Name AS name,
+           (SELECT SUM(Amount) FROM dbo.EnrollItem WHERE EnrolID = e.EnrolID AND ISNULL(IsDeleted, 0) = 0) AS detailAmount,
+           (SELECT TOP (1) v.VoucherNo FROM dbo.VoucherItem vi JOIN dbo.Voucher v ON v.VoucherID = vi.VoucherID AND ISNULL(v.IsDeleted, 0) = 0
+            WHERE vi.TBL_ID IN (4, 5, 6) AND vi.HeaderId = e.EnrolID AND ISNULL(vi.IsDeleted, 0) = 0 ORDER BY vi.VoucherItemID DESC) AS VoucherNo
+    FROM dbo.Enroll e
+    LEFT JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = e.AccountHeaddingsID
+    WHERE ISNULL(e.IsDeleted, 0) = 0 AND (ISNULL(@EnrolID, 0) = 0 OR e.EnrolID = @EnrolID)
+    ORDER BY e.EnrolFromDate DESC, e.EnrolID DESC;
+END
+GO
+
+-- The book of a petty-cash holder's heading @AccountHeaddingTypeID from @FromDate on: each advance
+-- (debt) and each of its lines (credit); @SortBy 1 orders by date, otherwise by advance and line
+-- number. rowId is E<advance> or I<line>.
+CREATE OR ALTER PROCEDURE [dbo].[spGetEnrollAccountingBook]
+    @AccountHeaddingTypeID int,
+    @FromDate datetime,
+    @SortBy int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    WITH Book AS
+    (
+        SELECT e.EnrolRegDate, N'تنخواه ' + ISNULL([dbo].[UPD_Gregorian_To_Persian](e.EnrolFromDate), N'') + N' تا '
+                                          + ISNULL([dbo].[UPD_Gregorian_To_Persian](e.EnrolToDate), N'') AS description,
+               e.EnrolAmount AS debt, CAST(0 AS decimal(18, 2)) AS credit, N'E' + CAST(e.EnrolID AS nvarchar(20)) AS rowId,
+               CAST(NULL AS int) AS EnrollNumber, e.EnrolID, 0 AS Part
+        FROM dbo.Enroll e
+        WHERE ISNULL(e.IsDeleted, 0) = 0 AND e.AccountHeaddingsID = @AccountHeaddingTypeID
+        UNION ALL
+        SELECT i.RegDate, ISNULL(a.Name, N'') + ISNULL(N' - ' + NULLIF(i.EnrollDesc, N''), N''), CAST(0 AS decimal(18, 2)), i.Amount,
+               N'I' + CAST(i.EnrolItemID AS nvarchar(20)), i.EnrollNumber, e.EnrolID, 1
+        FROM dbo.EnrollItem i
+        JOIN dbo.Enroll e ON e.EnrolID = i.EnrolID AND ISNULL(e.IsDeleted, 0) = 0
+        LEFT JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = i.AccountHeaddingsID
+        WHERE ISNULL(i.IsDeleted, 0) = 0 AND e.AccountHeaddingsID = @AccountHeaddingTypeID
+    )
+    SELECT CAST(ROW_NUMBER() OVER (ORDER BY CASE WHEN @SortBy = 1 THEN EnrolRegDate END, EnrolID, Part, EnrollNumber) AS int) AS rownumber,
+           EnrolRegDate, description, debt, credit, rowId, EnrollNumber,
+           CAST(ROW_NUMBER() OVER (PARTITION BY EnrolID ORDER BY Part, EnrollNumber) AS int) AS [row]
+    FROM Book
+    WHERE @FromDate IS NULL OR CAST(EnrolRegDate AS date) >= CAST(@FromDate AS date)
+    ORDER BY rownumber;
+END
+GO
+
+---------------------------------------------------------------------------------------------------
+-- Miscellaneous payments (Payment: paid from a bank account for the headings of its lines)
+---------------------------------------------------------------------------------------------------
+
+-- Adds a miscellaneous payment; its id comes back in @PaymentId.
+CREATE OR ALTER PROCEDURE [dbo].[spPaymentInsert]
+    @PaymentDate datetime,
+    @TotalAmount decimal(18, 2),
+    @BankAccountID int,
+    @PaymentTypeLkpId int,
+    @PaymentNumber nvarchar(50),
+    @PayTo nvarchar(500),
+    @ForWhat nvarchar(500),
+    @Description nvarchar(max),
+    @IsDeleted int,
+    @VoucherId int,
+    @CostCenterId int,
+    @PaymentId int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.Payment (PaymentDate, TotalAmount, BankAccountID, PaymentTypeLkpId, PaymentNumber, PayTo, ForWhat, Description, IsDeleted, VoucherId,
+                             CostCenterId, ModifiedDate)
+    VALUES (@PaymentDate, @TotalAmount, NULLIF(@BankAccountID, 0), NULLIF(@PaymentTypeLkpId, 0), @PaymentNumber, @PayTo, @ForWhat, @Description,
+            ISNULL(@IsDeleted, 0), NULLIF(@VoucherId, 0), NULLIF(@CostCenterId, 0), GETDATE());
+    SET @PaymentId = SCOPE_IDENTITY();
+END
+GO
+
+-- Changes a miscellaneous payment's header (@VoucherId NULL keeps its voucher).
+CREATE OR ALTER PROCEDURE [dbo].[spPaymentUpdate]
+    @PaymentDate datetime,
+    @TotalAmount decimal(18, 2),
+    @BankAccountID int,
+    @PaymentTypeLkpId int,
+    @PaymentNumber nvarchar(50),
+    @PayTo nvarchar(500),
+    @ForWhat nvarchar(500),
+    @Description nvarchar(max),
+    @IsDeleted int,
+    @VoucherId int,
+    @PaymentId int,
+    @CostCenterId int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE dbo.Payment
+    SET PaymentDate = @PaymentDate, TotalAmount = @TotalAmount, BankAccountID = NULLIF(@BankAccountID, 0), PaymentTypeLkpId = NULLIF(@PaymentTypeLkpId, 0),
+        PaymentNumber = @PaymentNumber, PayTo = @PayTo, ForWhat = @ForWhat, Description = @Description, IsDeleted = ISNULL(@IsDeleted, 0),
+        VoucherId = ISNULL(NULLIF(@VoucherId, 0), VoucherId), CostCenterId = NULLIF(@CostCenterId, 0), ModifiedDate = GETDATE()
+    WHERE PaymentId = @PaymentId;
+END
+GO
+
+-- Adds a line to a miscellaneous payment.
+CREATE OR ALTER PROCEDURE [dbo].[spPaymentItemInsert]
+    @PaymentId int,
+    @AccountHeadingID int,
+    @Amount decimal(18, 2),
+    @Description nvarchar(max),
+    @IsDeleted int,
+    @PersonName nvarchar(500),
+    @NationaleCode nvarchar(50),
+    @PersonType int,
+    @Address nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO dbo.PaymentItem (PaymentId, AccountHeadingID, Amount, Description, IsDeleted, PersonName, NationaleCode, PersonType, Address)
+    VALUES (@PaymentId, @AccountHeadingID, @Amount, @Description, ISNULL(@IsDeleted, 0), @PersonName, @NationaleCode, @PersonType, @Address);
+END
+GO
+
+-- The live miscellaneous payments made from @fromDate to @toDate whose number contains
+-- @payentNumber and whose description (or payee, or purpose) contains @Desc (NULL or empty: no
+-- filter), with the payment method, voucher and the headings paid.
+CREATE OR ALTER PROCEDURE [dbo].[spLoadPayment]
+    @fromDate datetime,
+    @toDate datetime,
+    @payentNumber nvarchar(50),
+    @Desc nvarchar(max)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.PaymentId AS PaymentID, p.Description, p.TotalAmount, p.PaymentDate, l.LookupValue AS PaymentType, v.VoucherNo AS voucherNo,
+           STUFF((SELECT N', ' + a.Name FROM dbo.PaymentItem i JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = i.AccountHeadingID
+                  WHERE i.PaymentId = p.PaymentId AND ISNULL(i.IsDeleted, 0) = 0
+                  ORDER BY i.PaymentItemId FOR XML PATH(''), TYPE).value('.', 'nvarchar(max)'), 1, 2, N'') AS accountName,
+           ISNULL(p.CostCenterId, 0) AS CostCenterId, cc.CostCenterName
+    FROM dbo.Payment p
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = p.PaymentTypeLkpId
+    LEFT JOIN dbo.Voucher v ON v.VoucherID = p.VoucherId AND ISNULL(v.IsDeleted, 0) = 0
+    LEFT JOIN dbo.CostCenter cc ON cc.CostCenterId = p.CostCenterId
+    WHERE ISNULL(p.IsDeleted, 0) = 0
+      AND (@fromDate IS NULL OR CAST(p.PaymentDate AS date) >= CAST(@fromDate AS date))
+      AND (@toDate IS NULL OR CAST(p.PaymentDate AS date) <= CAST(@toDate AS date))
+      AND (ISNULL(@payentNumber, N'') = N'' OR p.PaymentNumber LIKE N'%' + @payentNumber + N'%')
+      AND (ISNULL(@Desc, N'') = N''
+           OR [dbo].[fnCorrectYeKe](ISNULL(p.Description, N'') + N' ' + ISNULL(p.PayTo, N'') + N' ' + ISNULL(p.ForWhat, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@Desc) + N'%')
+    ORDER BY p.PaymentDate DESC, p.PaymentId DESC;
+END
+GO
+
+-- The receipt text of a miscellaneous payment, as one row.
+CREATE OR ALTER PROCEDURE [dbo].[SpLoadPaymentInPrint]
+    @PaymentID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT N'مبلغ ' + [dbo].[SYS_AttachCamma](p.TotalAmount) + N' ریال'
+           + ISNULL(N' طی ' + l.LookupValue, N'') + ISNULL(N' به شماره ' + NULLIF(p.PaymentNumber, N''), N'')
+           + ISNULL(N' از حساب ' + b.Title + N' [' + ba.AccountNumber + N']', N'')
+           + N' در تاریخ ' + ISNULL([dbo].[UPD_Gregorian_To_Persian](p.PaymentDate), N'')
+           + ISNULL(N' به ' + NULLIF(p.PayTo, N''), N'')
+           + N' بابت ' + COALESCE(NULLIF(p.ForWhat, N''), STUFF((SELECT N'، ' + a.Name FROM dbo.PaymentItem i JOIN dbo.AccountHeaddings a ON a.AccountHeaddingsID = i.AccountHeadingID
+                                                                WHERE i.PaymentId = p.PaymentId AND ISNULL(i.IsDeleted, 0) = 0
+                                                                ORDER BY i.PaymentItemId FOR XML PATH(''), TYPE).value('.', 'nvarchar(max)'), 1, 2, N''), N'')
+           + ISNULL(N' (' + NULLIF(p.Description, N'') + N')', N'')
+           + N' پرداخت گردید.' AS Receipt
+    FROM dbo.Payment p
+    LEFT JOIN dbo.[Lookup] l ON l.LookupID = p.PaymentTypeLkpId
+    LEFT JOIN dbo.BankAccount ba ON ba.BankAccountID = p.BankAccountID
+    LEFT JOIN dbo.Bank b ON b.BankID = ba.BankID
+    WHERE p.PaymentId = @PaymentID AND ISNULL(p.IsDeleted, 0) = 0;
+END
+GO
+
+-- Posts a miscellaneous payment: each line debits its heading by its amount and the total credits
+-- the bank account's heading (petty cash when it has no bank account). Items carry TBL_ID 12
+-- (lines, DetailId the line) and 11 (the credit), HeaderId the payment; the payment keeps the
+-- voucher. @Done is the voucher id, or -1 when it has no line, -3 / -15 (voucher, see
+-- spVoucherForOperation), -4 when there is no heading to credit, -5 when a line has no heading.
+CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInPayment]
+    @GuildID int,
+    @UserID int,
+    @PaymentId int,
+    @VoucherDate datetime,
+    @InputVoucherType int,
+    @InputVoucherID int,
+    @HaslisenceDate int,
+    @CostCenterID int,
+    @Done int OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SET XACT_ABORT ON;
+    DECLARE @Credit int, @Desc nvarchar(max), @Total decimal(18, 2);
+    SELECT @Credit = COALESCE(ba.AccountHeadingID, CASE WHEN p.BankAccountID IS NULL THEN [dbo].[fnDefaultAccountHeading](110) END),
+           @Desc = COALESCE(NULLIF(p.Description, N''), NULLIF(p.ForWhat, N''), N'پرداخت') + ISNULL(N' - ' + NULLIF(p.PayTo, N''), N'')
+    FROM dbo.Payment p LEFT JOIN dbo.BankAccount ba ON ba.BankAccountID = p.BankAccountID
+    WHERE p.PaymentId = @PaymentId AND ISNULL(p.IsDeleted, 0) = 0;
+    SELECT @Total = SUM(ISNULL(Amount, 0)) FROM dbo.PaymentItem WHERE PaymentId = @PaymentId AND ISNULL(IsDeleted, 0) = 0;
+    IF @Total IS NULL BEGIN SET @Done = -1; RETURN; END
+    IF @Credit IS NULL BEGIN SET @Done = -4; RETURN; END
+    IF EXISTS (SELECT 1 FROM dbo.PaymentItem WHERE PaymentId = @PaymentId AND ISNULL(IsDeleted, 0) = 0 AND ISNULL(AccountHeadingID, 0) = 0)
+    BEGIN SET @Done = -5; RETURN; END
+    DECLARE @VoucherID int;
+    BEGIN TRANSACTION;
+    EXEC dbo.spVoucherForOperation @GuildID, @UserID, @InputVoucherType, @InputVoucherID, @VoucherDate, @HaslisenceDate, 8, @Desc, @VoucherID OUTPUT;
+    IF @VoucherID <= 0
+    BEGIN
+        COMMIT TRANSACTION;
+        SET @Done = @VoucherID;
+        RETURN;
+    END
+    SET @CostCenterID = NULLIF(@CostCenterID, 0);
+    INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
+                                 HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
+    SELECT @GuildID, @VoucherID, AccountHeadingID, ISNULL(NULLIF(Description, N''), @Desc), Amount, 0, 0, GETDATE(), @PaymentId, PaymentItemId, 12, 8, @CostCenterID
+    FROM dbo.PaymentItem WHERE PaymentId = @PaymentId AND ISNULL(IsDeleted, 0) = 0
+    ORDER BY PaymentItemId;
+    INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
+                                 HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
+    VALUES (@GuildID, @VoucherID, @Credit, @Desc, 0, @Total, 0, GETDATE(), @PaymentId, 0, 11, 8, @CostCenterID);
+    UPDATE dbo.Payment SET VoucherId = @VoucherID WHERE PaymentId = @PaymentId;
+    EXEC dbo.spVoucherSetBalanceStatus @VoucherID = @VoucherID;
+    COMMIT TRANSACTION;
+    SET @Done = @VoucherID;
 END
 GO
