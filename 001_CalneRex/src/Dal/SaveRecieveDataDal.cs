@@ -135,7 +135,7 @@ namespace CalneRex.Dal
                     command.CommandType = CommandType.StoredProcedure;
                     command.Parameters.AddWithValue("@FullCode", data.FullCode);
                     command.Parameters.AddWithValue("@NameAccount", data.NameAccount);
-                    command.Parameters.AddWithValue("@amount ", data.amount);
+                    command.Parameters.AddWithValue("@amount", data.amount);
                     command.Parameters.AddWithValue("@amountType", data.amountType);
                     command.Parameters.AddWithValue("@guildId", guildid);
                     command.Parameters.Add("@ID", SqlDbType.Int).Direction = ParameterDirection.Output;

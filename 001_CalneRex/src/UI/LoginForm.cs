@@ -72,7 +72,6 @@ namespace CalneRex.UI
             // ChangePasswordForm ends the program, as closing it does.
             if (CommonBll.GuildIdInUnion == 0)
             {
-                Hide();
                 using (var changePasswordForm = new ChangePasswordForm())
                 {
                     changePasswordForm.ShowDialog();
