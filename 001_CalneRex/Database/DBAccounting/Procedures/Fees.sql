@@ -455,7 +455,9 @@ GO
 -- The members' debts report, one level per step: 1 per period (year), 2 per degree in period
 -- @PeriodId, 3 per member with that degree in that period, 4 the debts of member
 -- @InputBusinessLicenseID (of every period). Each row has the total fee, what is left, how many
--- members, and the step a double click opens (step; NULL on the last level).
+-- members (at step 3 count_Bussiness carries the member's licence id, which the screen hides and
+-- passes back as @InputBusinessLicenseID for step 4), and the step a double click opens (step; NULL
+-- on the last level).
 CREATE OR ALTER PROCEDURE [dbo].[spGetPayableDebtsByDetail]
     @InputBusinessLicenseID int,
     @DegreeId int,
@@ -483,9 +485,8 @@ BEGIN
         FROM #Debts WHERE PeriodID = @PeriodId GROUP BY BusinessDegreeID ORDER BY MAX(DegreeTitle);
     ELSE IF @Tag = 3
         SELECT MAX(BusinessSignTitle) AS decs1, SUM(DebtAmount) AS MembershipFee, SUM(RemainingDebt) AS RemainingDebt, MAX([Year]) AS [Year],
-               1 AS count_Bussiness, @PeriodId AS PeriodId, @DegreeId AS DegreeId, MAX(PersonName) AS name, 3 AS step,
-               MAX(PersonName) + N' - ' + N'کد ملی: ' + ISNULL(MAX(NationalCode), N'') + N' - ' + N'شناسه صنفی: ' + ISNULL(CAST(MAX(LicenseIdentifier) AS nvarchar(30)), N'') AS MoreInfo,
-               BusinessLicenseID
+               BusinessLicenseID AS count_Bussiness, @PeriodId AS PeriodId, @DegreeId AS DegreeId, MAX(PersonName) AS name, 3 AS step,
+               MAX(PersonName) + N' - ' + N'کد ملی: ' + ISNULL(MAX(NationalCode), N'') + N' - ' + N'شناسه صنفی: ' + ISNULL(CAST(MAX(LicenseIdentifier) AS nvarchar(30)), N'') AS MoreInfo
         FROM #Debts WHERE PeriodID = @PeriodId AND BusinessDegreeID = @DegreeId GROUP BY BusinessLicenseID ORDER BY MAX(PersonName);
     ELSE
         SELECT N'حق عضویت ' + ISNULL(PeriodTitle, N'') AS decs1, DebtAmount AS MembershipFee, RemainingDebt, [Year], 1 AS count_Bussiness,

@@ -704,35 +704,15 @@ BEGIN
     SELECT s.SalaryPaymentHedearId, s.PersonAccountId, -ISNULL((SELECT SUM(r.Amount) FROM @Rows r WHERE r.SalaryPaymentHedearId = s.SalaryPaymentHedearId), 0), 1
     FROM @Salaries s;
 
-    -- The voucher: the one numbered @InputVoucherID, or a new one.
+    -- The voucher: the one numbered @InputVoucherID, or a new one (spVoucherForOperation).
     DECLARE @VoucherID int;
-    IF @InputVoucherType = 2 OR ISNULL(@InputVoucherID, 0) > 0
+    DECLARE @VoucherDescription nvarchar(max) = N'سند شناسایی حقوق' + ISNULL(N' ' + NULLIF(LTRIM(RTRIM(@monthDesc)), N''), N'');
+    EXEC dbo.spVoucherForOperation @GuildID, @UserID, @InputVoucherType, @InputVoucherID, @VoucherDate, @HaslisenceDate, 0,
+         @VoucherDescription, @VoucherID OUTPUT;
+    IF @VoucherID <= 0
     BEGIN
-        DECLARE @Ultimate int;
-        SELECT TOP 1 @VoucherID = VoucherID, @Ultimate = ISNULL(UltimateVoucher, 0)
-        FROM dbo.Voucher WHERE VoucherNo = @InputVoucherID AND ISNULL(IsDeleted, 0) = 0
-        ORDER BY VoucherID DESC;
-        IF @VoucherID IS NULL
-        BEGIN
-            SET @Done = -3;
-            RETURN;
-        END
-        IF @HaslisenceDate = 1 AND @Ultimate = 1
-        BEGIN
-            SET @Done = -15;
-            RETURN;
-        END
-    END
-    ELSE
-    BEGIN
-        DECLARE @VoucherDescription nvarchar(max) = N'سند شناسایی حقوق' + ISNULL(N' ' + NULLIF(LTRIM(RTRIM(@monthDesc)), N''), N'');
-        EXEC dbo.spVoucherInsert @GuildID = @GuildID, @VoucherDate = @VoucherDate, @voucherType = 0, @BalanceStatus = 1,
-             @VoucherDescription = @VoucherDescription, @ModifiedBy = @UserID, @HaslisenceDate = @HaslisenceDate, @VoucherID = @VoucherID OUTPUT;
-        IF @VoucherID <= 0
-        BEGIN
-            SET @Done = @VoucherID;
-            RETURN;
-        END
+        SET @Done = @VoucherID;
+        RETURN;
     END
 
     -- One row per salary and posting (@VoucherIsAggregation 2, or an employee's row); otherwise one

@@ -678,9 +678,11 @@ END
 GO
 
 -- Posts the union's twenty percent share: debit @AccountHeaddingsIdUnionCost and credit
--- @AccountHeaddingsIdUnion by @Amount, in voucher @InputVoucherID, or in a new voucher of type
--- @InputVoucherType when it is 0. @Done is the voucher id, or -15 when a final voucher has a
--- later date (date licence), -4 when a heading is missing.
+-- @AccountHeaddingsIdUnion by @Amount, in the voucher the confirmation dialog chose
+-- (spVoucherForOperation: @InputVoucherType 2 adds to the voucher numbered @InputVoucherID, 1 makes
+-- a new voucher of type 0 dated @VoucherDate). The rows are plain voucher rows (operation 0).
+-- @Done is the voucher id, or -3 / -15 (voucher, see spVoucherForOperation), -4 when a heading is
+-- missing.
 CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInUnionTwentyPercent]
     @GuildID int,
     @UserID int,
@@ -697,27 +699,26 @@ CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInUnionTwentyPercent]
 AS
 BEGIN
     SET NOCOUNT ON;
+    SET XACT_ABORT ON;
     IF ISNULL(@AccountHeaddingsIdUnionCost, 0) <= 0 OR ISNULL(@AccountHeaddingsIdUnion, 0) <= 0
     BEGIN
         SET @Done = -4;
         RETURN;
     END
-    DECLARE @VoucherID int = NULLIF(@InputVoucherID, 0);
+    DECLARE @VoucherID int;
     BEGIN TRANSACTION;
-    IF @VoucherID IS NULL
+    EXEC dbo.spVoucherForOperation @GuildID, @UserID, @InputVoucherType, @InputVoucherID, @VoucherDate, @HaslisenceDate, 0, @InputDesc, @VoucherID OUTPUT;
+    IF @VoucherID <= 0
     BEGIN
-        EXEC dbo.spVoucherInsert @GuildID = @GuildID, @VoucherDate = @VoucherDate, @voucherType = @InputVoucherType, @BalanceStatus = 1,
-             @VoucherDescription = @InputDesc, @ModifiedBy = @UserID, @HaslisenceDate = @HaslisenceDate, @VoucherID = @VoucherID OUTPUT;
-        IF @VoucherID <= 0
-        BEGIN
-            ROLLBACK TRANSACTION;
-            SET @Done = @VoucherID;
-            RETURN;
-        END
+        COMMIT TRANSACTION;
+        SET @Done = @VoucherID;
+        RETURN;
     END
+    SET @CostCenterId = NULLIF(@CostCenterId, 0);
     INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate, VoucherOperationType, CostCenterID)
-    VALUES (@GuildID, @VoucherID, @AccountHeaddingsIdUnionCost, @InputDesc, @Amount, 0, 0, GETDATE(), @InputVoucherType, @CostCenterId),
-           (@GuildID, @VoucherID, @AccountHeaddingsIdUnion, @InputDesc, 0, @Amount, 0, GETDATE(), @InputVoucherType, @CostCenterId);
+    VALUES (@GuildID, @VoucherID, @AccountHeaddingsIdUnionCost, @InputDesc, @Amount, 0, 0, GETDATE(), 0, @CostCenterId),
+           (@GuildID, @VoucherID, @AccountHeaddingsIdUnion, @InputDesc, 0, @Amount, 0, GETDATE(), 0, @CostCenterId);
+    EXEC dbo.spVoucherSetBalanceStatus @VoucherID;
     COMMIT TRANSACTION;
     SET @Done = @VoucherID;
 END
