@@ -1,9 +1,10 @@
 -- Starting rows of a financial database that the program reads and cannot make itself: the
 -- access-level actions (CommonBll.Actions), the forms whose rights are checked by form name
 -- (CommonUtile.HavePermission; Name is the form's class name, Description its title), a system
--- administrator group holding every right on every form (the first users go in it), and the
--- version of the schema these scripts make (DatabaseVersion, compared with the program's
--- Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
+-- administrator group holding every right on every form (the first users go in it), the
+-- lookups the program and the procedures find by fixed type and text or id and that no screen
+-- adds, and the version of the schema these scripts make (DatabaseVersion, compared with the
+-- program's Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
 -- missing, so the script can be run again. Run it after Tables.sql, Functions.sql and
 -- Procedures/*.sql.
 SET ANSI_NULLS ON;
@@ -149,7 +150,88 @@ WHERE ISNULL(f.IsDeleted, 0) = 0
   AND NOT EXISTS (SELECT 1 FROM [dbo].[AccessLevels] x WHERE x.accessTypeId = @AccessTypeID AND x.actionId = a.id AND x.formId = f.FormID);
 GO
 
+-- Lookups (CommonBll.LKP_*), LookupName the group's title. The ids are fixed where the code uses
+-- them: cheque statuses 30-35 (30/31 a new received / issued cheque, 32/35 a passed / spent one),
+-- the salary schemes 1001/1002 (Constant.CalculateSalaryBy*), card reader 2. Texts are as the code
+-- compares them: پاس شده / پاس نشده with a no-break space (CommonBll.PassStatus), کارت‌خوان with a
+-- zero-width non-joiner. Types the screens add to (9 and 13 descriptions, 11 budget years, 15/16
+-- salary additions and deductions, 17 accounts to match) are left empty.
+--   1 payment methods (PaymentMethodForm: چک, فیش نقدی, کارت‌خوان, واریز به کارت, اینترنتی)
+--   6 confirmation statuses (CommonBll.LookUpConfirmation*)
+--   7 cheque statuses (CommonBll.RecievedStatus ... PayStatus)
+--  10 bank account types (BankAccountDetailsForm; a current account (جاری) may take cheque books)
+--  14 ways of a miscellaneous payment (PaymentOtherTypeForm)
+--  18 salary schemes (DefineAgentForm)
+DECLARE @Lookups TABLE (LookupID int PRIMARY KEY, LookupType int, LookupName nvarchar(200), LookupValue nvarchar(2000));
+INSERT INTO @Lookups (LookupID, LookupType, LookupName, LookupValue)
+VALUES (1, 1, N'نحوه پرداخت', N'فیش نقدی'),
+       (2, 1, N'نحوه پرداخت', N'کارت' + NCHAR(8204) + N'خوان'),
+       (3, 1, N'نحوه پرداخت', N'چک'),
+       (4, 1, N'نحوه پرداخت', N'اینترنتی'),
+       (5, 1, N'نحوه پرداخت', N'واریز به کارت'),
+       (20, 6, N'وضعیت تایید', N'منتظر تایید حسابداری'),
+       (21, 6, N'وضعیت تایید', N'تایید شده حسابداری'),
+       (22, 6, N'وضعیت تایید', N'عدم تایید حسابداری'),
+       (23, 6, N'وضعیت تایید', N'سند موقت'),
+       (30, 7, N'وضعیت چك', N'دریافت شده'),
+       (31, 7, N'وضعیت چك', N'صادر شده'),
+       (32, 7, N'وضعیت چك', N'پاس' + NCHAR(160) + N'شده'),
+       (33, 7, N'وضعیت چك', N'پاس' + NCHAR(160) + N'نشده'),
+       (34, 7, N'وضعیت چك', N'باطل شده'),
+       (35, 7, N'وضعیت چك', N'خارج شده'),
+       (40, 10, N'نوع حساب بانکی', N'جاری'),
+       (41, 10, N'نوع حساب بانکی', N'سپرده کوتاه مدت'),
+       (42, 10, N'نوع حساب بانکی', N'قرض الحسنه'),
+       (50, 14, N'نحوه پرداخت', N'چک'),
+       (51, 14, N'نحوه پرداخت', N'حواله بانکی'),
+       (52, 14, N'نحوه پرداخت', N'کارت به کارت'),
+       (53, 14, N'نحوه پرداخت', N'نقدی'),
+       (1001, 18, N'نحوه محاسبه حقوق', N'ماهانه'),
+       (1002, 18, N'نحوه محاسبه حقوق', N'ساعتی');
+-- A lookup of that type with the same text (Yeh/Kaf, spaces, no-break spaces and zero-width
+-- non-joiners aside) counts as there; a missing one takes its id when that id is free.
+DELETE s FROM @Lookups s
+WHERE EXISTS (SELECT 1 FROM [dbo].[Lookup] l
+              WHERE l.LookupType = s.LookupType AND ISNULL(l.IsDeleted, 0) = 0
+                AND REPLACE(REPLACE(REPLACE([dbo].[fnCorrectYeKe](l.LookupValue), N' ', N''), NCHAR(160), N''), NCHAR(8204), N'')
+                  = REPLACE(REPLACE(REPLACE([dbo].[fnCorrectYeKe](s.LookupValue), N' ', N''), NCHAR(160), N''), NCHAR(8204), N''));
+SET IDENTITY_INSERT [dbo].[Lookup] ON;
+INSERT INTO [dbo].[Lookup] ([LookupID], [GuildID], [LookupType], [LookupName], [LookupValue], [IsDeleted], [ModifiedDate])
+SELECT s.LookupID, NULL, s.LookupType, s.LookupName, s.LookupValue, 0, GETDATE()
+FROM @Lookups s
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Lookup] l WHERE l.LookupID = s.LookupID);
+SET IDENTITY_INSERT [dbo].[Lookup] OFF;
+INSERT INTO [dbo].[Lookup] ([GuildID], [LookupType], [LookupName], [LookupValue], [IsDeleted], [ModifiedDate])
+SELECT NULL, s.LookupType, s.LookupName, s.LookupValue, 0, GETDATE()
+FROM @Lookups s
+WHERE EXISTS (SELECT 1 FROM [dbo].[Lookup] l WHERE l.LookupID = s.LookupID AND (l.LookupType <> s.LookupType OR l.LookupValue <> s.LookupValue))
+ORDER BY s.LookupID;
+GO
+
 IF NOT EXISTS (SELECT 1 FROM [dbo].[SystemSetting] WHERE [SystemSettingTitle] = N'DatabaseVersion')
     INSERT INTO [dbo].[SystemSetting] ([SystemSettingTitle], [SystemSettingValue], [ModifiedBy], [ModifiedDate])
     VALUES (N'DatabaseVersion', N'7.05', 1, GETDATE());
+GO
+
+-- The status lookups the program finds by their text (CommonBll's status texts, read into the
+-- CommonBll.*StatusInt / LookUpConfirmation*Int ids at login, and by the procedures through
+-- fnChequeStatusID / fnLookupID): type 6 the accountant's confirmation of a document, type 7 the
+-- cheque statuses. The two pass statuses hold a no-break space (NCHAR(160)), as CommonBll's do.
+INSERT INTO [dbo].[Lookup] ([GuildID], [LookupType], [LookupName], [LookupValue], [IsDeleted], [ModifiedDate])
+SELECT NULL, l.LookupType, l.LookupName, l.LookupValue, 0, GETDATE()
+FROM (VALUES
+    (6, N'وضعیت تایید', N'تایید شده حسابداری'),
+    (6, N'وضعیت تایید', N'عدم تایید حسابداری'),
+    (6, N'وضعیت تایید', N'منتظر تایید حسابداری'),
+    (6, N'وضعیت تایید', N'سند موقت'),
+    (7, N'وضعیت چک', N'دریافت شده'),
+    (7, N'وضعیت چک', N'صادر شده'),
+    (7, N'وضعیت چک', N'پاس' + NCHAR(160) + N'شده'),
+    (7, N'وضعیت چک', N'پاس' + NCHAR(160) + N'نشده'),
+    (7, N'وضعیت چک', N'خارج شده'),
+    (7, N'وضعیت چک', N'باطل شده')
+) AS l (LookupType, LookupName, LookupValue)
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Lookup] x
+                  WHERE x.LookupType = l.LookupType AND ISNULL(x.IsDeleted, 0) = 0
+                    AND REPLACE([dbo].[fnCorrectYeKe](x.LookupValue), NCHAR(160), N' ') = REPLACE([dbo].[fnCorrectYeKe](l.LookupValue), NCHAR(160), N' '));
 GO

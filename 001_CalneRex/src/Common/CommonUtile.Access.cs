@@ -90,12 +90,14 @@ namespace CalneRex.Common
         }
 
         /// <summary>
-        /// Prepares the logged-in user's settings after a union is defined: the access levels are
-        /// read again, so the forms of the new union are checked against the current list.
+        /// Prepares the logged-in user's settings, after a login and after a union is defined: the
+        /// access levels are read again, so the forms are checked against the current list, and
+        /// the union's settings and status lookups are read into CommonBll (LoadUserSettings).
         /// </summary>
         public static void DefineUserSettings()
         {
             LoadPermissions();
+            LoadUserSettings();
         }
 
         #endregion
