@@ -713,7 +713,7 @@ END
 GO
 
 -- Adds an item to a payment: what it pays towards debt @MembershipDbtID (NULL: an income, the
--- lookup @PaymentReasonLID), with its discount; its id comes back in @MembershipPaymentItemID.
+-- heading @PaymentReasonLID), with its discount; its id comes back in @MembershipPaymentItemID.
 CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemInsert]
     @GuildID int,
     @MembershipPaymentID int,
@@ -764,18 +764,18 @@ BEGIN
 END
 GO
 
--- The live items of a payment, with what each pays for (lookup) and the licence's sign.
+-- The live items of a payment, with what each pays for (its heading) and the licence's sign.
 CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemLoad]
     @MembershipPaymentID int
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT i.MembershipPaymentItemID, i.MembershipPaymentID, i.GuildID, i.MembershipDebtID, i.PaymentAmountItem, i.PaymentReasonLID, i.DiscountAmount,
-           i.DiscountExplanation, i.Description, i.IsDeleted, i.ModifiedDate, l.LookupValue AS PayForValue, ISNULL(i.VoucherId, p.VoucherID) AS VoucherId,
+           i.DiscountExplanation, i.Description, i.IsDeleted, i.ModifiedDate, l.Name AS PayForValue, ISNULL(i.VoucherId, p.VoucherID) AS VoucherId,
            bl.BusinessSignTitle
     FROM dbo.MembershipPaymentItem i
     JOIN dbo.MembershipPayment p ON p.MembershipPaymentID = i.MembershipPaymentID
-    LEFT JOIN dbo.[Lookup] l ON l.LookupID = i.PaymentReasonLID
+    LEFT JOIN dbo.AccountHeaddings l ON l.AccountHeaddingsID = i.PaymentReasonLID
     LEFT JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
     WHERE i.MembershipPaymentID = @MembershipPaymentID AND ISNULL(i.IsDeleted, 0) = 0
     ORDER BY i.MembershipPaymentItemID;
@@ -888,7 +888,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT p.MembershipPaymentID, p.GuildID, p.BusinessLicenseID, p.PaymentAmount, p.PaymentReasonLID, p.PaymentTypeLID, p.PaymentDate, p.ChequeID,
-           p.VerificationStatusLID, lr.LookupValue AS PaymentReason, lv.LookupValue AS VerificationStatus,
+           p.VerificationStatusLID, lr.Name AS PaymentReason, lv.LookupValue AS VerificationStatus,
            ISNULL([dbo].[fn_GetPaymentsInfo](3, p.BusinessLicenseID, p.MembershipPaymentID), lt.LookupValue) AS PaymentType,
            g.Name AS GuildName, bl.GuildBranchID, gb.Name AS BranchName, bl.PersonID, bl.IssueDate, p.DiscountAmount, p.DiscountExplanation,
            bl.FileNumber, ISNULL([dbo].[fn_GetPaymentsInfo](2, p.BusinessLicenseID, p.MembershipPaymentID), p.PaymentNumber) AS PaymentNumber,
@@ -899,7 +899,7 @@ BEGIN
     FROM dbo.MembershipPayment p
     JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
     JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
-    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.AccountHeaddings lr ON lr.AccountHeaddingsID = p.PaymentReasonLID
     LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
     LEFT JOIN dbo.[Lookup] lt ON lt.LookupID = p.PaymentTypeLID
     LEFT JOIN dbo.Guilds g ON g.GuildID = p.GuildID
@@ -923,14 +923,14 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT p.MembershipPaymentID, p.GuildID, p.BusinessLicenseID, p.PaymentAmount, p.PaymentReasonLID, p.PaymentTypeLID,
-           ISNULL(p.PaymentDate, p.ModifiedDate) AS PaymentDate, p.ChequeID, p.VerificationStatusLID, lr.LookupValue AS PaymentReason,
+           ISNULL(p.PaymentDate, p.ModifiedDate) AS PaymentDate, p.ChequeID, p.VerificationStatusLID, lr.Name AS PaymentReason,
            lv.LookupValue AS VerificationStatus, lt.LookupValue AS PaymentType, g.Name AS GuildName, bl.GuildBranchID, gb.Name AS BranchName,
            bl.PersonID, bl.IssueDate, p.DiscountAmount, p.DiscountExplanation, bl.FileNumber, p.PaymentNumber, bl.LicenseIdentifier,
            bl.BusinessSignTitle, pe.NationalCode, pe.Gender, pe.Firstname, pe.Lastname, p.Description
     FROM dbo.MembershipPayment p
     JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
     JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
-    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.AccountHeaddings lr ON lr.AccountHeaddingsID = p.PaymentReasonLID
     LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
     LEFT JOIN dbo.[Lookup] lt ON lt.LookupID = @PaymentTypeID
     LEFT JOIN dbo.Guilds g ON g.GuildID = p.GuildID
@@ -964,7 +964,7 @@ BEGIN
     SELECT p.MembershipPaymentID, p.BusinessLicenseID, p.PaymentDate, p.PaymentAmount, p.DiscountAmount, p.CostAmount,
            COALESCE(LTRIM(ISNULL(pe.Firstname, N'') + N' ' + ISNULL(pe.Lastname, N'')) + ISNULL(N' [' + bl.BusinessSignTitle + N']', N''),
                     mp.PaymentName) AS FullMemberShip,
-           pe.NationalCode, bl.LicenseIdentifier, p.PaymentReasonLID, lr.LookupValue AS PaymentReason,
+           pe.NationalCode, bl.LicenseIdentifier, p.PaymentReasonLID, lr.Name AS PaymentReason,
            [dbo].[fn_GetPaymentsInfo](3, NULL, p.MembershipPaymentID) AS PaymentType,
            [dbo].[fn_GetPaymentsInfo](2, NULL, p.MembershipPaymentID) AS PaymentNumber,
            p.VerificationStatusLID, lv.LookupValue AS VerificationStatus, p.VoucherID, v.VoucherNo AS voucherNo, p.Description,
@@ -973,7 +973,7 @@ BEGIN
     LEFT JOIN dbo.BusinessLicense bl ON bl.BusinessLicenseID = p.BusinessLicenseID
     LEFT JOIN dbo.Person pe ON pe.PersonID = bl.PersonID
     OUTER APPLY (SELECT TOP (1) PaymentName FROM dbo.MiscellaneousPayment WHERE MembershipPaymentID = p.MembershipPaymentID AND ISNULL(IsDeleted, 0) = 0) mp
-    LEFT JOIN dbo.[Lookup] lr ON lr.LookupID = p.PaymentReasonLID
+    LEFT JOIN dbo.AccountHeaddings lr ON lr.AccountHeaddingsID = p.PaymentReasonLID
     LEFT JOIN dbo.[Lookup] lv ON lv.LookupID = p.VerificationStatusLID
     LEFT JOIN dbo.Voucher v ON v.VoucherID = p.VoucherID AND ISNULL(v.IsDeleted, 0) = 0
     LEFT JOIN dbo.CostCenter cc ON cc.CostCenterId = p.CostCenterId
@@ -987,7 +987,7 @@ BEGIN
            OR [dbo].[fnCorrectYeKe](ISNULL(pe.Firstname, N'') + N' ' + ISNULL(pe.Lastname, N'') + N' ' + ISNULL(bl.BusinessSignTitle, N'') + N' '
                                     + ISNULL(pe.NationalCode, N'') + N' ' + ISNULL(mp.PaymentName, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@FullMemberShip) + N'%')
       AND (ISNULL(@paymentReason, N'') = N''
-           OR [dbo].[fnCorrectYeKe](ISNULL(p.Description, N'') + N' ' + ISNULL(lr.LookupValue, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@paymentReason) + N'%')
+           OR [dbo].[fnCorrectYeKe](ISNULL(p.Description, N'') + N' ' + ISNULL(lr.Name, N'')) LIKE N'%' + [dbo].[fnCorrectYeKe](@paymentReason) + N'%')
       AND (ISNULL(@VoucherNumberFrom, 0) = 0 OR v.VoucherNo >= @VoucherNumberFrom)
       AND (ISNULL(@VoucherNumberTo, 0) = 0 OR v.VoucherNo <= @VoucherNumberTo)
       AND (ISNULL(@CostCenterId, 0) <= 0 OR p.CostCenterId = @CostCenterId)

@@ -681,8 +681,8 @@ GO
 -- @AccountHeaddingsIdUnion by @Amount, in the voucher the confirmation dialog chose
 -- (spVoucherForOperation: @InputVoucherType 2 adds to the voucher numbered @InputVoucherID, 1 makes
 -- a new voucher of type 0 dated @VoucherDate). The rows are plain voucher rows (operation 0).
--- @Done is the voucher id, or -3 / -15 (voucher, see spVoucherForOperation), -4 when a heading is
--- missing.
+-- @Done is the voucher id, or -3 / -2 (voucher, see spVoucherForOperation, whose -15 is -2 here), -4
+-- when a heading is missing.
 CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInUnionTwentyPercent]
     @GuildID int,
     @UserID int,
@@ -711,7 +711,8 @@ BEGIN
     IF @VoucherID <= 0
     BEGIN
         COMMIT TRANSACTION;
-        SET @Done = @VoucherID;
+        -- The twenty percent screen reads -2 as the voucher-date error.
+        SET @Done = CASE WHEN @VoucherID = -15 THEN -2 ELSE @VoucherID END;
         RETURN;
     END
     SET @CostCenterId = NULLIF(@CostCenterId, 0);
