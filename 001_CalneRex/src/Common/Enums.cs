@@ -72,10 +72,15 @@ namespace CalneRex.Common
         Editable = 1
     }
 
-    /// <summary>Wage calculation of a legal agent (CalcWageLkpType), Constant.CalculateSalaryBy*.</summary>
+    /// <summary>
+    /// Wage calculation of a legal agent (CalcWageLkpType), Constant.CalculateSalaryBy*. Despite its
+    /// name, every use takes hourlyWage for the daily-wage scheme (1001): SetHourWorkInfo returns on
+    /// it before showing the hourly base and work ratio, and the ratio column and check box are
+    /// hidden for it.
+    /// </summary>
     public enum CalcType
     {
-        hourlyWage = Constant.CalculateSalaryByHour
+        hourlyWage = Constant.CalculateSalaryByMonth
     }
 
     /// <summary>

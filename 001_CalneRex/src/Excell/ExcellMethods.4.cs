@@ -158,16 +158,16 @@ namespace CalneRex.Excell
                         ColumnNames[i] = "S";
                         break;
                     case 19:
-                        ColumnNames[i] = "W";
+                        ColumnNames[i] = "T";
                         break;
                     case 20:
-                        ColumnNames[i] = "X";
+                        ColumnNames[i] = "U";
                         break;
                     case 21:
-                        ColumnNames[i] = "Y";
+                        ColumnNames[i] = "V";
                         break;
                     case 22:
-                        ColumnNames[i] = "Z";
+                        ColumnNames[i] = "W";
                         break;
                     default:
                         break;

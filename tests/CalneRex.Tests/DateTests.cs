@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CalneRex.Bll;
+using CalneRex.Common;
+using CalneRex.DataModel;
+using CalneRex.UI;
+using DNTPersianUtils.Core;
+using Telerik.WinControls.UI;
+using Xunit;
+using static CalneRex.Tests.ProgramScreens;
+
+namespace CalneRex.Tests
+{
+    /// <summary>
+    /// Persian dates: the DNTPersianUtils stand-in as the screens use it, and the date rules of
+    /// CommonUtile (range of a search, the active financial year, the length of Esfand).
+    /// </summary>
+    public class DateTests
+    {
+        [Fact]
+        public void SmsResultScreenShowsSendDatesInThePersianCalendar()
+        {
+            using (new ProgramCulture())
+            using (var form = new SMSResultForm())
+            {
+                form.Show();
+                var grid = Find<RadGridView>(form, "SMSResultGridView");
+                // Bound as LoadSmsResultGrid binds the rows of spSendingSmsLoad.
+                grid.DataSource = new List<spSendingSmsLoad_Result>
+                {
+                    new spSendingSmsLoad_Result { SMSID = 1, MobileNo = "09121234567", SMSDate = new DateTime(2024, 3, 20) },
+                    new spSendingSmsLoad_Result { SMSID = 2, MobileNo = "09121234567", SMSDate = new DateTime(2025, 3, 20, 18, 30, 0) },
+                };
+                Application.DoEvents();
+
+                var view = grid.Controls.OfType<DataGridView>().Single();
+                Assert.Equal("1403/01/01", view.Rows[0].Cells["SMSDateColumn"].FormattedValue);
+                Assert.Equal("1403/12/30", view.Rows[1].Cells["SMSDateColumn"].FormattedValue);
+            }
+        }
+
+        [Fact]
+        public void PickedAndTypedDatesConvertAsTheScreensWriteThem()
+        {
+            // PaymentMethodForm, EnrollForm, BusinessLicenseForm: a picker's value through the short
+            // Persian date back to a Gregorian date, which drops the time; an empty picker stays empty.
+            DateTime? picked = new DateTime(2024, 4, 11, 17, 45, 0);
+            Assert.Equal(new DateTime(2024, 4, 11), picked.ToShortPersianDateString().ToGregorianDateTime());
+            Assert.Null(((DateTime?)null).ToShortPersianDateString().ToGregorianDateTime());
+
+            // LoadFromExcelFileForm: an issue date typed in Persian digits.
+            Assert.Equal(new DateTime(2024, 4, 11), PersianDateTimeUtils.ToGregorianDateTime("۱۴۰۳/۰۱/۲۳"));
+
+            // LoadFromExcelFileForm, BusinessLicenseDetailsForm: settled to the last day of Esfand
+            // of the settled year; 1403 is a leap year, 1402 is not.
+            Assert.Equal(new DateTime(2025, 3, 20),
+                PersianDateTimeUtils.ToGregorianDateTime(string.Format("{0}/12/{1}", 1403, CommonUtile.GetLastDayOfShamsiYear("1403"))));
+            Assert.Equal(new DateTime(2024, 3, 19),
+                PersianDateTimeUtils.ToGregorianDateTime(string.Format("{0}/12/{1}", 1402, CommonUtile.GetLastDayOfShamsiYear("1402"))));
+        }
+
+        [Fact]
+        public void SearchRangesAndVoucherDatesOutsideTheirBoundsAreRefused()
+        {
+            DateTime savedFrom = CommonBll.FinancialFromDate, savedTo = CommonBll.FinancialToDate;
+            using (var form = new SMSResultForm())
+            using (var answers = new MessageBoxAnswers("OkButton"))
+            {
+                try
+                {
+                    form.Show();
+                    var from = Find<RadDateTimePicker>(form, "FromDateTimePicker");
+                    var to = Find<RadDateTimePicker>(form, "ToDateTimePicker");
+                    var grid = Find<RadGridView>(form, "SMSResultGridView");
+
+                    // The search stops at a From after To, with a balloon on To, before the database.
+                    from.Value = new DateTime(2024, 5, 2, 8, 0, 0);
+                    to.Value = new DateTime(2024, 5, 1, 20, 0, 0);
+                    Find<RadButton>(form, "SearchButton").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal(CommonBll.ErrDateRange, BallonText(LastBallon()));
+                    Assert.Equal(ToolTipIcon.Error, LastBallon().ToolTipIcon);
+                    Assert.Null(grid.DataSource);
+
+                    // The same day is a range whatever the hours; an empty end leaves it open.
+                    to.Value = new DateTime(2024, 5, 2, 7, 0, 0);
+                    Assert.True(CommonUtile.CompareDate(form, from, to));
+                    to.SetToNullValue();
+                    Assert.True(CommonUtile.CompareDate(form, from, to));
+
+                    // A voucher date must lie in the active financial year 1403, last day included.
+                    CommonBll.FinancialFromDate = new DateTime(2024, 3, 20);
+                    CommonBll.FinancialToDate = new DateTime(2025, 3, 20);
+                    Assert.True(CommonUtile.IsDateInFinancialDate(new DateTime(2025, 3, 20, 23, 0, 0)));
+                    Assert.Empty(answers.Texts);
+                    Assert.False(CommonUtile.IsDateInFinancialDate(new DateTime(2025, 3, 21)));
+                    Assert.False(CommonUtile.IsDateInFinancialDate(new DateTime(2024, 3, 19)));
+                    Assert.Equal(new[] { CommonBll.ErrClosedDbDate, CommonBll.ErrClosedDbDate }, answers.Texts);
+                }
+                finally
+                {
+                    CommonBll.FinancialFromDate = savedFrom;
+                    CommonBll.FinancialToDate = savedTo;
+                }
+            }
+        }
+    }
+}

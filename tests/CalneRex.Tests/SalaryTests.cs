@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using CalneRex.Bll;
+using CalneRex.DataModel;
+using CalneRex.UI.Salary;
+using Telerik.WinControls.UI;
+using Xunit;
+using static CalneRex.Tests.ProgramScreens;
+
+namespace CalneRex.Tests
+{
+    /// <summary>
+    /// SalaryPaymentForm's pay slip worked out on screen from the chosen scheme (no database):
+    /// days of the month, base wage, additions, insurance and the net amount.
+    /// </summary>
+    public class SalaryTests
+    {
+        [Fact]
+        public void DailyWageSchemeIsPaidForTheDaysOfEsfandInALeapYear()
+        {
+            string savedYear = CommonBll.FinancialYearName;
+            int savedHours = CommonBll.HourMonthWork;
+            using (new ProgramCulture())
+            using (var form = new SalaryPaymentForm(0))
+            {
+                try
+                {
+                    CommonBll.FinancialYearName = "1403";
+                    CommonBll.HourMonthWork = 220;
+                    form.Show();
+
+                    // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, with
+                    // one insured and taxed addition, set the way LoadAgentsParam sets it after
+                    // reading spLoadLegalAgentListById.
+                    var agents = new List<SpLoadLegalAgentListById_Result>
+                    {
+                        new SpLoadLegalAgentListById_Result
+                        {
+                            LegalAgentHeaderId = 3, CalcWageLkpType = 1001, DailyWage = 1000000m, BaseDailyWage = 1000000m,
+                            BaseHourWage = 136364m, WorkDayInWeek = 6, InsurencePercentage = 7m, TaxExempt = 0m,
+                            OverTimeWork = 0m, AbsenceTimeWok = 0m, VacationWithoutPay = 0m, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
+                            LegalAgentDetailId = 9, LookupType = CommonBll.LKP_ADDITIONS, LookupValue = "بن کارگری",
+                            Amount = 2000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 0
+                        }
+                    };
+                    SetField(form, "listAgents", agents);
+                    Find<RadGridView>(form, "AgentListGridView").DataSource = agents;
+                    Call(form, "LoadLegalInfo");
+                    Call(form, "SetHourDefaultWork");
+                    Call(form, "SrtColumnWidth", false);
+
+                    // The employee, Esfand, the tax entered by hand, and 26 days worked in full
+                    // (26 x 44/6 hours = 190 h 35 min).
+                    Find<RadLabel>(form, "personIdLabel").Text = "5";
+                    Find<RadCheckBox>(form, "taxCheckBox").Checked = true;
+                    Find<ComboBox>(form, "MonthsDropDownList").SelectedValue = 12;
+                    Find<RadTextBox>(form, "employeeWorkHourTextBox").Text = "190";
+                    Find<RadTextBox>(form, "employeeWorkMinuteTextBox").Text = "35";
+                    Find<RadTextBox>(form, "dayWorkInMonthTextBox").Text = "26";
+
+                    Assert.Equal("1,000,000", Find<RadTextBox>(form, "baseDailyWageTextBox").Text);
+                    Assert.Equal("30,000,000", Find<RadLabel>(form, "baseSalaryLabel").Text);
+                    Assert.Equal("2,000,000", Find<RadLabel>(form, "extraLabel").Text);
+                    Assert.Equal("2,240,000", Find<RadTextBox>(form, "insuranceAmountTextBox").Text);
+                    Assert.Equal("29,760,000", Find<RadLabel>(form, "FinalAmountLabel").Text);
+
+                    Find<RadTextBox>(form, "taxAmountTextBox").Text = "500000";
+                    Assert.Equal("500,000", Find<RadTextBox>(form, "taxAmountTextBox").Text);
+                    Assert.Equal("29,260,000", Find<RadLabel>(form, "FinalAmountLabel").Text);
+                }
+                finally
+                {
+                    CommonBll.FinancialYearName = savedYear;
+                    CommonBll.HourMonthWork = savedHours;
+                }
+            }
+        }
+    }
+}
