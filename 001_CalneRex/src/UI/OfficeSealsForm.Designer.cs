@@ -17,6 +17,19 @@ namespace CalneRex.UI
 
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn8 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn9 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn10 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn11 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn12 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn13 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.GuildsGroupBox = new Telerik.WinControls.UI.RadGroupBox();
             this.VoucherNumberToTextBox = new Telerik.WinControls.UI.RadTextBox();
             this.ToLabel = new Telerik.WinControls.UI.RadLabel();
@@ -317,6 +330,72 @@ namespace CalneRex.UI
             this.ListGridView.MasterTemplate.AllowRowResize = false;
             this.ListGridView.MasterTemplate.EnableGrouping = false;
             this.ListGridView.MasterTemplate.ShowFilteringRow = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewTextBoxColumn2.FieldName = "RowNum";
+            gridViewTextBoxColumn2.HeaderText = "ردیف";
+            gridViewTextBoxColumn2.Name = "RowNumberColumn1";
+            gridViewTextBoxColumn2.Width = 50;
+            gridViewTextBoxColumn3.FieldName = "VoucherDate";
+            gridViewTextBoxColumn3.HeaderText = "تاریخ";
+            gridViewTextBoxColumn3.Name = "DateColumn";
+            gridViewTextBoxColumn3.Width = 80;
+            gridViewTextBoxColumn4.FieldName = "VoucherNo";
+            gridViewTextBoxColumn4.HeaderText = "شماره سند";
+            gridViewTextBoxColumn4.Name = "VoucherNoColumn";
+            gridViewTextBoxColumn4.Width = 70;
+            gridViewTextBoxColumn5.FieldName = "Codekol";
+            gridViewTextBoxColumn5.HeaderText = "کد کل";
+            gridViewTextBoxColumn5.Name = "CodeColColumn";
+            gridViewTextBoxColumn5.Width = 60;
+            gridViewTextBoxColumn6.FieldName = "nameKol";
+            gridViewTextBoxColumn6.HeaderText = "نام کل";
+            gridViewTextBoxColumn6.Name = "NameColColumn";
+            gridViewTextBoxColumn6.Width = 130;
+            gridViewTextBoxColumn7.FieldName = "codeMoein";
+            gridViewTextBoxColumn7.HeaderText = "کد معین";
+            gridViewTextBoxColumn7.Name = "CodeMoeinColumn";
+            gridViewTextBoxColumn7.Width = 70;
+            gridViewTextBoxColumn8.FieldName = "nameMoein";
+            gridViewTextBoxColumn8.HeaderText = "نام معین";
+            gridViewTextBoxColumn8.Name = "NameMoeinColumn";
+            gridViewTextBoxColumn8.Width = 130;
+            gridViewTextBoxColumn9.FieldName = "tafsili";
+            gridViewTextBoxColumn9.HeaderText = "کد تفصیلی";
+            gridViewTextBoxColumn9.Name = "CodeTafsiliColumn";
+            gridViewTextBoxColumn9.Width = 80;
+            gridViewTextBoxColumn10.FieldName = "nameTafsili";
+            gridViewTextBoxColumn10.HeaderText = "نام تفصیلی";
+            gridViewTextBoxColumn10.Name = "NameTafsiliColumn";
+            gridViewTextBoxColumn10.Width = 130;
+            gridViewTextBoxColumn11.FieldName = "Description";
+            gridViewTextBoxColumn11.HeaderText = "شرح";
+            gridViewTextBoxColumn11.Name = "DescriptionColumn";
+            gridViewTextBoxColumn11.Width = 220;
+            gridViewTextBoxColumn12.FieldName = "DebitAmount";
+            gridViewTextBoxColumn12.HeaderText = "بدهکار";
+            gridViewTextBoxColumn12.Name = "DebitColumn";
+            gridViewTextBoxColumn12.Width = 110;
+            gridViewTextBoxColumn13.FieldName = "CreditAmount";
+            gridViewTextBoxColumn13.HeaderText = "بستانکار";
+            gridViewTextBoxColumn13.Name = "CreditColumn";
+            gridViewTextBoxColumn13.Width = 110;
+            this.ListGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewTextBoxColumn5,
+            gridViewTextBoxColumn6,
+            gridViewTextBoxColumn7,
+            gridViewTextBoxColumn8,
+            gridViewTextBoxColumn9,
+            gridViewTextBoxColumn10,
+            gridViewTextBoxColumn11,
+            gridViewTextBoxColumn12,
+            gridViewTextBoxColumn13});
             this.ListGridView.Location = new System.Drawing.Point(8, 139);
             this.ListGridView.Name = "ListGridView";
             this.ListGridView.ReadOnly = true;
@@ -361,7 +440,7 @@ namespace CalneRex.UI
             // OfficeSealsForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1315, 578);
             this.Controls.Add(this.costCenterPanel);
             this.Controls.Add(this.ListGridView);

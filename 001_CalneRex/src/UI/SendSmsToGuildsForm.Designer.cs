@@ -38,7 +38,9 @@ namespace CalneRex.UI
             this.FieldsPanel.Controls.Add(this.MessageLabel);
             this.FieldsPanel.Controls.Add(this.MessageTextBox);
             this.FieldsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FieldsPanel.Location = new System.Drawing.Point(0, 0);
             this.FieldsPanel.Name = "FieldsPanel";
+            this.FieldsPanel.Size = new System.Drawing.Size(460, 204);
             // 
             // MessageLabel
             // 

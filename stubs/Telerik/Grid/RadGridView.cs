@@ -1205,7 +1205,7 @@ namespace Telerik.WinControls.UI
             else e.Value = cell.Text;
             e.FormattingApplied = true;
 
-            if (d.Kind == RowKind.New && value == null && c == FirstShownColumn() && !template.NewRow.HasValues)
+            if (d.Kind == RowKind.New && value == null && c == FirstShownColumn() && !(c is GridViewImageColumn) && !(c is GridViewCheckBoxColumn) && !template.NewRow.HasValues)
             {
                 e.Value = RadGridLocalizationProvider.CurrentProvider.GetLocalizedString(RadGridStringId.AddNewRowString);
                 e.CellStyle.ForeColor = SystemColors.GrayText;

@@ -50,7 +50,9 @@ namespace CalneRex.UI.LockUtils
             this.FieldsPanel.Controls.Add(this.ActivateButton);
             this.FieldsPanel.Controls.Add(this.ResultLabel);
             this.FieldsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FieldsPanel.Location = new System.Drawing.Point(0, 0);
             this.FieldsPanel.Name = "FieldsPanel";
+            this.FieldsPanel.Size = new System.Drawing.Size(500, 184);
             // 
             // LockSerialTitleLabel
             // 

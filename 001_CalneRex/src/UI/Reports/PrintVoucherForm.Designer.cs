@@ -68,7 +68,9 @@ namespace CalneRex.UI.Reports
             this.FieldsPanel.Controls.Add(this.A5RadioButton);
             this.FieldsPanel.Controls.Add(this.A4RadioButton);
             this.FieldsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FieldsPanel.Location = new System.Drawing.Point(0, 0);
             this.FieldsPanel.Name = "FieldsPanel";
+            this.FieldsPanel.Size = new System.Drawing.Size(440, 179);
             // 
             // VoucherNumberFromLabel
             // 

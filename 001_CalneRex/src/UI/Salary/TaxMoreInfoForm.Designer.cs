@@ -36,7 +36,9 @@ namespace CalneRex.UI.Salary
             this.FieldsPanel.Controls.Add(this.TaxMoreLabel);
             this.FieldsPanel.Controls.Add(this.TaxStepsTextBox);
             this.FieldsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FieldsPanel.Location = new System.Drawing.Point(0, 0);
             this.FieldsPanel.Name = "FieldsPanel";
+            this.FieldsPanel.Size = new System.Drawing.Size(520, 299);
             // 
             // TaxMoreLabel
             // 

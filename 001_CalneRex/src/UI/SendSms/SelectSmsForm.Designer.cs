@@ -50,7 +50,9 @@ namespace CalneRex.UI.SendSms
             this.FieldsPanel.Controls.Add(this.SmsTextLabel);
             this.FieldsPanel.Controls.Add(this.SmsTextBox);
             this.FieldsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FieldsPanel.Location = new System.Drawing.Point(0, 0);
             this.FieldsPanel.Name = "FieldsPanel";
+            this.FieldsPanel.Size = new System.Drawing.Size(480, 284);
             // 
             // MainTextRadioButton
             // 
