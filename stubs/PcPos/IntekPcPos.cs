@@ -1,7 +1,6 @@
 // Stand-in for Intek.PcPosLibrary, the client library of the Parsian PC-POS card terminal.
 // No terminal can be reached from here, so send_transaction answers unpaid: GetResponse is raised
 // with a reply whose RS (response code) field is not "00" and which carries no other field.
-// Only a test's own call may set another reply, through PCPOS.TestResponse; the program never sets it.
 using System;
 using System.Linq;
 
@@ -18,12 +17,6 @@ namespace Intek.PcPosLibrary
 
         /// <summary>RS code of the unpaid reply: no terminal answered.</summary>
         public const string NoTerminalResponseCode = "-1";
-
-        /// <summary>
-        /// For tests only: when set, send_transaction raises GetResponse with this raw reply
-        /// (TAG=value fields, one a line) instead of the unpaid one. The program never sets it.
-        /// </summary>
-        public static string TestResponse { get; set; }
 
         public cnType ConnectionType { get; set; }
         public string Ip { get; set; }
@@ -42,7 +35,7 @@ namespace Intek.PcPosLibrary
         public void send_transaction()
         {
             Request = "AM=" + Amount;
-            var reply = TestResponse ?? "RS=" + NoTerminalResponseCode;
+            var reply = "RS=" + NoTerminalResponseCode;
             GetResponse?.Invoke(reply);
         }
 

@@ -1,8 +1,7 @@
 // Stand-in for SSP1126.PcPos, the client library of the Saman Kish (SSP) PC-POS card terminal.
 // No terminal can be reached from here, so a purchase is answered unpaid: PosResultReceived is
 // raised with a PosResult whose ResponseCode is not "00" and whose card, trace and terminal
-// fields are empty. Only a test's own call may set another answer, through
-// PcPosFactory.TestResult; the program never sets it.
+// fields are empty.
 using System;
 using System.Threading;
 using SSP1126.PcPos.BaseClasses;
@@ -55,12 +54,6 @@ namespace SSP1126.PcPos.Infrastructure
         /// <summary>ResponseCode of the unpaid answer: no terminal answered.</summary>
         public const string NoTerminalResponseCode = "-1";
 
-        /// <summary>
-        /// For tests only: when set, a purchase is answered with this result instead of the
-        /// unpaid one. The program never sets it.
-        /// </summary>
-        public static PosResult TestResult { get; set; }
-
         private TransactionType _transactionType = TransactionType.Report;
         private string _ip;
 
@@ -87,7 +80,7 @@ namespace SSP1126.PcPos.Infrastructure
         public void PcStarterPurchase(string amount, string payerId, string billId, string extraData)
         {
             _transactionType = TransactionType.Purchase;
-            var result = TestResult ?? new PosResult
+            var result = new PosResult
             {
                 ResponseCode = NoTerminalResponseCode,
                 ResponseDescription = "No PC-POS terminal answered at " + _ip + "; the payment was not made.",

@@ -2,7 +2,6 @@
 // as .docx through the Open XML SDK (DocumentFormat.OpenXml). Only the members the program calls.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
@@ -172,11 +171,6 @@ namespace Spire.Doc
         public Section this[int index]
         {
             get { return _sections[index]; }
-        }
-
-        public int Count
-        {
-            get { return _sections.Count; }
         }
     }
 

@@ -1,7 +1,6 @@
 // Stand-in for Stimulsoft Reports.Net (report components): named components whose position the
 // program sets, page margins, and pages (a rendered page here holds a copy of what the report had when
 // rendered).
-using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -30,6 +30,12 @@ namespace CalneRex.UI
         /// </summary>
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCheckBoxColumn gridViewCheckBoxColumn1 = new Telerik.WinControls.UI.GridViewCheckBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.RadItemOwnerCollection shortcuts2 = new Telerik.WinControls.RadItemOwnerCollection();
             Telerik.WinControls.RadItemOwnerCollection shortcuts3 = new Telerik.WinControls.RadItemOwnerCollection();
             Telerik.WinControls.RadItemOwnerCollection shortcuts4 = new Telerik.WinControls.RadItemOwnerCollection();
@@ -191,7 +197,7 @@ namespace CalneRex.UI
             // 
             // GuildGridView
             // 
-            this.GuildGridView.Location = new System.Drawing.Point(10, 65);
+            this.GuildGridView.Location = new System.Drawing.Point(10, 96);
             // 
             // 
             // 
@@ -199,6 +205,51 @@ namespace CalneRex.UI
             // 
             // 
             this.GuildGridView.MasterTemplate.AutoGenerateColumns = false;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewCheckBoxColumn1.EnableExpressionEditor = false;
+            gridViewCheckBoxColumn1.HeaderText = "انتخاب";
+            gridViewCheckBoxColumn1.Name = "SelectedColumn";
+            gridViewCheckBoxColumn1.Width = 50;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "GuildID";
+            gridViewTextBoxColumn2.HeaderText = "GuildID";
+            gridViewTextBoxColumn2.IsVisible = false;
+            gridViewTextBoxColumn2.Name = "GuildIdColumn";
+            gridViewTextBoxColumn2.ReadOnly = true;
+            gridViewTextBoxColumn2.Width = 100;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "Name";
+            gridViewTextBoxColumn3.HeaderText = "نام اتحادیه";
+            gridViewTextBoxColumn3.Name = "NameColumn";
+            gridViewTextBoxColumn3.ReadOnly = true;
+            gridViewTextBoxColumn3.Width = 260;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "BossName";
+            gridViewTextBoxColumn4.HeaderText = "نام رئیس";
+            gridViewTextBoxColumn4.Name = "BossNameColumn";
+            gridViewTextBoxColumn4.ReadOnly = true;
+            gridViewTextBoxColumn4.Width = 200;
+            gridViewTextBoxColumn5.EnableExpressionEditor = false;
+            gridViewTextBoxColumn5.FieldName = "BossMobile";
+            gridViewTextBoxColumn5.HeaderText = "تلفن همراه رئیس";
+            gridViewTextBoxColumn5.Name = "BossMobileColumn";
+            gridViewTextBoxColumn5.ReadOnly = true;
+            gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn5.Width = 150;
+            this.GuildGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewCheckBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewTextBoxColumn5});
             this.GuildGridView.MasterTemplate.EnableFiltering = true;
             this.GuildGridView.MasterTemplate.EnableGrouping = false;
             this.GuildGridView.MasterTemplate.ShowFilteringRow = false;
@@ -207,7 +258,7 @@ namespace CalneRex.UI
             // 
             // 
             this.GuildGridView.RootElement.StringValue = "";
-            this.GuildGridView.Size = new System.Drawing.Size(740, 460);
+            this.GuildGridView.Size = new System.Drawing.Size(740, 436);
             this.GuildGridView.TabIndex = 4;
             this.GuildGridView.ContextMenuOpening += new Telerik.WinControls.UI.ContextMenuOpeningEventHandler(this.GuildGridView_ContextMenuOpening);
             this.GuildGridView.CellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(this.MasterTemplate_CellFormatting);
@@ -231,7 +282,7 @@ namespace CalneRex.UI
             this.GuildsGroupBox.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.GuildsGroupBox.Location = new System.Drawing.Point(8, 52);
             this.GuildsGroupBox.Name = "GuildsGroupBox";
-            this.GuildsGroupBox.Size = new System.Drawing.Size(742, 480);
+            this.GuildsGroupBox.Size = new System.Drawing.Size(742, 40);
             this.GuildsGroupBox.TabIndex = 14;
             ((Telerik.WinControls.Primitives.FillPrimitive)(this.GuildsGroupBox.GetChildAt(0).GetChildAt(0))).BackColor2 = System.Drawing.Color.WhiteSmoke;
             // 

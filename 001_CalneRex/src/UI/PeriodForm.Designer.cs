@@ -17,6 +17,13 @@ namespace CalneRex.UI
 
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.DegreeButtonsPanel = new Telerik.WinControls.UI.RadPanel();
             this.HelpBtn = new Telerik.WinControls.UI.RadButton();
             this.DeletePeriodButton = new Telerik.WinControls.UI.RadButton();
@@ -105,6 +112,56 @@ namespace CalneRex.UI
             this.PeriodGridView.MasterTemplate.AllowCopy = false;
             this.PeriodGridView.MasterTemplate.AllowDeleteRow = false;
             this.PeriodGridView.MasterTemplate.AutoGenerateColumns = false;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "PeriodID";
+            gridViewTextBoxColumn2.HeaderText = "PeriodID";
+            gridViewTextBoxColumn2.IsVisible = false;
+            gridViewTextBoxColumn2.Name = "PeriodIdColumn";
+            gridViewTextBoxColumn2.Width = 100;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "PeriodTitle";
+            gridViewTextBoxColumn3.HeaderText = "عنوان دوره";
+            gridViewTextBoxColumn3.Name = "PeriodTitleColumn";
+            gridViewTextBoxColumn3.Width = 180;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "Year";
+            gridViewTextBoxColumn4.HeaderText = "سال";
+            gridViewTextBoxColumn4.Name = "YearColumn";
+            gridViewTextBoxColumn4.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn4.Width = 60;
+            gridViewTextBoxColumn5.EnableExpressionEditor = false;
+            gridViewTextBoxColumn5.FieldName = "StartDate";
+            gridViewTextBoxColumn5.HeaderText = "تاریخ شروع";
+            gridViewTextBoxColumn5.Name = "PeriodStartDateColumn";
+            gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn5.Width = 90;
+            gridViewTextBoxColumn6.EnableExpressionEditor = false;
+            gridViewTextBoxColumn6.FieldName = "EndDate";
+            gridViewTextBoxColumn6.HeaderText = "تاریخ پایان";
+            gridViewTextBoxColumn6.Name = "PeriodEndDateColumn";
+            gridViewTextBoxColumn6.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn6.Width = 90;
+            gridViewTextBoxColumn7.EnableExpressionEditor = false;
+            gridViewTextBoxColumn7.FieldName = "Description";
+            gridViewTextBoxColumn7.HeaderText = "توضیحات";
+            gridViewTextBoxColumn7.Name = "PeriodDescriptionColumn";
+            gridViewTextBoxColumn7.Width = 170;
+            this.PeriodGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewTextBoxColumn5,
+            gridViewTextBoxColumn6,
+            gridViewTextBoxColumn7});
             this.PeriodGridView.MasterTemplate.EnableSorting = false;
             this.PeriodGridView.MasterTemplate.ShowFilteringRow = false;
             this.PeriodGridView.MasterTemplate.ShowHeaderCellButtons = true;

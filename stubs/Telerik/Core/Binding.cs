@@ -2,7 +2,6 @@
 // List<T>, BindingSource ...) the way data-bound controls need them.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;

@@ -11,16 +11,16 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls
 {
-    public enum ElementVisibility { Visible, Hidden, Collapsed }
+    public enum ElementVisibility { Visible, Hidden }
 
     [Flags]
-    public enum ValueResetFlags { None = 0, Local = 1, Style = 2, Animation = 4, Binding = 8, All = 15 }
+    public enum ValueResetFlags { Local = 1 }
 
-    public enum GradientStyles { Solid, Linear, Radial, Glass, OfficeGlass, OfficeGlassRect, Vista, Gel, Bevel }
+    public enum GradientStyles { Solid, Linear }
 
     public enum RadAutoSizeMode { Default, WrapAroundChildren, FitToAvailableSize, Auto }
 
-    public enum RadFitToSizeMode { FitToParentBounds, FitToParentPadding, FitToParentContent }
+    public enum RadFitToSizeMode { FitToParentBounds, FitToParentPadding }
 
     public enum DisplayStyle { None, Text, Image, ImageAndText }
 
@@ -51,7 +51,6 @@ namespace Telerik.WinControls
             element.Parent = owner;
             items.Add(element);
         }
-        public void Clear() => items.Clear();
         public IEnumerator<RadElement> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
@@ -69,7 +68,6 @@ namespace Telerik.WinControls
         public RadElement Parent { get; internal set; }
         public RadElementCollection Children { get; }
         public string Name { get => GetValue("Name", ""); set => SetValue("Name", value); }
-        public object Tag { get; set; }
 
         /// <summary>The child at the index; null when there is none.</summary>
         public RadElement GetChildAt(int index)
@@ -97,8 +95,6 @@ namespace Telerik.WinControls
             if (property != null && values.Remove(property.Name))
                 OnPropertyChanged(property.Name);
         }
-
-        public void ResetValue(RadProperty property) => ResetValue(property, ValueResetFlags.Local);
 
         internal bool HasValue(string name) => values.ContainsKey(name);
 
@@ -131,9 +127,6 @@ namespace Telerik.WinControls
             }
         }
 
-        /// <summary>The control that shows this element's tree (null for free elements).</summary>
-        public Control ElementTreeControl => ElementTree?.Control;
-
         /// <summary>The control when this element is the main element of a control's tree (the root's first child).</summary>
         internal Control MainOwner => Parent is RootRadElement r && r.Host != null && r.GetChildAt(0) == this ? r.Host.Control : null;
     }
@@ -143,7 +136,6 @@ namespace Telerik.WinControls
         public static readonly RadProperty FontProperty = new RadProperty("Font");
         public static readonly RadProperty BackColorProperty = new RadProperty("BackColor");
         public static readonly RadProperty ForeColorProperty = new RadProperty("ForeColor");
-        public static readonly RadProperty SmoothingModeProperty = new RadProperty("SmoothingMode");
 
         public virtual Color ForeColor { get => GetValue("ForeColor", Color.Empty); set => SetValue("ForeColor", value); }
         public virtual Color BackColor { get => GetValue("BackColor", Color.Empty); set => SetValue("BackColor", value); }
@@ -164,14 +156,11 @@ namespace Telerik.WinControls
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
         public event KeyPressEventHandler KeyPress;
-        public event KeyEventHandler KeyUp;
 
-        public void PerformClick() => OnClick(EventArgs.Empty);
         protected internal virtual void OnClick(EventArgs e) => Click?.Invoke(this, e);
         protected internal virtual void OnDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         protected internal virtual void OnKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
         protected internal virtual void OnKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
-        protected internal virtual void OnKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
     }
 
     /// <summary>The root of a control's element tree.</summary>
@@ -198,13 +187,13 @@ namespace Telerik.WinControls
 
     /// <summary>Shapes a control may be clipped to; this stand-in keeps them as plain values.</summary>
     public class ElementShape : System.ComponentModel.Component { }
-    public class RoundRectShape : ElementShape { public int Radius { get; set; } = 5; }
+    public class RoundRectShape : ElementShape { }
     public class ChamferedRectShape : ElementShape { }
 }
 
 namespace Telerik.WinControls.Enumerations
 {
-    public enum ImageScaling { None, SizeToFit, Stretch }
+    public enum ImageScaling { None, SizeToFit }
     public enum ToggleState { Off, On, Indeterminate }
 }
 
@@ -225,7 +214,6 @@ namespace Telerik.WinControls.Primitives
         public Color BackColor3 { get => GetValue("BackColor3", Color.Empty); set => SetValue("BackColor3", value); }
         public Color BackColor4 { get => GetValue("BackColor4", Color.Empty); set => SetValue("BackColor4", value); }
         public GradientStyles GradientStyle { get => GetValue("GradientStyle", GradientStyles.Linear); set => SetValue("GradientStyle", value); }
-        public int NumberOfColors { get => GetValue("NumberOfColors", 2); set => SetValue("NumberOfColors", value); }
     }
 
     public class BorderPrimitive : BasePrimitive
@@ -250,7 +238,6 @@ namespace Telerik.WinControls.Primitives
     public class TextPrimitive : BasePrimitive
     {
         public string StringValue { get => GetValue("StringValue", ""); set => SetValue("StringValue", value ?? ""); }
-        public string Text { get => StringValue; set => StringValue = value; }
         public bool AutoEllipsis { get => GetValue("AutoEllipsis", true); set => SetValue("AutoEllipsis", value); }
     }
 

@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls
@@ -30,15 +29,12 @@ namespace Telerik.WinControls
     public class RadShortcutCollection : IEnumerable<RadShortcut>
     {
         private readonly List<RadShortcut> items = new List<RadShortcut>();
-        public int Count => items.Count;
         public void Add(RadShortcut shortcut)
         {
             if (shortcut == null) return;
             items.Add(shortcut);
             ShortcutFilter.Install();
         }
-        public void Remove(RadShortcut shortcut) => items.Remove(shortcut);
-        public void Clear() => items.Clear();
         public IEnumerator<RadShortcut> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
@@ -49,7 +45,6 @@ namespace Telerik.WinControls
     /// <summary>The designer form of a shortcut: a key and its modifiers.</summary>
     public class RadItemShortcut
     {
-        public RadItemShortcut() { }
         public RadItemShortcut(Keys keyCode, RadItemShortcutModifiers modifiers)
         {
             KeyCode = keyCode;
@@ -71,8 +66,6 @@ namespace Telerik.WinControls
     public class RadItemOwnerCollection : IEnumerable<RadItemShortcut>
     {
         private readonly List<RadItemShortcut> items = new List<RadItemShortcut>();
-        public int Count => items.Count;
-        public void Add(RadItemShortcut item) { items.Add(item); ShortcutFilter.Install(); }
         public void AddRange(params RadItemShortcut[] shortcuts) { items.AddRange(shortcuts); ShortcutFilter.Install(); }
         public IEnumerator<RadItemShortcut> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();

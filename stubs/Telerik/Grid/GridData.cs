@@ -14,11 +14,10 @@ namespace Telerik.WinControls.Data
         IsGreaterThan, StartsWith, EndsWith, Contains, NotContains, IsNull, IsNotNull, IsContainedIn, IsNotContainedIn
     }
 
-    public enum FilterLogicalOperator { And, Or }
+    public enum FilterLogicalOperator { And }
 
     public class SortDescriptor
     {
-        public SortDescriptor() { }
         public SortDescriptor(string propertyName, ListSortDirection direction)
         {
             PropertyName = propertyName;
@@ -43,18 +42,13 @@ namespace Telerik.WinControls.Data
 
     public class SortDescriptorCollection : NotifyingCollection<SortDescriptor>
     {
-        public SortDescriptorCollection() : base(null) { }
         internal SortDescriptorCollection(Action changed) : base(changed) { }
         public void Add(string propertyName, ListSortDirection direction) => Add(new SortDescriptor(propertyName, direction));
-        public bool Contains(string propertyName) => this.Any(d => d.PropertyName == propertyName);
-        public int IndexOf(string propertyName) => IndexOf(this.FirstOrDefault(d => d.PropertyName == propertyName));
-        public bool Remove(string propertyName) { var d = this.FirstOrDefault(x => x.PropertyName == propertyName); return d != null && Remove(d); }
     }
 
     public class GroupDescriptor
     {
         public GroupDescriptor() { GroupNames = new SortDescriptorCollection(() => Changed?.Invoke()); }
-        public GroupDescriptor(string propertyName) : this() { GroupNames.Add(propertyName, ListSortDirection.Ascending); }
         public SortDescriptorCollection GroupNames { get; }
         internal Action Changed { get; set; }
     }
@@ -63,12 +57,6 @@ namespace Telerik.WinControls.Data
     {
         internal GroupDescriptorCollection(Action changed) : base(changed) { }
         protected override void InsertItem(int index, GroupDescriptor item) { item.Changed = Notify; base.InsertItem(index, item); }
-        public void Add(string propertyName, ListSortDirection direction)
-        {
-            var d = new GroupDescriptor();
-            d.GroupNames.Add(propertyName, direction);
-            Add(d);
-        }
     }
 
     /// <summary>Keeps the rows whose value in the named column meets the operator with Value.</summary>
@@ -85,7 +73,6 @@ namespace Telerik.WinControls.Data
         public string PropertyName { get; set; }
         public FilterOperator Operator { get; set; }
         public object Value { get; set; }
-        public bool IsFilterEditor { get; set; }
 
         internal virtual bool Matches(Func<string, object> valueOf)
         {
@@ -122,47 +109,24 @@ namespace Telerik.WinControls.Data
         }
     }
 
-    /// <summary>Several filters joined by And or Or.</summary>
+    /// <summary>Several filters joined by And.</summary>
     public class CompositeFilterDescriptor : FilterDescriptor
     {
         public CompositeFilterDescriptor() { FilterDescriptors = new FilterDescriptorCollection(null); }
         public FilterDescriptorCollection FilterDescriptors { get; }
         public FilterLogicalOperator LogicalOperator { get; set; }
-        public bool NotOperator { get; set; }
 
-        internal override bool Matches(Func<string, object> valueOf)
-        {
-            bool result = FilterDescriptors.Matches(valueOf, LogicalOperator);
-            return NotOperator ? !result : result;
-        }
+        internal override bool Matches(Func<string, object> valueOf) => FilterDescriptors.Matches(valueOf);
     }
 
     public class FilterDescriptorCollection : NotifyingCollection<FilterDescriptor>
     {
         internal FilterDescriptorCollection(Action changed) : base(changed) { }
-        public FilterLogicalOperator LogicalOperator { get; set; }
 
-        public bool Contains(string propertyName) => this.Any(d => d.PropertyName == propertyName);
-        public int IndexOf(string propertyName) => IndexOf(this.FirstOrDefault(d => d.PropertyName == propertyName));
-        public bool Remove(string propertyName)
-        {
-            bool removed = false;
-            Suspended = true;
-            try { foreach (var d in this.Where(x => x.PropertyName == propertyName).ToList()) removed |= base.Remove(d); }
-            finally { Suspended = false; }
-            if (removed) Notify();
-            return removed;
-        }
-
-        /// <summary>Adds a filter (replacing nothing).</summary>
-        public void Add(string propertyName, FilterOperator filterOperator, object value) => Add(new FilterDescriptor(propertyName, filterOperator, value));
-
-        internal bool Matches(Func<string, object> valueOf) => Matches(valueOf, LogicalOperator);
-
-        internal bool Matches(Func<string, object> valueOf, FilterLogicalOperator op)
+        internal bool Matches(Func<string, object> valueOf)
         {
             if (Count == 0) return true;
-            return op == FilterLogicalOperator.And ? this.All(d => d.Matches(valueOf)) : this.Any(d => d.Matches(valueOf));
+            return this.All(d => d.Matches(valueOf));
         }
     }
 
@@ -170,16 +134,12 @@ namespace Telerik.WinControls.Data
     public class Group<T>
     {
         private readonly List<T> items;
-        internal Group(object key, List<T> items, int level)
+        internal Group(object key, List<T> items)
         {
             Key = key;
             this.items = items;
-            Level = level;
         }
         public object Key { get; }
-        public int Level { get; }
-        public string Header => Convert.ToString(Key);
-        public int ItemCount => items.Count;
         public T[] GetItems() => items.ToArray();
     }
 }

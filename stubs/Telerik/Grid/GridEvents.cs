@@ -1,10 +1,7 @@
 // Stand-in for Telerik UI for WinForms: RadGridView's event arguments, cell/row elements used while
 // formatting, cell editors, keyboard navigation and behaviours.
 using System;
-using System.Collections;
-using System.Collections.Specialized;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.Data;
 
@@ -25,12 +22,8 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo RowInfo { get; internal set; }
         public object Value { get; internal set; }
         public int RowIndex => RowInfo?.Index ?? -1;
-        public int ColumnIndex => ColumnInfo?.Index ?? -1;
         public string FormatString => (ColumnInfo as GridViewDataColumn)?.FormatString ?? "";
-        public bool IsCurrent => RowInfo != null && RowInfo.IsCurrent && GridControl?.CurrentColumn == ColumnInfo;
-        public bool IsSelected => RowInfo != null && RowInfo.IsSelected;
         public override string Text { get => GetValue("Text", ""); set => SetValue("Text", value ?? ""); }
-        public GridViewDataColumn Column => ColumnInfo as GridViewDataColumn;
         internal void Reset(RadGridView grid, GridViewRowInfo row, GridViewColumn column, object value, string text)
         {
             ResetAll();
@@ -62,13 +55,9 @@ namespace Telerik.WinControls.UI
 
     public class GridHeaderCellElement : GridCellElement { }
 
-    public class GridSummaryCellElement : GridCellElement { }
-
     public class GridRowElement : GridVisualElement
     {
         public GridViewRowInfo RowInfo { get; internal set; }
-        public bool IsCurrent => RowInfo != null && RowInfo.IsCurrent;
-        public bool IsSelected => RowInfo != null && RowInfo.IsSelected;
         internal void Reset(RadGridView grid, GridViewRowInfo row)
         {
             foreach (var p in new[] { "Font", "ForeColor", "BackColor", "DrawFill", "GradientStyle", "NumberOfColors" })
@@ -89,11 +78,8 @@ namespace Telerik.WinControls.UI
         internal GridTableElement(RadGridView grid) { this.grid = grid; }
         public void BeginUpdate() => grid.BeginUpdateView();
         public void EndUpdate() => grid.EndUpdateView(true);
-        public void EndUpdate(bool performUpdate) => grid.EndUpdateView(performUpdate);
         public int RowHeight { get => grid.RowHeight; set => grid.RowHeight = value; }
         public int TableHeaderHeight { get => grid.HeaderHeight; set => grid.HeaderHeight = value; }
-        public int GroupHeaderHeight { get; set; }
-        public void ScrollToRow(GridViewRowInfo row) => grid.ScrollToRow(row);
     }
 
     public class CellFormattingEventArgs : EventArgs
@@ -102,8 +88,6 @@ namespace Telerik.WinControls.UI
         public GridCellElement CellElement { get; }
         public GridViewColumn Column => CellElement.ColumnInfo;
         public GridViewRowInfo Row => CellElement.RowInfo;
-        public int RowIndex => CellElement.RowIndex;
-        public int ColumnIndex => CellElement.ColumnIndex;
     }
 
     public delegate void CellFormattingEventHandler(object sender, CellFormattingEventArgs e);
@@ -147,13 +131,11 @@ namespace Telerik.WinControls.UI
     public class CellValidatingEventArgs : GridViewCellCancelEventArgs
     {
         private readonly object newValue;
-        public CellValidatingEventArgs(GridViewRowInfo row, GridViewColumn column, object value, object oldValue, IInputEditor editor) : base(row, column, editor)
+        public CellValidatingEventArgs(GridViewRowInfo row, GridViewColumn column, object value, IInputEditor editor) : base(row, column, editor)
         {
             newValue = value;
-            OldValue = oldValue;
         }
         public override object Value => newValue;
-        public object OldValue { get; }
     }
 
     public delegate void CellValidatingEventHandler(object sender, CellValidatingEventArgs e);
@@ -165,20 +147,7 @@ namespace Telerik.WinControls.UI
 
     public delegate void CellValidatedEventHandler(object sender, CellValidatedEventArgs e);
 
-    public class GridViewCollectionChangedEventArgs : EventArgs
-    {
-        public GridViewCollectionChangedEventArgs(GridViewTemplate template, NotifyCollectionChangedAction action, IList newItems, IList oldItems)
-        {
-            GridViewTemplate = template;
-            Action = action;
-            NewItems = newItems;
-            OldItems = oldItems;
-        }
-        public GridViewTemplate GridViewTemplate { get; }
-        public NotifyCollectionChangedAction Action { get; }
-        public IList NewItems { get; }
-        public IList OldItems { get; }
-    }
+    public class GridViewCollectionChangedEventArgs : EventArgs { }
 
     public delegate void GridViewCollectionChangedEventHandler(object sender, GridViewCollectionChangedEventArgs e);
 
@@ -190,36 +159,20 @@ namespace Telerik.WinControls.UI
 
     public delegate void GridViewRowCancelEventHandler(object sender, GridViewRowCancelEventArgs e);
 
-    public class CurrentRowChangedEventArgs : EventArgs
-    {
-        public CurrentRowChangedEventArgs(GridViewRowInfo oldRow, GridViewRowInfo currentRow)
-        {
-            OldRow = oldRow;
-            CurrentRow = currentRow;
-        }
-        public GridViewRowInfo OldRow { get; }
-        public GridViewRowInfo CurrentRow { get; }
-    }
-
-    public delegate void CurrentRowChangedEventHandler(object sender, CurrentRowChangedEventArgs e);
-
     /// <summary>A grid's context menu (a WinForms context menu strip).</summary>
     public class RadDropDownMenu : ContextMenuStrip { }
 
     public class RadMenuItem : ToolStripMenuItem
     {
-        public RadMenuItem() { }
         public RadMenuItem(string text) : base(text) { }
     }
 
     public class ContextMenuOpeningEventArgs : CancelEventArgs
     {
-        public ContextMenuOpeningEventArgs(object provider, RadDropDownMenu menu)
+        public ContextMenuOpeningEventArgs(RadDropDownMenu menu)
         {
-            ContextMenuProvider = provider;
             ContextMenu = menu;
         }
-        public object ContextMenuProvider { get; }
         public RadDropDownMenu ContextMenu { get; set; }
     }
 
@@ -239,8 +192,6 @@ namespace Telerik.WinControls.UI
         public Group<GridViewRowInfo> Group { get; }
         public string FormatString { get; set; }
         public GridViewSummaryItem SummaryItem { get; }
-        public object Parent { get; internal set; }
-        public object Context { get; internal set; }
     }
 
     public delegate void GroupSummaryEvaluateEventHandler(object sender, GroupSummaryEvaluationEventArgs e);
@@ -249,16 +200,12 @@ namespace Telerik.WinControls.UI
     public interface IInputEditor
     {
         object Value { get; set; }
-        bool IsModified { get; }
-        void BeginEdit();
-        bool EndEdit();
     }
 
     /// <summary>Base of the cell editors; EditorElement is the element the editor shows.</summary>
     public abstract class BaseGridEditor : IInputEditor
     {
         private RadElement editorElement;
-        internal RadGridView Grid { get; set; }
         internal Control HostedControl { get; set; }
 
         public RadElement EditorElement => editorElement ?? (editorElement = CreateEditorElement());
@@ -270,22 +217,16 @@ namespace Telerik.WinControls.UI
             set { if (HostedControl != null) HostedControl.Text = Convert.ToString(value); }
         }
 
-        public bool IsModified { get; internal set; }
-        public virtual void BeginEdit() { }
-        public virtual bool EndEdit() => Grid?.EndEdit() ?? true;
         public virtual void OnKeyDown(KeyEventArgs e) { }
     }
 
     /// <summary>Element of a text editor: the text box item hosting the cell's text box.</summary>
     public class RadTextBoxEditorElement : RadTextBoxElement
     {
-        public RadTextBoxEditorElement() { }
-
         internal RadTextBoxEditorElement(TextBox textBox) : base(textBox)
         {
             textBox.KeyDown += (s, e) => OnKeyDown(e);
             textBox.KeyPress += (s, e) => OnKeyPress(e);
-            textBox.KeyUp += (s, e) => OnKeyUp(e);
             textBox.DoubleClick += (s, e) => OnDoubleClick(e);
         }
     }
@@ -310,13 +251,10 @@ namespace Telerik.WinControls.UI
     /// <summary>Element of a drop-down editor: the values are those of the drop-down list shown in the cell.</summary>
     public class RadDropDownListEditorElement : RadDropDownListElement
     {
-        public RadDropDownListEditorElement() { }
-
         internal RadDropDownListEditorElement(RadDropDownList list) : base(list, false)
         {
             list.KeyPress += (s, e) => OnKeyPress(e);
             list.KeyDown += (s, e) => OnKeyDown(e);
-            list.KeyUp += (s, e) => OnKeyUp(e);
         }
 
         public new string Name { get => base.Name; set { base.Name = value; if (Owner != null) Owner.Name = value; } }
@@ -344,21 +282,13 @@ namespace Telerik.WinControls.UI
         bool SelectFirstColumn();
         bool SelectLastColumn();
         bool SelectNextColumn();
-        bool SelectPreviousColumn();
         bool Select(GridViewRowInfo row, GridViewColumn column);
     }
 
-    /// <summary>Key handling of a grid; a derived behaviour may take keys before the grid does.</summary>
-    public interface IGridBehavior
-    {
-        void Initialize(RadGridView grid);
-        bool ProcessKey(KeyEventArgs keys);
-    }
-
-    public class BaseGridBehavior : IGridBehavior
+    /// <summary>Base of the program's grid key behaviours (the program installs none on a grid).</summary>
+    public class BaseGridBehavior
     {
         public RadGridView GridControl { get; private set; }
-        public virtual void Initialize(RadGridView grid) => GridControl = grid;
 
         /// <summary>Returns true when the key is handled; the base lets the grid handle it.</summary>
         public virtual bool ProcessKey(KeyEventArgs keys) => false;

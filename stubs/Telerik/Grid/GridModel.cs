@@ -19,15 +19,15 @@ namespace Telerik.WinControls
 namespace Telerik.WinControls.UI
 {
     public enum RadGridViewEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow, EnterMovesToLastAddedRow }
-    public enum RadGridViewNewRowEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow, EnterMovesToLastAddedRow }
+    public enum RadGridViewNewRowEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow }
     public enum SystemRowPosition { Top, Bottom }
     public enum GridViewAutoSizeColumnsMode { None, Fill }
     public enum GridViewSelectionMode { FullRowSelect, CellSelect }
     public enum GridAggregateFunction { None, Sum, Count, Avg, Max, Min, First, Last }
     public enum PinnedColumnPosition { Left, Right, None }
-    public enum PinnedRowPosition { Top, Bottom, None }
+    public enum PinnedRowPosition { Top, Bottom }
     public enum BestFitColumnMode { None, DisplayedCells, DisplayedDataCells, HeaderCells, AllCells }
-    public enum ScrollState { AutoHide, AlwaysHide, AlwaysShow }
+    public enum ScrollState { AutoHide, AlwaysHide }
     public enum GridViewBottomPinnedRowsMode { Float, Fixed }
     public enum GridViewClipboardPasteMode { Disable, Enable, EnableWithNotifications }
     public enum ConditionTypes { None, Equal, NotEqual, StartsWith, EndsWith, Contains, NotContains, Greater, GreaterOrEqual, Less, LessOrEqual, Between, NotBetween }
@@ -35,11 +35,9 @@ namespace Telerik.WinControls.UI
     /// <summary>The view definition of a template (the table view is the only one here).</summary>
     public class TableViewDefinition { }
 
-    /// <summary>Colours rows or cells whose value in the column meets a condition.</summary>
+    /// <summary>Colours rows whose value in the column meets a condition.</summary>
     public class ConditionalFormattingObject
     {
-        public ConditionalFormattingObject() { }
-
         public ConditionalFormattingObject(string name, ConditionTypes type, string tvalue1, string tvalue2, bool applyToRow)
         {
             Name = name;
@@ -54,14 +52,8 @@ namespace Telerik.WinControls.UI
         public string TValue1 { get; set; }
         public string TValue2 { get; set; }
         public bool ApplyToRow { get; set; }
-        public bool ApplyOnSelectedRows { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public Color RowBackColor { get; set; }
         public Color RowForeColor { get; set; }
-        public Color CellBackColor { get; set; }
-        public Color CellForeColor { get; set; }
-        public Font RowFont { get; set; }
-        public Font CellFont { get; set; }
 
         internal bool Evaluate(object value)
         {
@@ -196,7 +188,6 @@ namespace Telerik.WinControls.UI
     public class GridViewCommandColumn : GridViewDataColumn
     {
         public GridViewCommandColumn() { }
-        public GridViewCommandColumn(string name) : base(name) { }
         public string DefaultText { get; set; } = "";
         public bool UseDefaultText { get; set; }
         public Image Image { get; set; }
@@ -224,7 +215,6 @@ namespace Telerik.WinControls.UI
         private string displayMember = "", valueMember = "";
 
         public GridViewComboBoxColumn() { }
-        public GridViewComboBoxColumn(string fieldName) : base(fieldName) { }
 
         public object DataSource { get => dataSource; set { dataSource = value; Changed(false); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; Changed(false); } }
@@ -263,37 +253,12 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        public GridViewDataColumn Add(string name)
-        {
-            var c = new GridViewTextBoxColumn(name, name);
-            Add(c);
-            return c;
-        }
-
-        public GridViewDataColumn Add(string name, string headerText)
-        {
-            var c = new GridViewTextBoxColumn(name, name) { HeaderText = headerText };
-            Add(c);
-            return c;
-        }
-
-        public GridViewDataColumn Add(string name, string headerText, string fieldName)
-        {
-            var c = new GridViewTextBoxColumn(name, fieldName) { HeaderText = headerText };
-            Add(c);
-            return c;
-        }
-
         public void AddRange(params GridViewDataColumn[] columns)
         {
             Owner.Owner?.BeginColumnUpdate();
             try { foreach (var c in columns) Add(c); }
             finally { Owner.Owner?.EndColumnUpdate(); }
         }
-
-        public bool Contains(string name) => this[name] != null;
-        public int IndexOf(string name) => IndexOf(this[name]);
-        public bool Remove(string name) { var c = this[name]; return c != null && Remove(c); }
 
         protected override void InsertItem(int index, GridViewDataColumn item)
         {
@@ -343,8 +308,6 @@ namespace Telerik.WinControls.UI
         }
 
         public bool ReadOnly { get; set; }
-        public object Tag { get; set; }
-        public string ErrorText { get; set; }
 
         public bool IsSelected
         {
@@ -369,8 +332,6 @@ namespace Telerik.WinControls.UI
 
         private GridViewColumnCollection Columns => row.ViewTemplate?.Columns;
 
-        public int Count => Columns?.Count ?? 0;
-
         internal GridViewCellInfo Get(GridViewColumn column)
         {
             if (column == null) return null;
@@ -386,8 +347,6 @@ namespace Telerik.WinControls.UI
         public GridViewCellInfo this[string name] => Get(Columns?[name]);
 
         public GridViewCellInfo this[int index] => Columns != null && index >= 0 && index < Columns.Count ? Get(Columns[index]) : throw new ArgumentOutOfRangeException(nameof(index));
-
-        public GridViewCellInfo this[GridViewColumn column] => Get(column);
 
         public IEnumerator<GridViewCellInfo> GetEnumerator()
         {
@@ -414,13 +373,6 @@ namespace Telerik.WinControls.UI
         internal RadGridView Grid => ViewTemplate?.Owner;
         public object DataBoundItem { get; internal set; }
         public GridViewCellInfoCollection Cells => cells ?? (cells = new GridViewCellInfoCollection(this));
-        public object Tag { get; set; }
-        public int Height { get; set; } = -1;
-        public bool AllowResize { get; set; } = true;
-        public bool IsVisible { get; set; } = true;
-        public bool IsPinned { get; set; }
-        public string ErrorText { get; set; }
-        public bool IsOdd => Index % 2 == 1;
 
         /// <summary>Position in the template's Rows (-1 for system rows such as the new row).</summary>
         public virtual int Index => ViewTemplate?.Rows.IndexOf(this) ?? -1;
@@ -445,8 +397,6 @@ namespace Telerik.WinControls.UI
         internal void SetSelectedSilently(bool selected) => isSelected = selected;
 
         public void InvalidateRow() => Grid?.InvalidateRow(this);
-
-        public void Delete() => ViewTemplate?.Rows.Remove(this);
 
         internal virtual object GetValue(GridViewColumn column)
         {
@@ -693,17 +643,10 @@ namespace Telerik.WinControls.UI
             }
             return null;
         }
-
-        internal string Format(object value)
-        {
-            try { return string.Format(FormatString ?? "{0}", value); }
-            catch (FormatException) { return Convert.ToString(value); }
-        }
     }
 
     public class GridViewSummaryRowItem : List<GridViewSummaryItem>
     {
-        public GridViewSummaryRowItem() { }
         public GridViewSummaryRowItem(GridViewSummaryItem[] items) : base(items) { }
 
         /// <summary>The summary items of the column with that name.</summary>
@@ -740,7 +683,6 @@ namespace Telerik.WinControls.UI
         public GridViewTemplate ViewTemplate { get; }
         public GridViewNewRowInfo TableAddNewRow => ViewTemplate.NewRow;
         public GridViewSummaryRowInfoCollection SummaryRows => new GridViewSummaryRowInfoCollection(ViewTemplate.SummaryRowInfos);
-        public GridViewRowCollection Rows => ViewTemplate.Rows;
     }
 
     /// <summary>Settings, columns and rows of a grid level.</summary>
@@ -758,7 +700,6 @@ namespace Telerik.WinControls.UI
             Columns = new GridViewColumnCollection(this);
             Rows = new GridViewRowCollection(this);
             SummaryRowsBottom = new GridViewSummaryRowItemCollection(this);
-            SummaryRowsTop = new GridViewSummaryRowItemCollection(this);
             GroupDescriptors = new GroupDescriptorCollection(() => Owner?.RefreshView());
             SortDescriptors = new SortDescriptorCollection(() => Owner?.OnSortDescriptorsChanged());
             FilterDescriptors = new FilterDescriptorCollection(() => Owner?.RefreshView());
@@ -784,13 +725,10 @@ namespace Telerik.WinControls.UI
         public GridViewColumnCollection Columns { get; }
         public GridViewRowCollection Rows { get; }
         public GridViewSummaryRowItemCollection SummaryRowsBottom { get; }
-        public GridViewSummaryRowItemCollection SummaryRowsTop { get; }
         public GroupDescriptorCollection GroupDescriptors { get; }
         public SortDescriptorCollection SortDescriptors { get; }
         public FilterDescriptorCollection FilterDescriptors { get; }
         public TableViewDefinition ViewDefinition { get; set; } = new TableViewDefinition();
-        public int RowCount => Rows.Count;
-        public object DataSource { get => Owner?.DataSource; set { if (Owner != null) Owner.DataSource = value; } }
 
         public bool AllowAddNewRow { get => allowAddNewRow; set { allowAddNewRow = value; Owner?.RefreshView(); } }
         public bool AllowEditRow { get => allowEditRow; set { allowEditRow = value; Owner?.OnTemplateChanged(); } }
@@ -807,11 +745,9 @@ namespace Telerik.WinControls.UI
         public int ColumnHeaderHeight { get => columnHeaderHeight; set { columnHeaderHeight = value; Owner?.OnTemplateChanged(); } }
         public bool AutoGenerateColumns { get; set; } = true;
         public GridViewSelectionMode SelectionMode { get; set; } = GridViewSelectionMode.FullRowSelect;
-        public bool MultiSelect { get; set; }
         public bool AllowCellContextMenu { get; set; } = true;
         public bool AllowColumnHeaderContextMenu { get; set; } = true;
         public bool AllowColumnReorder { get; set; } = true;
-        public bool AllowColumnResize { get; set; } = true;
         public bool AllowRowResize { get; set; } = true;
         public bool AllowCopy { get; set; } = true;
         public bool AllowDragToGroup { get; set; } = true;
@@ -821,10 +757,8 @@ namespace Telerik.WinControls.UI
         public bool ShowHeaderCellButtons { get; set; }
         public bool ShowPinnedSelectedColumn { get; set; }
         public bool ShowTotals { get; set; }
-        public bool ShowGroupedColumns { get; set; }
         public bool ExpandAllButtonVisible { get; set; }
         public ScrollState HorizontalScrollState { get; set; }
-        public ScrollState VerticalScrollState { get; set; }
         public GridViewBottomPinnedRowsMode BottomPinnedRowsMode { get; set; }
         public GridViewClipboardPasteMode ClipboardPasteMode { get; set; }
 

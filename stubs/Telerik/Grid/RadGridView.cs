@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -37,7 +36,6 @@ namespace Telerik.WinControls.UI
         {
             public Color Back, Fore;
             public Font Font;
-            public Dictionary<GridViewColumn, ConditionalFormattingObject> CellRules;
         }
 
         private readonly ControlTree tree;
@@ -60,7 +58,6 @@ namespace Telerik.WinControls.UI
         private int columnUpdateLevel, viewUpdateLevel;
         private bool columnsDirty, viewDirty, syncing, readOnly, rebuildingRows;
         private RadGridViewBeginEditMode beginEditMode = RadGridViewBeginEditMode.BeginEditOnKeystrokeOrF2;
-        private IGridBehavior behavior;
         private BaseGridEditor activeEditor;
         private int rowHeight = -1, headerHeight = -1;
         private bool autoSizeRows;
@@ -84,7 +81,6 @@ namespace Telerik.WinControls.UI
         #region public surface
 
         public RootRadElement RootElement => tree.Root;
-        public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
         public MasterGridViewTemplate MasterTemplate => template;
         public GridViewInfo MasterView => template.MasterViewInfo;
@@ -93,29 +89,18 @@ namespace Telerik.WinControls.UI
         public GridViewRowCollection Rows => template.Rows;
         public GridViewSummaryRowItemCollection SummaryRowsBottom => template.SummaryRowsBottom;
         public GroupDescriptorCollection GroupDescriptors => template.GroupDescriptors;
-        public SortDescriptorCollection SortDescriptors => template.SortDescriptors;
         public FilterDescriptorCollection FilterDescriptors => template.FilterDescriptors;
         public IGridNavigator GridNavigator { get; }
         public ImageList ImageList { get; set; }
         public int FooterImageIndex { get; set; } = -1;
         public string FooterImageKey { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
-        public bool EnableHotTracking { get; set; } = true;
-        public bool AllowShowFocusCues { get; set; }
         public RadGridViewEnterKeyMode EnterKeyMode { get; set; } = RadGridViewEnterKeyMode.None;
         public RadGridViewNewRowEnterKeyMode NewRowEnterKeyMode { get; set; } = RadGridViewNewRowEnterKeyMode.EnterMovesToNextCell;
         public bool AutoGenerateColumns { get => template.AutoGenerateColumns; set => template.AutoGenerateColumns = value; }
         public bool EnableAlternatingRowColor { get => template.EnableAlternatingRowColor; set => template.EnableAlternatingRowColor = value; }
         public bool EnableFiltering { get => template.EnableFiltering; set => template.EnableFiltering = value; }
-        public bool EnableSorting { get => template.EnableSorting; set => template.EnableSorting = value; }
-        public bool EnableGrouping { get => template.EnableGrouping; set => template.EnableGrouping = value; }
-        public bool AllowAddNewRow { get => template.AllowAddNewRow; set => template.AllowAddNewRow = value; }
-        public bool AllowDeleteRow { get => template.AllowDeleteRow; set => template.AllowDeleteRow = value; }
-        public bool AllowEditRow { get => template.AllowEditRow; set => template.AllowEditRow = value; }
         public bool ShowColumnHeaders { get => template.ShowColumnHeaders; set => template.ShowColumnHeaders = value; }
-        public bool ShowRowHeaderColumn { get => template.ShowRowHeaderColumn; set => template.ShowRowHeaderColumn = value; }
-        public bool MultiSelect { get => template.MultiSelect; set { template.MultiSelect = value; dgv.MultiSelect = value; } }
-        public GridViewSelectionMode SelectionMode { get => template.SelectionMode; set { template.SelectionMode = value; ApplyTemplateSettings(); } }
         public bool StandardTab { get => dgv.StandardTab; set => dgv.StandardTab = value; }
         public bool AutoScroll { get; set; }
 
@@ -137,16 +122,8 @@ namespace Telerik.WinControls.UI
             set { autoSizeRows = value; dgv.AutoSizeRowsMode = value ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None; }
         }
 
-        /// <summary>A behaviour that may take keys before the grid handles them.</summary>
-        public IGridBehavior GridBehavior
-        {
-            get => behavior;
-            set { behavior = value; behavior?.Initialize(this); }
-        }
-
         /// <summary>The editor of the cell being edited (null when no cell is in edit mode).</summary>
         public IInputEditor ActiveEditor => dgv.IsCurrentCellInEditMode ? activeEditor : null;
-        public bool IsInEditMode => dgv.IsCurrentCellInEditMode;
 
         public new bool Focused => dgv.ContainsFocus || base.Focused;
 
@@ -215,8 +192,6 @@ namespace Telerik.WinControls.UI
             set => Bind(value);
         }
 
-        public string DataMember { get; set; }
-
         public event CellFormattingEventHandler CellFormatting;
         public event CellFormattingEventHandler ViewCellFormatting;
         public event RowFormattingEventHandler RowFormatting;
@@ -234,8 +209,6 @@ namespace Telerik.WinControls.UI
         public event GroupSummaryEvaluateEventHandler GroupSummaryEvaluate;
         public event GridViewCollectionChangedEventHandler SortChanged;
         public event GridViewRowCancelEventHandler UserDeletingRow;
-        public event CurrentRowChangedEventHandler CurrentRowChanged;
-        public event EventHandler SelectionChanged;
 
         public void BeginEdit()
         {
@@ -250,21 +223,12 @@ namespace Telerik.WinControls.UI
             return dgv.EndEdit();
         }
 
-        public void CancelEdit()
-        {
-            if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
-        }
-
-        public void BeginUpdate() => BeginUpdateView();
-        public void EndUpdate() => EndUpdateView(true);
-
         public new bool Focus() => dgv.Focus();
 
         #endregion
 
         #region internal hooks used by the model
 
-        internal DataGridView View => dgv;
         internal bool IsBound => dataSource != null;
 
         internal int RowHeight
@@ -356,7 +320,7 @@ namespace Telerik.WinControls.UI
         internal void OnRowSelectionChanged(GridViewRowInfo row)
         {
             if (syncing) return;
-            if (row.IsSelected && !template.MultiSelect)
+            if (row.IsSelected)
                 foreach (var other in Rows) if (other != row) other.SetSelectedSilently(false);
             int index = DisplayIndexOf(row);
             if (index >= 0)
@@ -364,12 +328,11 @@ namespace Telerik.WinControls.UI
                 syncing = true;
                 try
                 {
-                    if (!template.MultiSelect && row.IsSelected) dgv.ClearSelection();
+                    if (row.IsSelected) dgv.ClearSelection();
                     dgv.Rows[index].Selected = row.IsSelected;
                 }
                 finally { syncing = false; }
             }
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal void InvalidateRow(GridViewRowInfo row)
@@ -391,16 +354,7 @@ namespace Telerik.WinControls.UI
         {
             RebuildDisplay(false);
             UpdateSortGlyphs();
-            SortChanged?.Invoke(this, new GridViewCollectionChangedEventArgs(template, NotifyCollectionChangedAction.Reset, null, null));
-        }
-
-        internal void ScrollToRow(GridViewRowInfo row)
-        {
-            int index = DisplayIndexOf(row);
-            if (index >= 0 && index < dgv.RowCount)
-            {
-                try { dgv.FirstDisplayedScrollingRowIndex = index; } catch (InvalidOperationException) { }
-            }
+            SortChanged?.Invoke(this, new GridViewCollectionChangedEventArgs());
         }
 
         /// <summary>The data rows currently shown (after filtering), in shown order.</summary>
@@ -603,10 +557,9 @@ namespace Telerik.WinControls.UI
             dgv.ReadOnly = readOnly || !template.AllowEditRow;
             dgv.RowHeadersVisible = template.ShowRowHeaderColumn;
             dgv.ColumnHeadersVisible = template.ShowColumnHeaders;
-            dgv.MultiSelect = template.MultiSelect;
+            dgv.MultiSelect = false;
             dgv.SelectionMode = template.SelectionMode == GridViewSelectionMode.FullRowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             dgv.AllowUserToResizeRows = template.AllowRowResize;
-            dgv.AllowUserToResizeColumns = template.AllowColumnResize;
             int h = headerHeight > 0 ? headerHeight : template.ColumnHeaderHeight;
             if (h > 0)
             {
@@ -773,7 +726,7 @@ namespace Telerik.WinControls.UI
         {
             if (viewUpdateLevel > 0 || columnUpdateLevel > 0 && !force) { viewDirty = true; return; }
             viewDirty = false;
-            IEnumerable<GridViewRowInfo> rows = Rows.Inner.Where(r => r.IsVisible);
+            IEnumerable<GridViewRowInfo> rows = Rows.Inner;
             if (template.FilterDescriptors.Count > 0)
                 rows = rows.Where(r => template.FilterDescriptors.Matches(name => ValueOf(r, name)));
             var list = rows.ToList();
@@ -810,7 +763,7 @@ namespace Telerik.WinControls.UI
             }
             finally { syncing = wasSyncing; }
 
-            foreach (var r in Rows.Inner) if (r.IsSelected && DisplayIndexOf(r) < 0 && !template.MultiSelect) r.SetSelectedSilently(false);
+            foreach (var r in Rows.Inner) if (r.IsSelected && DisplayIndexOf(r) < 0) r.SetSelectedSilently(false);
             // a current row that left the rows or was filtered out gives way to the first shown row;
             // one only hidden in a collapsed group stays current
             bool gone = currentRow != null && DisplayIndexOf(currentRow) < 0
@@ -857,7 +810,7 @@ namespace Telerik.WinControls.UI
             {
                 var items = k.ToList();
                 string key = parentKey + "\u0001" + k.Key;
-                var group = new Group<GridViewRowInfo>(ValueOf(items[0], g.PropertyName), items, level);
+                var group = new Group<GridViewRowInfo>(ValueOf(items[0], g.PropertyName), items);
                 result.Add(new DisplayRow { Kind = RowKind.Group, Group = group, GroupKey = key, Level = level, Text = g.PropertyName });
                 bool expanded = template.AutoExpandGroups ? !expandedGroups.Contains(key) : expandedGroups.Contains(key);
                 if (!expanded) continue;
@@ -883,12 +836,12 @@ namespace Telerik.WinControls.UI
                 return;
             }
             var texts = new Dictionary<string, string>();
-            var all = new Group<GridViewRowInfo>(null, ShownDataRows().ToList(), 0);
+            var all = new Group<GridViewRowInfo>(null, ShownDataRows().ToList());
             foreach (GridViewSummaryItem item in d.Summary.SummaryRowItem)
             {
                 if (item?.Name == null) continue;
                 object value = item.Evaluate(all.GetItems());
-                var e = new GroupSummaryEvaluationEventArgs(value, all, item.FormatString, item) { Parent = template };
+                var e = new GroupSummaryEvaluationEventArgs(value, all, item.FormatString, item);
                 GroupSummaryEvaluate?.Invoke(this, e);
                 string text;
                 try { text = string.Format(CultureInfo.CurrentCulture, e.FormatString ?? "{0}", e.Value); }
@@ -927,16 +880,10 @@ namespace Telerik.WinControls.UI
             GridViewRowInfo old = currentRow;
             if (old is GridViewNewRowInfo && old != row && template.NewRow.HasValues && !syncing) CommitNewRow();
             currentRow = row;
-            if (!template.MultiSelect)
-            {
-                foreach (var r in Rows.Inner) r.SetSelectedSilently(r == row);
-            }
-            else if (row != null) row.SetSelectedSilently(true);
+            foreach (var r in Rows.Inner) r.SetSelectedSilently(r == row);
             if (currentColumn == null || !currentColumn.IsVisible || currentColumn.OwnerTemplate != template)
                 currentColumn = Columns.FirstOrDefault(c => c.IsVisible);
             if (syncView) SyncCurrentCellToView();
-            CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>The DataGridView index of the grid's first shown column.</summary>
@@ -983,12 +930,9 @@ namespace Telerik.WinControls.UI
                     try { dgv.CurrentCell = dgv[col, rowIndex]; }
                     catch (InvalidOperationException) { }
                 }
-                if (!template.MultiSelect)
-                {
-                    dgv.ClearSelection();
-                    if (dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect) dgv.Rows[rowIndex].Selected = true;
-                    else dgv.CurrentCell.Selected = true;
-                }
+                dgv.ClearSelection();
+                if (dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect) dgv.Rows[rowIndex].Selected = true;
+                else dgv.CurrentCell.Selected = true;
             }
             finally { syncing = wasSyncing; }
         }
@@ -1021,7 +965,6 @@ namespace Telerik.WinControls.UI
             dgv.CellFormatting += OnDgvCellFormatting;
             dgv.RowPostPaint += OnRowPostPaint;
             dgv.CurrentCellChanged += OnDgvCurrentCellChanged;
-            dgv.SelectionChanged += OnDgvSelectionChanged;
             dgv.CellClick += (s, e) => RaiseCellEvent(CellClick, e.RowIndex, e.ColumnIndex);
             dgv.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e.RowIndex, e.ColumnIndex);
             dgv.CellContentClick += OnCellContentClick;
@@ -1141,7 +1084,8 @@ namespace Telerik.WinControls.UI
             style = new RowStyle();
             if (d.Kind == RowKind.Data || d.Kind == RowKind.New)
             {
-                if (RowFormatting != null)
+                // RowFormatting is raised for data rows only, not for the row that adds a new one.
+                if (RowFormatting != null && d.Kind == RowKind.Data)
                 {
                     formattingRow.Reset(this, d.Row);
                     RowFormatting(this, new RowFormattingEventArgs(formattingRow));
@@ -1154,17 +1098,11 @@ namespace Telerik.WinControls.UI
                 {
                     foreach (ConditionalFormattingObject rule in c.ConditionalFormattingObjectList)
                     {
-                        if (!rule.Enabled || !rule.Evaluate(d.Row.GetValue(c))) continue;
+                        if (!rule.Evaluate(d.Row.GetValue(c))) continue;
                         if (rule.ApplyToRow)
                         {
                             if (!rule.RowBackColor.IsEmpty) style.Back = rule.RowBackColor;
                             if (!rule.RowForeColor.IsEmpty) style.Fore = rule.RowForeColor;
-                            if (rule.RowFont != null) style.Font = rule.RowFont;
-                        }
-                        else
-                        {
-                            if (style.CellRules == null) style.CellRules = new Dictionary<GridViewColumn, ConditionalFormattingObject>();
-                            style.CellRules[c] = rule;
                         }
                     }
                 }
@@ -1211,15 +1149,13 @@ namespace Telerik.WinControls.UI
                 e.CellStyle.ForeColor = SystemColors.GrayText;
             }
 
-            ConditionalFormattingObject cellRule = null;
-            rowStyle.CellRules?.TryGetValue(c, out cellRule);
-            Font font = cell.Font ?? cellRule?.CellFont ?? rowStyle.Font;
+            Font font = cell.Font ?? rowStyle.Font;
             if (font != null) e.CellStyle.Font = font;
-            Color fore = cell.HasValue("ForeColor") ? cell.ForeColor : cellRule != null && !cellRule.CellForeColor.IsEmpty ? cellRule.CellForeColor : rowStyle.Fore;
+            Color fore = cell.HasValue("ForeColor") ? cell.ForeColor : rowStyle.Fore;
             if (!cell.Enabled) fore = SystemColors.GrayText;
             if (!fore.IsEmpty) e.CellStyle.ForeColor = fore;
             bool fill = !cell.HasValue("DrawFill") || cell.DrawFill;
-            Color back = fill && cell.HasValue("BackColor") ? cell.BackColor : cellRule != null && !cellRule.CellBackColor.IsEmpty ? cellRule.CellBackColor : rowStyle.Back;
+            Color back = fill && cell.HasValue("BackColor") ? cell.BackColor : rowStyle.Back;
             if (!back.IsEmpty && back.A > 0) e.CellStyle.BackColor = back;
             if (cell.HasValue("TextAlignment")) e.CellStyle.Alignment = Align(Mirrored ? Mirror(cell.TextAlignment) : cell.TextAlignment);
         }
@@ -1263,19 +1199,6 @@ namespace Telerik.WinControls.UI
             if (c != null) currentColumn = c;
             if (d == null || d.Kind == RowKind.Group || d.Kind == RowKind.Summary) return;
             if (d.Row != currentRow) SetCurrentRow(d.Row, false);
-        }
-
-        private void OnDgvSelectionChanged(object sender, EventArgs e)
-        {
-            if (syncing || !template.MultiSelect) return;
-            var selected = new HashSet<GridViewRowInfo>();
-            foreach (DataGridViewRow r in dgv.SelectedRows)
-            {
-                DisplayRow d = DisplayAt(r.Index);
-                if (d != null && d.Kind == RowKind.Data) selected.Add(d.Row);
-            }
-            foreach (var r in Rows.Inner) r.SetSelectedSilently(selected.Contains(r));
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void RaiseCellEvent(GridViewCellEventHandler handler, int rowIndex, int columnIndex)
@@ -1353,7 +1276,7 @@ namespace Telerik.WinControls.UI
             if (header && !template.AllowColumnHeaderContextMenu || !header && hit.Type != DataGridViewHitTestType.Cell) return;
             if (!header && !template.AllowCellContextMenu) return;
             RadDropDownMenu menu = BuildContextMenu(header ? ColumnAt(hit.ColumnIndex) : currentColumn as GridViewDataColumn, header);
-            var args = new ContextMenuOpeningEventArgs(header ? (object)ColumnAt(hit.ColumnIndex) : CurrentCell, menu);
+            var args = new ContextMenuOpeningEventArgs(menu);
             ContextMenuOpening?.Invoke(this, args);
             if (args.Cancel || args.ContextMenu == null || args.ContextMenu.Items.Count == 0) return;
             args.ContextMenu.RightToLeft = RightToLeft;
@@ -1430,15 +1353,15 @@ namespace Telerik.WinControls.UI
             {
                 if (e.Control is RadDropDownList list)
                 {
-                    editor = new RadDropDownListEditor { Grid = this, HostedControl = list };
+                    editor = new RadDropDownListEditor { HostedControl = list };
                     list.SelectedIndexChanged += (s, a) => { if (activeEditor?.HostedControl == list) ValueChanged?.Invoke(this, EventArgs.Empty); };
                 }
                 else if (e.Control is TextBox tb)
                 {
-                    editor = new RadTextBoxEditor { Grid = this, HostedControl = tb };
+                    editor = new RadTextBoxEditor { HostedControl = tb };
                     tb.TextChanged += (s, a) => { if (activeEditor?.HostedControl == tb && dgv.IsCurrentCellInEditMode) ValueChanged?.Invoke(this, EventArgs.Empty); };
                 }
-                else editor = new RadCheckBoxEditor { Grid = this, HostedControl = e.Control };
+                else editor = new RadCheckBoxEditor { HostedControl = e.Control };
                 editors[e.Control] = editor;
             }
             if (e.Control is TextBox box && c != null)
@@ -1449,7 +1372,6 @@ namespace Telerik.WinControls.UI
                 box.MaxLength = (c as GridViewTextBoxColumn)?.MaxLength > 0 ? ((GridViewTextBoxColumn)c).MaxLength : 32767;
             }
             activeEditor = editor;
-            editor.IsModified = false;
             if (d != null && c != null) CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(d.Row, c, editor));
         }
 
@@ -1460,7 +1382,7 @@ namespace Telerik.WinControls.UI
             GridViewDataColumn c = ColumnAt(e.ColumnIndex);
             if (d == null || c == null) return;
             object value = activeEditor?.Value ?? e.FormattedValue;
-            var args = new CellValidatingEventArgs(d.Row, c, value, d.Row.GetValue(c), activeEditor);
+            var args = new CellValidatingEventArgs(d.Row, c, value, activeEditor);
             CellValidating(this, args);
             e.Cancel = args.Cancel;
         }
@@ -1483,10 +1405,9 @@ namespace Telerik.WinControls.UI
             CellEndEdit?.Invoke(this, new GridViewCellEventArgs(d.Row, c, editor));
         }
 
-        /// <summary>Keys before the DataGridView handles them: behaviour, Enter modes and Delete.</summary>
+        /// <summary>Keys before the DataGridView handles them: Enter modes and Delete.</summary>
         internal bool PreProcessKey(KeyEventArgs e)
         {
-            if (behavior != null && behavior.ProcessKey(e)) return true;
             if (e.KeyCode == Keys.Enter && !e.Alt && !e.Control) return HandleEnter();
             if (e.KeyCode == Keys.Delete && template.AllowDeleteRow && !readOnly && currentRow != null && !(currentRow is GridViewNewRowInfo) && Rows.Contains(currentRow))
             {
@@ -1705,13 +1626,6 @@ namespace Telerik.WinControls.UI
                 var cols = ColumnsInView;
                 int i = cols.IndexOf(grid.currentColumn as GridViewDataColumn);
                 return i + 1 < cols.Count && GoColumn(cols[i + 1]);
-            }
-
-            public bool SelectPreviousColumn()
-            {
-                var cols = ColumnsInView;
-                int i = cols.IndexOf(grid.currentColumn as GridViewDataColumn);
-                return i > 0 && GoColumn(cols[i - 1]);
             }
 
             public bool Select(GridViewRowInfo row, GridViewColumn column)

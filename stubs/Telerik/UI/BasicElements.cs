@@ -18,16 +18,11 @@ namespace Telerik.WinControls.UI
         public static readonly RadProperty DrawFillProperty = new RadProperty("DrawFill");
         public static readonly RadProperty GradientStyleProperty = new RadProperty("GradientStyle");
         public static readonly RadProperty NumberOfColorsProperty = new RadProperty("NumberOfColors");
-        public static readonly RadProperty DrawTextProperty = new RadProperty("DrawText");
-        public static readonly RadProperty DrawBorderProperty = new RadProperty("DrawBorder");
-        public static readonly RadProperty TextAlignmentProperty = new RadProperty("TextAlignment");
 
         public bool DrawFill { get => GetValue("DrawFill", false); set => SetValue("DrawFill", value); }
         public bool DrawText { get => GetValue("DrawText", true); set => SetValue("DrawText", value); }
-        public bool DrawBorder { get => GetValue("DrawBorder", false); set => SetValue("DrawBorder", value); }
         public GradientStyles GradientStyle { get => GetValue("GradientStyle", GradientStyles.Linear); set => SetValue("GradientStyle", value); }
         public int NumberOfColors { get => GetValue("NumberOfColors", 2); set => SetValue("NumberOfColors", value); }
-        public Color BackColor2 { get => GetValue("BackColor2", Color.Empty); set => SetValue("BackColor2", value); }
         public ContentAlignment TextAlignment { get => GetValue("TextAlignment", ContentAlignment.MiddleLeft); set => SetValue("TextAlignment", value); }
         public Image Image { get => GetValue<Image>("Image", null); set => SetValue("Image", value); }
     }
@@ -84,12 +79,10 @@ namespace Telerik.WinControls.UI
             this.textBox = textBox;
             textBox.KeyDown += (s, e) => OnKeyDown(e);
             textBox.KeyPress += (s, e) => OnKeyPress(e);
-            textBox.KeyUp += (s, e) => OnKeyUp(e);
             textBox.DoubleClick += (s, e) => OnDoubleClick(e);
         }
 
         public Control HostedControl => textBox;
-        internal TextBox TextBox => textBox;
         public override string Text { get => textBox.Text; set => textBox.Text = value ?? ""; }
         public int SelectionStart { get => textBox.SelectionStart; set => textBox.SelectionStart = Math.Max(0, Math.Min(value, textBox.TextLength)); }
         public int SelectionLength { get => textBox.SelectionLength; set => textBox.SelectionLength = Math.Max(0, value); }
@@ -102,16 +95,12 @@ namespace Telerik.WinControls.UI
             set => textBox.RightToLeft = value ? System.Windows.Forms.RightToLeft.Yes : System.Windows.Forms.RightToLeft.No;
         }
         public HorizontalAlignment TextAlign { get => textBox.TextAlign; set => textBox.TextAlign = value; }
-        public bool ReadOnly { get => textBox.ReadOnly; set => textBox.ReadOnly = value; }
         public int MaxLength { get => textBox.MaxLength; set => textBox.MaxLength = value; }
-        public void SelectAll() => textBox.SelectAll();
     }
 
     /// <summary>Element of a text box: [0] RadTextBoxItem (the text box itself), [1] FillPrimitive, [2] BorderPrimitive.</summary>
     public class RadTextBoxElement : RadItem
     {
-        public RadTextBoxElement() : this(new TextBox()) { }
-
         internal RadTextBoxElement(TextBox textBox)
         {
             TextBoxItem = new RadTextBoxItem(textBox);
@@ -122,7 +111,6 @@ namespace Telerik.WinControls.UI
 
         public RadTextBoxItem TextBoxItem { get; }
         public override string Text { get => TextBoxItem.Text; set => TextBoxItem.Text = value; }
-        public bool UseGenericBorderPaint { get => GetValue("UseGenericBorderPaint", false); set => SetValue("UseGenericBorderPaint", value); }
         public int MaxLength { get => TextBoxItem.MaxLength; set => TextBoxItem.MaxLength = value; }
     }
 

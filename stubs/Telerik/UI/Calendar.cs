@@ -1,7 +1,6 @@
 // Stand-in for Telerik UI for WinForms: RadCalendar, a month view drawn in the culture's calendar
 // (Persian for the program's culture), with navigation, day selection and Today/Clear footer buttons.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -33,7 +32,6 @@ namespace Telerik.WinControls.UI
     public class CalendarCellElement : LightVisualElement
     {
         public DateTime Date { get; internal set; }
-        public bool IsHeaderCell { get; internal set; }
         public bool OtherMonth { get; internal set; }
         internal Rectangle Bounds { get; set; }
     }
@@ -107,7 +105,7 @@ namespace Telerik.WinControls.UI
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.Selectable, true);
             CalendarElement = new RadCalendarElement();
             var table = ((MonthViewElement)CalendarElement.CalendarVisualElement).TableElement;
-            for (int i = 0; i < Cols; i++) { headerCells[i] = new CalendarCellElement { IsHeaderCell = true }; table.Children.Add(headerCells[i]); }
+            for (int i = 0; i < Cols; i++) { headerCells[i] = new CalendarCellElement(); table.Children.Add(headerCells[i]); }
             for (int i = 0; i < dayCells.Length; i++) { dayCells[i] = new CalendarCellElement(); table.Children.Add(dayCells[i]); }
             TodayButton = new RadButtonElement();
             ClearButton = new RadButtonElement();
@@ -120,9 +118,7 @@ namespace Telerik.WinControls.UI
         public CalendarView DefaultView => view;
         public RadButtonElement TodayButton { get; }
         public RadButtonElement ClearButton { get; }
-        public string ThemeName { get; set; }
         public bool ShowFooter { get => showFooter; set { showFooter = value; PerformLayout(); Invalidate(); } }
-        public bool AllowMultipleSelect { get; set; }
 
         public CultureInfo Culture
         {
@@ -140,15 +136,10 @@ namespace Telerik.WinControls.UI
                 if (selectedDate == value) return;
                 selectedDate = value;
                 ShowView(value);
-                SelectionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
-        public DateTime FocusedDate { get => selectedDate; set => ShowView(value); }
-
         public event CalendarNavigatingEventHandler Navigating;
-        public event EventHandler Navigated;
-        public event EventHandler SelectionChanged;
         /// <summary>Raised when a day is clicked (the date picker closes its drop-down).</summary>
         internal event EventHandler DayClicked;
         internal event EventHandler TodayClicked;
@@ -195,7 +186,6 @@ namespace Telerik.WinControls.UI
             Navigating?.Invoke(this, e);
             if (e.Cancel) return;
             ShowView(e.StartDate);
-            Navigated?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

@@ -16,13 +16,9 @@ namespace Telerik.WinControls.UI
     public enum TitleAlignment { Left, Center, Right }
     public enum HeaderAlignment { Near, Center, Far, Right = Far }
     public enum RadGroupBoxStyle { Standard, Office }
-    public enum MaskType { None, DateTime, Numeric, Standard, Regex, IP, EMail, FreeFormDateTime }
+    public enum MaskType { None, DateTime, Numeric, Standard }
 
-    public class StateChangedEventArgs : EventArgs
-    {
-        public StateChangedEventArgs(ToggleState toggleState) { ToggleState = toggleState; }
-        public ToggleState ToggleState { get; }
-    }
+    public class StateChangedEventArgs : EventArgs { }
 
     public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
 
@@ -40,8 +36,6 @@ namespace Telerik.WinControls.UI
         public RadFormElement FormElement => (RadFormElement)tree.Main;
         public string ThemeName { get; set; }
         public ImageScaling IconScaling { get; set; }
-        public bool AllowResize { get; set; } = true;
-        public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
@@ -61,7 +55,6 @@ namespace Telerik.WinControls.UI
         public ImagePrimitive ImagePrimitive => ButtonElement.ImagePrimitive;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
-        public bool AllowShowFocusCues { get; set; }
 
         public ContentAlignment ImageAlignment { get => ImageAlign; set => ImageAlign = value; }
         public ContentAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }
@@ -123,9 +116,7 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement => tree.Root;
         public RadLabelElement LabelElement => (RadLabelElement)tree.Main;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
-        public string ThemeName { get; set; }
         public ContentAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }
-        public bool BorderVisible { get; set; }
 
         private void OnElementChanged(RadElement element, string property)
         {
@@ -151,8 +142,6 @@ namespace Telerik.WinControls.UI
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RootRadElement RootElement => tree.Root;
-        public RadTextBoxElement TextBoxElement => (RadTextBoxElement)tree.Main;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
         public bool UseGenericBorderPaint { get; set; }
@@ -163,7 +152,6 @@ namespace Telerik.WinControls.UI
 
         /// <summary>A see-through colour is not taken: the box keeps its own window colour, as the original's fill does.</summary>
         public override Color BackColor { get => base.BackColor; set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
-        public bool AllowShowFocusCues { get; set; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -171,16 +159,11 @@ namespace Telerik.WinControls.UI
 
     public class RadCheckBox : CheckBox, ISupportInitialize
     {
-        private readonly ControlTree tree;
-
         public RadCheckBox()
         {
-            tree = new ControlTree(this, new RadCheckBoxElement());
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RootRadElement RootElement => tree.Root;
-        public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
 
         public bool IsChecked { get => Checked; set => Checked = value; }
@@ -196,7 +179,7 @@ namespace Telerik.WinControls.UI
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -205,16 +188,11 @@ namespace Telerik.WinControls.UI
 
     public class RadRadioButton : RadioButton, ISupportInitialize
     {
-        private readonly ControlTree tree;
-
         public RadRadioButton()
         {
-            tree = new ControlTree(this, new RadCheckBoxElement());
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RootRadElement RootElement => tree.Root;
-        public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
 
         public bool IsChecked { get => Checked; set => Checked = value; }
@@ -236,7 +214,7 @@ namespace Telerik.WinControls.UI
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
+            ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -265,13 +243,11 @@ namespace Telerik.WinControls.UI
         }
 
         public RootRadElement RootElement => tree.Root;
-        public RadPanelElement PanelElement => (RadPanelElement)tree.Main;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
         public int FooterImageIndex { get; set; } = -1;
         public ContentAlignment FooterTextAlignment { get; set; }
         public TitleAlignment HeaderAlignment { get; set; }
-        public ContentAlignment TextAlignment { get; set; } = ContentAlignment.MiddleLeft;
 
         /// <summary>An inner panel filling this one, made on first use.</summary>
         public RadPanelContainer PanelContainer
@@ -296,13 +272,6 @@ namespace Telerik.WinControls.UI
             if (!string.IsNullOrEmpty(Text))
             {
                 TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak;
-                switch (TextAlignment)
-                {
-                    case ContentAlignment.TopCenter: case ContentAlignment.MiddleCenter: case ContentAlignment.BottomCenter:
-                        flags |= TextFormatFlags.HorizontalCenter; break;
-                    case ContentAlignment.TopRight: case ContentAlignment.MiddleRight: case ContentAlignment.BottomRight:
-                        flags |= TextFormatFlags.Right; break;
-                }
                 if (RightToLeft == RightToLeft.Yes) flags |= TextFormatFlags.RightToLeft;
                 TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, flags);
             }
@@ -322,10 +291,7 @@ namespace Telerik.WinControls.UI
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RootRadElement RootElement => tree.Root;
-        public RadGroupBoxElement GroupBoxElement => (RadGroupBoxElement)tree.Main;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
-        public string ThemeName { get; set; }
         public string HeaderText { get => Text; set => Text = value; }
         public ContentAlignment HeaderTextAlignment { get; set; }
         public ContentAlignment FooterTextAlignment { get; set; }
@@ -353,7 +319,6 @@ namespace Telerik.WinControls.UI
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RootRadElement RootElement => tree.Root;
         public RadProgressBarElement ProgressBarElement => (RadProgressBarElement)tree.Main;
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
@@ -405,24 +370,12 @@ namespace Telerik.WinControls.UI
             Size = new Size(200, 4);
         }
 
-        public string ThemeName { get; set; }
-        public Orientation Orientation { get; set; } = Orientation.Horizontal;
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (Orientation == Orientation.Horizontal)
-            {
-                int y = Height / 2;
-                e.Graphics.DrawLine(SystemPens.ControlDark, 0, y, Width, y);
-                e.Graphics.DrawLine(SystemPens.ControlLightLight, 0, y + 1, Width, y + 1);
-            }
-            else
-            {
-                int x = Width / 2;
-                e.Graphics.DrawLine(SystemPens.ControlDark, x, 0, x, Height);
-                e.Graphics.DrawLine(SystemPens.ControlLightLight, x + 1, 0, x + 1, Height);
-            }
+            int y = Height / 2;
+            e.Graphics.DrawLine(SystemPens.ControlDark, 0, y, Width, y);
+            e.Graphics.DrawLine(SystemPens.ControlLightLight, 0, y + 1, Width, y + 1);
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -453,11 +406,8 @@ namespace Telerik.WinControls.UI
     public class ListViewDataItem
     {
         public ListViewDataItem() { }
-        public ListViewDataItem(string text) { Text = text; }
         public string Text { get; set; }
         public object Value { get; set; }
-        public object DataBoundItem { get; internal set; }
-        public object Tag { get; set; }
         public override string ToString() => Text ?? "";
     }
 
@@ -466,20 +416,11 @@ namespace Telerik.WinControls.UI
         private readonly RadListView owner;
         internal ListViewDataItemCollection(RadListView owner) { this.owner = owner; }
         private IEnumerable<ListViewDataItem> Items => owner.BaseItems.Cast<ListViewDataItem>();
-        public int Count => owner.BaseItems.Count;
-        public ListViewDataItem this[int index] => (ListViewDataItem)owner.BaseItems[index];
-        public void Add(ListViewDataItem item) => owner.BaseItems.Add(item);
-        public void Add(string text) => owner.BaseItems.Add(new ListViewDataItem(text) { Value = text });
-        public void Clear() => owner.BaseItems.Clear();
         public IEnumerator<ListViewDataItem> GetEnumerator() => Items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class ListViewItemEventArgs : EventArgs
-    {
-        public ListViewItemEventArgs(ListViewDataItem item) { Item = item; }
-        public ListViewDataItem Item { get; }
-    }
+    public class ListViewItemEventArgs : EventArgs { }
 
     public delegate void ListViewItemEventHandler(object sender, ListViewItemEventArgs e);
 
@@ -526,8 +467,7 @@ namespace Telerik.WinControls.UI
                 base.Items.Add(new ListViewDataItem
                 {
                     Text = Convert.ToString(ListData.GetMember(item, displayMember)),
-                    Value = ListData.GetMember(item, valueMember),
-                    DataBoundItem = item
+                    Value = ListData.GetMember(item, valueMember)
                 });
             }
             EndUpdate();
@@ -538,7 +478,7 @@ namespace Telerik.WinControls.UI
         {
             base.OnMouseDoubleClick(e);
             int index = IndexFromPoint(e.Location);
-            if (index >= 0) ItemMouseDoubleClick?.Invoke(this, new ListViewItemEventArgs((ListViewDataItem)base.Items[index]));
+            if (index >= 0) ItemMouseDoubleClick?.Invoke(this, new ListViewItemEventArgs());
         }
 
         void ISupportInitialize.BeginInit() { }

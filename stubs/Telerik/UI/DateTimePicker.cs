@@ -10,7 +10,7 @@ using Telerik.WinControls.Primitives;
 
 namespace Telerik.WinControls.UI
 {
-    public enum EditorType { Default, MaskedEditBox, TextBox }
+    public enum EditorType { Default, MaskedEditBox }
 
     /// <summary>The drop-down part of a date picker: a calendar.</summary>
     public class RadDateTimePickerCalendar
@@ -35,7 +35,6 @@ namespace Telerik.WinControls.UI
         public RadMaskedEditBoxElement TextBoxElement { get; }
         public RadDateTimePickerCalendar GetCurrentBehavior() => owner.CalendarBehavior;
         public override string Text { get => owner.Text; set => owner.Text = value; }
-        public DateTime? Value { get => owner.NullableValue; set => owner.NullableValue = value; }
     }
 
     public class RadDateTimePicker : Control, ISupportInitialize
@@ -52,7 +51,6 @@ namespace Telerik.WinControls.UI
         private DateTimePickerFormat format = DateTimePickerFormat.Long;
         private string customFormat = "";
         private bool readOnly;
-        private bool closingFromCalendar;
 
         public RadDateTimePicker()
         {
@@ -81,18 +79,15 @@ namespace Telerik.WinControls.UI
             RefreshText();
         }
 
-        public RootRadElement RootElement => tree.Root;
         public RadDateTimePickerElement DateTimePickerElement => (RadDateTimePickerElement)tree.Main;
         internal RadDateTimePickerCalendar CalendarBehavior { get; }
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
         public string ThemeName { get; set; }
         public EditorType EditorType { get; set; } = EditorType.MaskedEditBox;
         public bool WrapText { get; set; }
-        public bool ShowUpDown { get; set; }
         public string NullText { get; set; } = "";
         public DateTime MinDate { get; set; } = new DateTime(1900, 1, 1);
         public DateTime MaxDate { get; set; } = new DateTime(9998, 12, 31);
-        public DateTime NullDate { get; set; } = new DateTime(1980, 1, 1);
 
         public CultureInfo Culture
         {
@@ -112,7 +107,6 @@ namespace Telerik.WinControls.UI
         }
 
         public event EventHandler ValueChanged;
-        public event CancelEventHandler ValueChanging;
 
         /// <summary>The date; when the picker is empty the last date it had.</summary>
         public DateTime Value
@@ -161,9 +155,6 @@ namespace Telerik.WinControls.UI
                 if (!fromEditor) RefreshText();
                 return;
             }
-            var changing = new CancelEventArgs();
-            ValueChanging?.Invoke(this, changing);
-            if (changing.Cancel) { RefreshText(); return; }
             value = v;
             isNull = false;
             if (!fromEditor) RefreshText();

@@ -42,12 +42,6 @@ namespace Telerik.WinControls.UI
         public object Value { get; set; }
         public object DataBoundItem { get; internal set; }
         public Font Font { get; set; }
-        public Color ForeColor { get; set; }
-        public Image Image { get; set; }
-        public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
-        public int RowIndex { get; internal set; } = -1;
-        public bool Selected { get; internal set; }
         public override string ToString() => Text ?? "";
     }
 
@@ -63,9 +57,7 @@ namespace Telerik.WinControls.UI
 
         public void Add(RadListDataItem item) { Base.Add(item); owner.ItemAdded(item); }
         public RadListDataItem Add(string text) { var item = new RadListDataItem(text); Add(item); return item; }
-        public void AddRange(IEnumerable<RadListDataItem> items) { foreach (var i in items) Add(i); }
         public void AddRange(IEnumerable<string> texts) { foreach (var t in texts) Add(t); }
-        public void AddRange(params string[] texts) { foreach (var t in texts) Add(t); }
         public void Insert(int index, RadListDataItem item) { Base.Insert(index, item); owner.ItemAdded(item); }
         public bool Remove(RadListDataItem item) { bool had = Base.Contains(item); Base.Remove(item); return had; }
         public void RemoveAt(int index) => Base.RemoveAt(index);
@@ -80,7 +72,6 @@ namespace Telerik.WinControls.UI
     /// <summary>The drawn form of a list item, handed to VisualItemFormatting handlers.</summary>
     public class RadListVisualItem : LightVisualElement
     {
-        public RadListDataItem Data { get; internal set; }
         public bool Selected { get; internal set; }
     }
 
@@ -91,7 +82,6 @@ namespace Telerik.WinControls.UI
     }
 
     public delegate void VisualListItemFormattingEventHandler(object sender, VisualItemFormattingEventArgs args);
-    public delegate void VisualItemFormattingEventHandler(object sender, VisualItemFormattingEventArgs args);
 
     /// <summary>The list part of a drop-down list.</summary>
     public class RadListElement : LightVisualElement
@@ -100,8 +90,6 @@ namespace Telerik.WinControls.UI
         internal RadListElement(RadDropDownList owner) { this.owner = owner; }
         public void BeginUpdate() => owner?.BeginUpdate();
         public void EndUpdate() => owner?.EndUpdate();
-        public RadListDataItemCollection Items => owner?.Items;
-        public int ItemHeight { get => owner?.ItemHeight ?? 0; set { if (owner != null) owner.ItemHeight = value; } }
     }
 
     public class RadDropDownTextBoxElement : RadItem
@@ -150,8 +138,6 @@ namespace Telerik.WinControls.UI
     {
         private AutoCompleteSuggestHelper suggest;
 
-        public RadDropDownListElement() : this(null, false) { }
-
         internal RadDropDownListElement(RadDropDownList owner, bool withInner)
         {
             Owner = owner;
@@ -189,20 +175,11 @@ namespace Telerik.WinControls.UI
         }
 
         public override string Text { get => Owner?.Text ?? base.Text; set { if (Owner != null) Owner.Text = value; else base.Text = value; } }
-        public RadListDataItemCollection Items => Owner?.Items;
         public RadListDataItem SelectedItem { get => Owner?.SelectedItem; set { if (Owner != null) Owner.SelectedItem = value; } }
         public int SelectedIndex { get => Owner?.SelectedIndex ?? -1; set { if (Owner != null) Owner.SelectedIndex = value; } }
         public object SelectedValue { get => Owner?.SelectedValue; set { if (Owner != null) Owner.SelectedValue = value; } }
-        public object DataSource { get => Owner?.DataSource; set { if (Owner != null) Owner.DataSource = value; } }
-        public string DisplayMember { get => Owner?.DisplayMember; set { if (Owner != null) Owner.DisplayMember = value; } }
-        public string ValueMember { get => Owner?.ValueMember; set { if (Owner != null) Owner.ValueMember = value; } }
         public AutoCompleteMode AutoCompleteMode { get => Owner?.AutoCompleteMode ?? AutoCompleteMode.None; set { if (Owner != null) Owner.AutoCompleteMode = value; } }
         public int FindString(string text) => Owner?.FindString(text) ?? -1;
-        public int FindString(string text, int startIndex) => Owner?.FindString(text, startIndex) ?? -1;
-        public int FindStringExact(string text) => Owner?.FindStringExact(text) ?? -1;
-        public RadListElement ListElement => Owner?.ListElement;
-        public void ShowPopup() { if (Owner != null) Owner.DroppedDown = true; }
-        public void ClosePopup() { if (Owner != null) Owner.DroppedDown = false; }
     }
 
     /// <summary>A drop-down list: a ComboBox whose items are RadListDataItem.</summary>
@@ -225,7 +202,6 @@ namespace Telerik.WinControls.UI
         }
 
         internal ObjectCollection BaseItems => base.Items;
-        public RootRadElement RootElement => tree.Root;
         public RadDropDownListElement DropDownListElement => (RadDropDownListElement)tree.Main;
         public RadListElement ListElement { get; }
         public RadElement GetChildAt(int index) => tree.Root.GetChildAt(index);
@@ -236,7 +212,6 @@ namespace Telerik.WinControls.UI
         public string NullText { get; set; }
         public object NullValue { get; set; }
         public string AutoCompleteDisplayMember { get; set; }
-        public string AutoCompleteValueMember { get; set; }
         public string AutoCompleteAppend { get; set; }
 
         public new RadListDataItemCollection Items { get; }
@@ -329,15 +304,13 @@ namespace Telerik.WinControls.UI
                 base.Items.Clear();
                 if (dataSource != null)
                 {
-                    int row = 0;
                     foreach (object item in ListData.GetList(dataSource))
                     {
                         base.Items.Add(new RadListDataItem
                         {
                             Text = Convert.ToString(ListData.GetMember(item, displayMember)),
                             Value = ListData.GetMember(item, valueMember),
-                            DataBoundItem = item,
-                            RowIndex = row++
+                            DataBoundItem = item
                         });
                     }
                 }
@@ -379,7 +352,6 @@ namespace Telerik.WinControls.UI
 
         internal void ItemAdded(RadListDataItem item)
         {
-            item.RowIndex = base.Items.IndexOf(item);
             if (item.Font != null) UpdateDrawMode(true);
         }
 
@@ -404,10 +376,10 @@ namespace Telerik.WinControls.UI
                 return;
             }
             var data = base.Items[e.Index] as RadListDataItem;
-            var visual = new RadListVisualItem { Data = data, Selected = (e.State & DrawItemState.Selected) != 0 };
+            var visual = new RadListVisualItem { Selected = (e.State & DrawItemState.Selected) != 0 };
             visual.Text = data?.Text ?? base.Items[e.Index].ToString();
             visual.Font = data?.Font ?? Font;
-            visual.ForeColor = data != null && !data.ForeColor.IsEmpty ? data.ForeColor : e.ForeColor;
+            visual.ForeColor = e.ForeColor;
             var args = new VisualItemFormattingEventArgs(visual);
             visualListItemFormatting?.Invoke(this, args);
             DropDownListElement.RaiseVisualItemFormatting(this, args);

@@ -38,14 +38,6 @@ namespace Telerik.WinControls
     /// <summary>Texts of the message box buttons ("OK", "Cancel", "Yes", "No", "Abort", "Retry", "Ignore", "Details").</summary>
     public class RadMessageLocalizationProvider
     {
-        private static RadMessageLocalizationProvider current = new RadMessageLocalizationProvider();
-
-        public static RadMessageLocalizationProvider CurrentProvider
-        {
-            get => current;
-            set => current = value ?? new RadMessageLocalizationProvider();
-        }
-
         public virtual string GetLocalizedString(string id) => id ?? "";
     }
 }

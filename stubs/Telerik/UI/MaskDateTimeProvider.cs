@@ -28,9 +28,6 @@ namespace Telerik.WinControls.UI
 
     public interface IMaskProvider
     {
-        RadTextBoxItem TextBoxItem { get; }
-        CultureInfo Culture { get; }
-        string Mask { get; }
         object Value { get; set; }
         bool Validate(string value);
         void KeyDown(object sender, KeyEventArgs e);
@@ -491,8 +488,6 @@ namespace Telerik.WinControls.UI
     {
         private IMaskProvider provider;
 
-        public RadMaskedEditBoxElement() : this(new TextBox()) { }
-
         internal RadMaskedEditBoxElement(TextBox textBox) : base(textBox)
         {
             textBox.MouseUp += (s, e) => (provider as MaskDateTimeProvider)?.SelectPartAtCaret();
@@ -500,8 +495,6 @@ namespace Telerik.WinControls.UI
 
         internal RadDateTimePicker Picker { get; set; }
         internal bool ShowsNull => Picker != null && Picker.NullableValue == null;
-        public string Mask { get => provider?.Mask; }
-        public MaskType MaskType { get; set; } = MaskType.DateTime;
 
         public IMaskProvider Provider
         {

@@ -40,6 +40,11 @@ namespace CalneRex.UI.FreePayment
         /// </summary>
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewImageColumn gridViewImageColumn1 = new Telerik.WinControls.UI.GridViewImageColumn();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AccountMatchingForm));
             this.components = new System.ComponentModel.Container();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition5 = new Telerik.WinControls.UI.TableViewDefinition();
@@ -232,6 +237,40 @@ namespace CalneRex.UI.FreePayment
             // 
             this.MatchingGridView.MasterTemplate.AllowAddNewRow = false;
             this.MatchingGridView.MasterTemplate.AllowRowResize = false;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "lkpName";
+            gridViewTextBoxColumn2.HeaderText = "مبدا";
+            gridViewTextBoxColumn2.Name = "BaseAccountNameColumn";
+            gridViewTextBoxColumn2.Width = 150;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "accName";
+            gridViewTextBoxColumn3.HeaderText = "طرف";
+            gridViewTextBoxColumn3.Name = "AccountHeaddingNameColumn";
+            gridViewTextBoxColumn3.Width = 150;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "SharePlan";
+            gridViewTextBoxColumn4.HeaderText = "SharePlan";
+            gridViewTextBoxColumn4.IsVisible = false;
+            gridViewTextBoxColumn4.Name = "SharePlanValueColumn";
+            gridViewTextBoxColumn4.Width = 60;
+            gridViewImageColumn1.EnableExpressionEditor = false;
+            gridViewImageColumn1.HeaderText = "طرح سهمیه";
+            gridViewImageColumn1.Name = "SharePlanImageColumn";
+            gridViewImageColumn1.Width = 80;
+            this.MatchingGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewImageColumn1});
             this.MatchingGridView.MasterTemplate.ShowFilteringRow = false;
             this.MatchingGridView.MasterTemplate.ShowRowHeaderColumn = false;
             this.MatchingGridView.MasterTemplate.ViewDefinition = tableViewDefinition5;

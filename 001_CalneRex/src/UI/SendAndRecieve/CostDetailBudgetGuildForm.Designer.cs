@@ -28,6 +28,11 @@ namespace CalneRex.UI.SendAndRecieve
         /// </summary>
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             this.CostDetailListGridView = new Telerik.WinControls.UI.RadGridView();
             this.DetailBudgetStiReport = new Stimulsoft.Report.StiReport();
@@ -51,7 +56,50 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // 
             // 
+            this.CostDetailListGridView.MasterTemplate.AutoGenerateColumns = false;
             this.CostDetailListGridView.MasterTemplate.ColumnHeaderHeight = 35;
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 43;
+            gridViewTextBoxColumn2.AllowSort = false;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "AccountHeaddingsName";
+            gridViewTextBoxColumn2.HeaderText = "شرح هزینه";
+            gridViewTextBoxColumn2.Name = "NameColumn";
+            gridViewTextBoxColumn2.ReadOnly = true;
+            gridViewTextBoxColumn2.Width = 217;
+            gridViewTextBoxColumn3.AllowSort = false;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "Count";
+            gridViewTextBoxColumn3.HeaderText = "تعداد";
+            gridViewTextBoxColumn3.Name = "CountColumn";
+            gridViewTextBoxColumn3.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn3.Width = 99;
+            gridViewTextBoxColumn4.AllowSort = false;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "MonthlyAmount";
+            gridViewTextBoxColumn4.HeaderText = "ماهیانه";
+            gridViewTextBoxColumn4.Name = "AmountMonthColumn";
+            gridViewTextBoxColumn4.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn4.Width = 94;
+            gridViewTextBoxColumn5.AllowSort = false;
+            gridViewTextBoxColumn5.EnableExpressionEditor = false;
+            gridViewTextBoxColumn5.FieldName = "YearlyAmount";
+            gridViewTextBoxColumn5.HeaderText = "سالانه";
+            gridViewTextBoxColumn5.Name = "AmountYearColumn";
+            gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn5.Width = 125;
+            this.CostDetailListGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewTextBoxColumn5});
             this.CostDetailListGridView.MasterTemplate.HorizontalScrollState = Telerik.WinControls.UI.ScrollState.AlwaysHide;
             this.CostDetailListGridView.MasterTemplate.ShowFilteringRow = false;
             this.CostDetailListGridView.MasterTemplate.ViewDefinition = tableViewDefinition1;
@@ -142,7 +190,7 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // CostDetailBudgetGuildForm
             // 
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(759, 429);
             this.Controls.Add(this.panel1);

@@ -28,6 +28,14 @@ namespace CalneRex.UI.SendAndRecieve
         /// </summary>
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn8 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition3 = new Telerik.WinControls.UI.TableViewDefinition();
             this.label1 = new System.Windows.Forms.Label();
@@ -69,7 +77,7 @@ namespace CalneRex.UI.SendAndRecieve
             this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(169)))), ((int)(((byte)(223)))));
             this.label1.Location = new System.Drawing.Point(0, 0);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(953, 29);
+            this.label1.Size = new System.Drawing.Size(953, 115);
             this.label1.TabIndex = 11;
             this.label1.Text = "صورت وضعیت مالی صندوق اصناف";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -82,7 +90,37 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // 
             // 
+            this.CreditListGridView.MasterTemplate.AutoGenerateColumns = false;
             this.CreditListGridView.MasterTemplate.ColumnHeaderHeight = 35;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "ParentID";
+            gridViewTextBoxColumn2.HeaderText = "ParentID";
+            gridViewTextBoxColumn2.IsVisible = false;
+            gridViewTextBoxColumn2.Name = "ParentIDColumn";
+            gridViewTextBoxColumn2.Width = 100;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "AccountHeaddingsName";
+            gridViewTextBoxColumn3.HeaderText = "عنوان حساب";
+            gridViewTextBoxColumn3.Name = "NameColumn";
+            gridViewTextBoxColumn3.Width = 220;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "credit";
+            gridViewTextBoxColumn4.HeaderText = "بستانکار";
+            gridViewTextBoxColumn4.Name = "CreditColumn";
+            gridViewTextBoxColumn4.Width = 150;
+            this.CreditListGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4});
             this.CreditListGridView.MasterTemplate.ShowFilteringRow = false;
             this.CreditListGridView.MasterTemplate.ViewDefinition = tableViewDefinition1;
             this.CreditListGridView.Name = "CreditListGridView";
@@ -160,7 +198,37 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // 
             // 
+            this.DebitListGridView.MasterTemplate.AutoGenerateColumns = false;
             this.DebitListGridView.MasterTemplate.ColumnHeaderHeight = 35;
+            gridViewTextBoxColumn5.EnableExpressionEditor = false;
+            gridViewTextBoxColumn5.FieldName = "Line";
+            gridViewTextBoxColumn5.HeaderText = "#";
+            gridViewTextBoxColumn5.Name = "RowNumberColumn";
+            gridViewTextBoxColumn5.AllowSort = false;
+            gridViewTextBoxColumn5.ReadOnly = true;
+            gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn5.Width = 40;
+            gridViewTextBoxColumn6.EnableExpressionEditor = false;
+            gridViewTextBoxColumn6.FieldName = "ParentID";
+            gridViewTextBoxColumn6.HeaderText = "ParentID";
+            gridViewTextBoxColumn6.IsVisible = false;
+            gridViewTextBoxColumn6.Name = "ParentIDColumn";
+            gridViewTextBoxColumn6.Width = 100;
+            gridViewTextBoxColumn7.EnableExpressionEditor = false;
+            gridViewTextBoxColumn7.FieldName = "AccountHeaddingsName";
+            gridViewTextBoxColumn7.HeaderText = "عنوان حساب";
+            gridViewTextBoxColumn7.Name = "NameColumn";
+            gridViewTextBoxColumn7.Width = 220;
+            gridViewTextBoxColumn8.EnableExpressionEditor = false;
+            gridViewTextBoxColumn8.FieldName = "debit";
+            gridViewTextBoxColumn8.HeaderText = "بدهکار";
+            gridViewTextBoxColumn8.Name = "DebitColumn";
+            gridViewTextBoxColumn8.Width = 150;
+            this.DebitListGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn5,
+            gridViewTextBoxColumn6,
+            gridViewTextBoxColumn7,
+            gridViewTextBoxColumn8});
             this.DebitListGridView.MasterTemplate.ShowFilteringRow = false;
             this.DebitListGridView.MasterTemplate.ViewDefinition = tableViewDefinition3;
             this.DebitListGridView.Size = new System.Drawing.Size(4, 380);
@@ -270,7 +338,7 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // FinancialGuildBalanceReportForm
             // 
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(955, 633);
             this.Controls.Add(this.GuildNameDropDownList);

@@ -28,6 +28,11 @@ namespace CalneRex.UI.SendAndRecieve
         /// </summary>
         private void InitializeComponent()
         {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
             System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
@@ -68,7 +73,43 @@ namespace CalneRex.UI.SendAndRecieve
             // 
             // 
             // 
+            this.BudgetListGridView.MasterTemplate.AutoGenerateColumns = false;
             this.BudgetListGridView.MasterTemplate.ColumnHeaderHeight = 35;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "Line";
+            gridViewTextBoxColumn1.HeaderText = "#";
+            gridViewTextBoxColumn1.Name = "RowNumberColumn";
+            gridViewTextBoxColumn1.AllowSort = false;
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewTextBoxColumn1.Width = 40;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "guildId";
+            gridViewTextBoxColumn2.HeaderText = "guildId";
+            gridViewTextBoxColumn2.IsVisible = false;
+            gridViewTextBoxColumn2.Name = "GuildIdColumn";
+            gridViewTextBoxColumn2.Width = 100;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "Name";
+            gridViewTextBoxColumn3.HeaderText = "نام اتحادیه";
+            gridViewTextBoxColumn3.Name = "NameColumn";
+            gridViewTextBoxColumn3.Width = 300;
+            gridViewTextBoxColumn4.EnableExpressionEditor = false;
+            gridViewTextBoxColumn4.FieldName = "SumCostBudget";
+            gridViewTextBoxColumn4.HeaderText = "هزینه";
+            gridViewTextBoxColumn4.Name = "AmountCostColumn";
+            gridViewTextBoxColumn4.Width = 200;
+            gridViewTextBoxColumn5.EnableExpressionEditor = false;
+            gridViewTextBoxColumn5.FieldName = "SumIncomeBudget";
+            gridViewTextBoxColumn5.HeaderText = "درآمد";
+            gridViewTextBoxColumn5.Name = "AmountIncomeColumn";
+            gridViewTextBoxColumn5.Width = 200;
+            this.BudgetListGridView.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4,
+            gridViewTextBoxColumn5});
             this.BudgetListGridView.MasterTemplate.ShowFilteringRow = false;
             this.BudgetListGridView.MasterTemplate.ViewDefinition = tableViewDefinition1;
             this.BudgetListGridView.Size = new System.Drawing.Size(880, 381);
