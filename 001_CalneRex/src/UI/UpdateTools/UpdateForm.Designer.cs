@@ -54,7 +54,7 @@ namespace CalneRex.UI.UpdateTools
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(480, 226);
+            this.ClientSize = new System.Drawing.Size(480, 250);
             this.ControlBox = false;
             this.Controls.Add(this.StartButton);
             this.Controls.Add(this.UpdateProgressBar);
