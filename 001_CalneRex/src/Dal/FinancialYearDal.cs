@@ -464,7 +464,7 @@ namespace CalneRex.Dal
         public int GetActiveYearIdByDbName()
         {
             // When no year is active FirstOrDefault returns 0.
-            string stQuery = "select FinancialID  from    " + QuoteName(CommonBll.NewDataBaseName) + ".dbo.FinancialYear where IsActive = 1";
+            string stQuery = "select FinancialID  from    " + QuoteName(CommonBll.FinancialDbName) + ".dbo.FinancialYear where IsActive = 1";
             return CommonDbUtilities.Db.Database.SqlQuery<int>(stQuery).FirstOrDefault();
         }
         public List<ActiveFinacialYear> GetActiveYearByExistsDb(string currentDbName)

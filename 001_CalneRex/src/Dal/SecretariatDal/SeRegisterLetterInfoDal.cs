@@ -22,10 +22,10 @@ namespace CalneRex.Dal.SecretariatDal
     {
         /// <summary>
         /// Stores up to fifteen scanned pages for one object in a single row of the common
-        /// database. Any exception is caught here and the caller is not told, so a failed save
-        /// leaves no trace beyond a missing row.
+        /// database, tagged with the database the object belongs to (the secretariat's for
+        /// letters). Any exception is caught here; the result tells whether the row was saved.
         /// </summary>
-        public void SaveImages(int savedId, LettersImages letterImage, int GuildId)
+        public bool SaveImages(int savedId, LettersImages letterImage, int GuildId, string dataBaseName = "UnionSecretariat_DBAccounting")
         {
             SqlCommand command = null;
             try
@@ -56,9 +56,9 @@ namespace CalneRex.Dal.SecretariatDal
                 command.Parameters.Add(new SqlParameter("@image15", letterImage.Image15 == null ? System.Data.SqlTypes.SqlBinary.Null : Scanner.CompressByImageAlg(10, letterImage.Image15)));
 
 
-                // The scan table is shared across databases. This name tags the row as belonging
-                // to the secretariat database.
-                command.Parameters.Add(new SqlParameter("@DataBaseName", "UnionSecretariat_DBAccounting"));
+                // The scan table is shared across databases. This name tags the row with the
+                // object's database.
+                command.Parameters.Add(new SqlParameter("@DataBaseName", dataBaseName));
                 command.Parameters.Add(new SqlParameter("@GuildId", GuildId));
 
                 // The procedure returns the new row id through this output parameter. It is
@@ -69,10 +69,12 @@ namespace CalneRex.Dal.SecretariatDal
                 command.ExecuteNonQuery();
                 int outPut = Convert.ToInt32(command.Parameters["@id"].Value);
                 command?.Connection.Close();
+                return true;
             }
             catch (Exception ex)
             {
                 command?.Connection.Close();
+                return false;
             }
         }
 

@@ -23,12 +23,15 @@ namespace CalneRex.UI.Scanner
             this.PagesGridView = new Telerik.WinControls.UI.RadGridView();
             this.ButtonsPanel = new Telerik.WinControls.UI.RadPanel();
             this.ExitButton = new Telerik.WinControls.UI.RadButton();
+            this.AttachButton = new Telerik.WinControls.UI.RadButton();
+            this.AttachFileDialog = new System.Windows.Forms.OpenFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.PagePictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PagesGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PagesGridView.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ButtonsPanel)).BeginInit();
             this.ButtonsPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ExitButton)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AttachButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
@@ -69,6 +72,7 @@ namespace CalneRex.UI.Scanner
             // ButtonsPanel
             // 
             this.ButtonsPanel.Controls.Add(this.ExitButton);
+            this.ButtonsPanel.Controls.Add(this.AttachButton);
             this.ButtonsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ButtonsPanel.Padding = new System.Windows.Forms.Padding(3);
             this.ButtonsPanel.Name = "ButtonsPanel";
@@ -86,6 +90,24 @@ namespace CalneRex.UI.Scanner
             this.ExitButton.Text = "خروج";
             this.ExitButton.ThemeName = "Office2010Silver";
             this.ExitButton.Click += new System.EventHandler(this.ExitButton_Click);
+            // 
+            // AttachButton
+            // 
+            this.AttachButton.Dock = System.Windows.Forms.DockStyle.Right;
+            this.AttachButton.Image = global::CalneRex.Properties.Resources.add;
+            this.AttachButton.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.AttachButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.AttachButton.Name = "AttachButton";
+            this.AttachButton.Size = new System.Drawing.Size(120, 45);
+            this.AttachButton.TabIndex = 0;
+            this.AttachButton.Text = "پیوست فایل";
+            this.AttachButton.ThemeName = "Office2010Silver";
+            this.AttachButton.Click += new System.EventHandler(this.AttachButton_Click);
+            // 
+            // AttachFileDialog
+            // 
+            this.AttachFileDialog.Filter = "تصاویر|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff";
+            this.AttachFileDialog.Title = "انتخاب فایل ";
             // 
             // ListAttachedFileForm
             // 
@@ -117,6 +139,7 @@ namespace CalneRex.UI.Scanner
             this.ButtonsPanel.ResumeLayout(false);
             this.ButtonsPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ExitButton)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AttachButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
             this.ResumeLayout(false);
 
@@ -128,5 +151,7 @@ namespace CalneRex.UI.Scanner
         private Telerik.WinControls.UI.RadGridView PagesGridView;
         private Telerik.WinControls.UI.RadPanel ButtonsPanel;
         private Telerik.WinControls.UI.RadButton ExitButton;
+        private Telerik.WinControls.UI.RadButton AttachButton;
+        private System.Windows.Forms.OpenFileDialog AttachFileDialog;
     }
 }

@@ -1,5 +1,6 @@
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.Dal.SecretariatDal;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -13,7 +14,8 @@ namespace CalneRex.UI.Scanner
     /// <summary>
     /// Shows the scanned pages attached to one object (opType BaseFormStatus, e.g. a voucher of the
     /// current financial database) from CommonDBAccounting's ScanImagesAttatches. The pages are
-    /// read only when the caller says the object has files (HasFileForm.HasFile).
+    /// read only when the caller says the object has files (HasFileForm.HasFile). A file attached
+    /// here is added to the object's pages through spInsertScanImagesAttatches.
     /// </summary>
     public partial class ListAttachedFileForm : RadForm
     {
@@ -123,6 +125,38 @@ namespace CalneRex.UI.Scanner
             }
             if (old != null)
                 old.Dispose();
+        }
+
+        /// <summary>
+        /// The procedure keeps one row of up to fifteen pages an object, so the row is written
+        /// again with the chosen file added as the next page.
+        /// </summary>
+        private void AttachButton_Click(object sender, EventArgs e)
+        {
+            if (pages.Count >= 15)
+            {
+                CommonUtile.ShowBallon(AttachButton, "حداکثر ۱۵ صفحه قابل پیوست است", ToolTipIcon.Warning);
+                return;
+            }
+            if (AttachFileDialog.ShowDialog() != DialogResult.OK)
+                return;
+            var all = new List<byte[]>(pages) { File.ReadAllBytes(AttachFileDialog.FileName) };
+            Func<int, byte[]> page = i => i < all.Count ? all[i] : null;
+            var scans = new LettersImages
+            {
+                objectID = objectId,
+                OpTypes = opType,
+                Image1 = page(0), Image2 = page(1), Image3 = page(2), Image4 = page(3), Image5 = page(4), Image6 = page(5), Image7 = page(6), Image8 = page(7),
+                Image9 = page(8), Image10 = page(9), Image11 = page(10), Image12 = page(11), Image13 = page(12), Image14 = page(13), Image15 = page(14)
+            };
+            if (!new SeRegisterLetterInfoDal().SaveImages(objectId, scans, CommonBll.GuildId, CommonBll.FinancialDbName ?? ""))
+            {
+                CommonUtile.ShowBallon(AttachButton, CommonBll.UnSuccessfulMessage, ToolTipIcon.Error);
+                return;
+            }
+            pages.Add(all[all.Count - 1]);
+            PagesGridView.CurrentRow = PagesGridView.Rows.Add("صفحه " + pages.Count);
+            ShowPage(pages.Count - 1);
         }
 
         private void PagesGridView_CellClick(object sender, GridViewCellEventArgs e)
