@@ -56,5 +56,5 @@ set DB=%~1
 :next
 shift
 if "%~1"=="" exit /b 0
-for %%f in (%~1) do if exist "%%f" (echo %DB% ^<- %%f & sqlcmd -S "%SERVER%" %AUTH% -b -I -d "%DB%" -i "%%f" || exit /b 1)
+for %%f in (%~1) do if exist "%%f" (echo %DB% ^<- %%f & sqlcmd -S "%SERVER%" %AUTH% -b -I -v FINANCIAL_DB="%FINDB%" -d "%DB%" -i "%%f" || exit /b 1)
 goto next

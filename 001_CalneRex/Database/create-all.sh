@@ -15,7 +15,7 @@ FINDB=${2:-Union001_DBAccounting}
 PROGDIR=${3:-$(cd .. && pwd)}
 AUTH=-E
 [ -n "$SQLCMDUSER" ] && AUTH=
-sql() { ${SQLCMD:-sqlcmd} -S "$SERVER" $AUTH $SQLCMD_OPTS -b -I "$@"; }
+sql() { ${SQLCMD:-sqlcmd} -S "$SERVER" $AUTH $SQLCMD_OPTS -b -I -v FINANCIAL_DB="$FINDB" "$@"; }
 run() { db=$1; shift; for f in "$@"; do [ -f "$f" ] || continue; echo "$db <- $f"; sql -d "$db" -i "$f"; done; }
 # A financial database: the DBAccounting scripts, then its starting rows.
 findb() { run "$1" DBAccounting/Tables.sql DBAccounting/Functions.sql DBAccounting/Procedures/*.sql DBAccounting/Data.sql; }

@@ -27,14 +27,19 @@ namespace Database.Tests
             Assert.True(SqlScripts.All.Count > 0, "No .sql file under " + SourceScan.DatabaseFolder);
         }
 
+        /// <summary>(a) Every script installs on SQL Server 2012: it parses as 2012 T-SQL and uses neither
+        /// CREATE OR ALTER nor a built-in function of a later version.</summary>
         [Fact]
         public void EveryScriptParses()
         {
             var misses = new List<string>();
             foreach (var p in SqlScripts.All)
+            {
                 foreach (var e in p.Errors)
                     misses.Add($"{p.File}({e.Line},{e.Column}): {e.Message}");
-            Assert.True(misses.Count == 0, Report("parse errors", misses));
+                misses.AddRange(SqlScripts.NewerThan2012(p).Select(m => p.File + m));
+            }
+            Assert.True(misses.Count == 0, Report("parse errors or features newer than SQL Server 2012", misses));
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace Database.Tests
@@ -16,7 +17,8 @@ namespace Database.Tests
         public List<string> FinalColumns;   // null: the procedure returns no rows; "*" marks SELECT *
     }
 
-    /// <summary>Parses every .sql file under 001_CalneRex/Database with ScriptDom.</summary>
+    /// <summary>Parses every .sql file under 001_CalneRex/Database with ScriptDom, as SQL Server 2012 (the
+    /// version the restore procedure's RESTORE HEADERONLY columns are written for).</summary>
     public static class SqlScripts
     {
         public sealed class Parsed
@@ -37,7 +39,7 @@ namespace Database.Tests
                 if (Directory.Exists(dir))
                     foreach (var f in Directory.GetFiles(dir, "*.sql", SearchOption.AllDirectories).OrderBy(x => x, StringComparer.Ordinal))
                     {
-                        var parser = new TSql160Parser(true);
+                        var parser = new TSql110Parser(true);
                         using (var r = new StreamReader(f))
                         {
                             var frag = parser.Parse(r, out var errors);
@@ -46,6 +48,23 @@ namespace Database.Tests
                     }
                 return parsed = list;
             }
+        }
+
+        /// <summary>CREATE OR ALTER and the built-in functions of SQL Server 2016 and later, which the 2012
+        /// parser reads as calls of user functions.</summary>
+        static readonly Regex Newer = new Regex(@"\bCREATE\s+OR\s+ALTER\b|\b(?:STRING_SPLIT|STRING_AGG|STRING_ESCAPE|TRIM|CONCAT_WS|TRANSLATE"
+            + @"|JSON_VALUE|JSON_QUERY|JSON_MODIFY|JSON_OBJECT|JSON_ARRAY|ISJSON|OPENJSON|COMPRESS|DECOMPRESS|DATEDIFF_BIG"
+            + @"|SESSION_CONTEXT|GREATEST|LEAST|DATETRUNC|DATE_BUCKET|GENERATE_SERIES|APPROX_COUNT_DISTINCT)\s*\(", RegexOptions.IgnoreCase);
+
+        /// <summary>Line and text of each use of <see cref="Newer"/> in the code of a script, dynamic SQL in
+        /// string literals included, comments left out.</summary>
+        public static IEnumerable<string> NewerThan2012(Parsed p)
+        {
+            if (p.Fragment?.ScriptTokenStream == null) yield break;
+            var code = string.Concat(p.Fragment.ScriptTokenStream.Select(t =>
+                t.TokenType == TSqlTokenType.SingleLineComment || t.TokenType == TSqlTokenType.MultilineComment ? Regex.Replace(t.Text, "[^\n]", " ") : t.Text));
+            foreach (Match m in Newer.Matches(code))
+                yield return $"({code.Take(m.Index).Count(c => c == '\n') + 1}): {m.Value.TrimEnd('(').TrimEnd()} is not in SQL Server 2012";
         }
 
         static List<ProcDef> procs;

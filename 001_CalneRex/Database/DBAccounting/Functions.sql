@@ -5,7 +5,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- Splits a separated list ('3,7,12') into rows; the column is ITEMS (SYS_Split_STR_Result).
-CREATE OR ALTER FUNCTION [dbo].[SYS_Split_STR] (@List nvarchar(max), @Separator nvarchar(10))
+CREATE FUNCTION [dbo].[SYS_Split_STR] (@List nvarchar(max), @Separator nvarchar(10))
 RETURNS @Result TABLE (ITEMS nvarchar(max))
 AS
 BEGIN
@@ -30,7 +30,7 @@ GO
 
 -- Writes the Arabic Yeh and Kaf (and Alef Maksura) as the Persian letters, so text typed with
 -- either keyboard compares equal.
-CREATE OR ALTER FUNCTION [dbo].[fnCorrectYeKe] (@Text nvarchar(max))
+CREATE FUNCTION [dbo].[fnCorrectYeKe] (@Text nvarchar(max))
 RETURNS nvarchar(max)
 AS
 BEGIN
@@ -40,7 +40,7 @@ GO
 
 -- A Gregorian date as a Persian (solar hijri) date 'yyyy/MM/dd', the form the program compares
 -- and shows. Arithmetic of the 33-year cycle; NULL gives NULL.
-CREATE OR ALTER FUNCTION [dbo].[UPD_Gregorian_To_Persian] (@Date date)
+CREATE FUNCTION [dbo].[UPD_Gregorian_To_Persian] (@Date date)
 RETURNS nvarchar(10)
 AS
 BEGIN
@@ -74,7 +74,7 @@ END
 GO
 
 -- The same Persian date; the name the last-voucher query uses.
-CREATE OR ALTER FUNCTION [dbo].[UDF_GetShamsiDate] (@Date date)
+CREATE FUNCTION [dbo].[UDF_GetShamsiDate] (@Date date)
 RETURNS nvarchar(10)
 AS
 BEGIN
@@ -83,7 +83,7 @@ END
 GO
 
 -- An amount with thousands separators ('1,250,000'), for printed texts.
-CREATE OR ALTER FUNCTION [dbo].[SYS_AttachCamma] (@Amount money)
+CREATE FUNCTION [dbo].[SYS_AttachCamma] (@Amount money)
 RETURNS nvarchar(50)
 AS
 BEGIN
@@ -92,7 +92,7 @@ END
 GO
 
 -- The id of the lookup of a type whose value is the given text (Yeh/Kaf written either way).
-CREATE OR ALTER FUNCTION [dbo].[fnLookupID] (@LookupType int, @LookupValue nvarchar(2000))
+CREATE FUNCTION [dbo].[fnLookupID] (@LookupType int, @LookupValue nvarchar(2000))
 RETURNS int
 AS
 BEGIN
@@ -105,7 +105,7 @@ GO
 
 -- The heading of a given level (1 group, 2 total, 3 certain, 4 details 1, 5 details 2) above an
 -- account, or the account itself when it is of that level: walks up ParentID.
-CREATE OR ALTER FUNCTION [dbo].[GetAccountHeadingOfType] (@AccountHeaddingsID int, @AccountHeaddingTypeID int)
+CREATE FUNCTION [dbo].[GetAccountHeadingOfType] (@AccountHeaddingsID int, @AccountHeaddingTypeID int)
 RETURNS TABLE
 AS
 RETURN
@@ -127,21 +127,21 @@ RETURN
 GO
 
 -- The total (level 2) heading of an account (GetTotalOfAccountHeading_Result).
-CREATE OR ALTER FUNCTION [dbo].[GetTotalOfAccountHeading] (@AccountHeaddingsID int)
+CREATE FUNCTION [dbo].[GetTotalOfAccountHeading] (@AccountHeaddingsID int)
 RETURNS TABLE
 AS
 RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 2));
 GO
 
 -- The certain (level 3) heading of an account (GetCertainOfAccountHeading_Result).
-CREATE OR ALTER FUNCTION [dbo].[GetCertainOfAccountHeading] (@AccountHeaddingsID int)
+CREATE FUNCTION [dbo].[GetCertainOfAccountHeading] (@AccountHeaddingsID int)
 RETURNS TABLE
 AS
 RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 3));
 GO
 
 -- The details 1 (level 4) heading of an account (GetDetailOfAccountHeading_Result).
-CREATE OR ALTER FUNCTION [dbo].[GetDetailOfAccountHeading] (@AccountHeaddingsID int)
+CREATE FUNCTION [dbo].[GetDetailOfAccountHeading] (@AccountHeaddingsID int)
 RETURNS TABLE
 AS
 RETURN (SELECT * FROM [dbo].[GetAccountHeadingOfType](@AccountHeaddingsID, 4));
@@ -149,7 +149,7 @@ GO
 
 -- An account and every heading above it (its ParentID chain), so a posting to a details account
 -- counts for the certain, total and group headings over it.
-CREATE OR ALTER FUNCTION [dbo].[AccountHeadingAncestors] (@AccountHeaddingsID int)
+CREATE FUNCTION [dbo].[AccountHeadingAncestors] (@AccountHeaddingsID int)
 RETURNS TABLE
 AS
 RETURN
@@ -169,7 +169,7 @@ GO
 
 -- A salary time as the pay slip shows it: days, hours and minutes ('2 روز و 3 ساعت و 15 دقیقه');
 -- minutes over 60 are carried into the hours, parts that are 0 are left out, all 0 gives '0'.
-CREATE OR ALTER FUNCTION [dbo].[fn_GetSalaryTime] (@Day int, @Hour int, @Minute int)
+CREATE FUNCTION [dbo].[fn_GetSalaryTime] (@Day int, @Hour int, @Minute int)
 RETURNS nvarchar(100)
 AS
 BEGIN
@@ -188,7 +188,7 @@ GO
 -- values, e.g. cheque, cash slip), @Type 2 their numbers (a cheque's number, else the payment
 -- number), joined with commas; any other type gives NULL. @BusinessLicenseID limits it to the
 -- licence's payment (NULL or 0: no limit).
-CREATE OR ALTER FUNCTION [dbo].[fn_GetPaymentsInfo] (@Type int, @BusinessLicenseID int, @MembershipPaymentID int)
+CREATE FUNCTION [dbo].[fn_GetPaymentsInfo] (@Type int, @BusinessLicenseID int, @MembershipPaymentID int)
 RETURNS nvarchar(max)
 AS
 BEGIN

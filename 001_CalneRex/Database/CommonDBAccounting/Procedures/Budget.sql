@@ -18,7 +18,7 @@ GO
 -- (the live headings, with Kind 1 income / 2 cost budget item, AmountFromVoucher) and, when
 -- @WithActual is 1, #Actual (for every heading the debit and credit posted under it, itself and
 -- the headings below, between @FromDate and @ToDate, the closing and opening vouchers left out).
-CREATE OR ALTER PROCEDURE [dbo].[BudgetReadFinancialDb]
+CREATE PROCEDURE [dbo].[BudgetReadFinancialDb]
     @curr_DbName nvarchar(256),
     @WithActual bit,
     @FromDate datetime,
@@ -56,7 +56,7 @@ GO
 
 -- The current budget of a budget year of the union of @curr_DbName (its newest), and the dates of
 -- the financial year the budget year covers (NULL when it names none).
-CREATE OR ALTER PROCEDURE [dbo].[BudgetOfFinancialYear]
+CREATE PROCEDURE [dbo].[BudgetOfFinancialYear]
     @financialId int,
     @curr_DbName nvarchar(256),
     @BudgetId int OUTPUT,
@@ -79,7 +79,7 @@ END
 GO
 
 -- The budget of a budget year of a union (its newest first).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadBudget]
+CREATE PROCEDURE [dbo].[spLoadBudget]
     @FinancialYearId int,
     @UnionGuildId int
 AS
@@ -94,7 +94,7 @@ END
 GO
 
 -- Adds a budget; the new id comes back in @Budget.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertBudget]
+CREATE PROCEDURE [dbo].[spInsertBudget]
     @guilId int,
     @ModifiedBy int,
     @SumIncomeBudget decimal(18, 2),
@@ -112,7 +112,7 @@ END
 GO
 
 -- Changes a budget's totals.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateBudget]
+CREATE PROCEDURE [dbo].[spUpdateBudget]
     @ModifiedBy int,
     @SumIncomeBudget decimal(18, 2),
     @SumCostBudget decimal(18, 2),
@@ -130,7 +130,7 @@ GO
 
 -- Adds a row to a budget and gives it the details saved under @RandomMasterId before it existed;
 -- the new id comes back in @Masterid.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertBudgetMaster]
+CREATE PROCEDURE [dbo].[spInsertBudgetMaster]
     @BudgetId int,
     @guilId int,
     @AccountHeaddingsID int,
@@ -151,7 +151,7 @@ END
 GO
 
 -- Changes the amount and count of a budget row.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateBudgetMaster]
+CREATE PROCEDURE [dbo].[spUpdateBudgetMaster]
     @Amount decimal(18, 2),
     @count int,
     @Masterid int
@@ -164,7 +164,7 @@ GO
 
 -- Adds a detail (a heading under the cost row, with its count, monthly and yearly amounts); the
 -- new id comes back in @BudgetDetailId.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertBudgetDetail]
+CREATE PROCEDURE [dbo].[spInsertBudgetDetail]
     @Masterid int,
     @GuildId int,
     @Count int,
@@ -184,7 +184,7 @@ GO
 -- Records a confirmation of a budget: the chamber's (room) date and number or the union's, and
 -- makes it the budget's confirmation. @BudgetConfirmId is the new id, or -4 when the budget
 -- already has a live confirmation with that number (other than @BudgetSavedConfirmId).
-CREATE OR ALTER PROCEDURE [dbo].[spInsertBudgetConfirm]
+CREATE PROCEDURE [dbo].[spInsertBudgetConfirm]
     @GuildId int,
     @BudgetID int,
     @BudgetConfirmRoomDate datetime,
@@ -216,7 +216,7 @@ END
 GO
 
 -- Changes the date and number of a confirmation: @unionOrRoom 2 the chamber's (room), 1 the union's.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateBudgetConfirm]
+CREATE PROCEDURE [dbo].[spUpdateBudgetConfirm]
     @BudgetConfirmDate datetime,
     @BudgetConfirmNumber nvarchar(50),
     @ModifiedBy int,
@@ -237,7 +237,7 @@ GO
 
 -- Copies a budget with its rows and details into a new budget of the same year (a copy,
 -- IsBudgetCopyOrMain 0, of the same first budget), the one that is edited from then on.
-CREATE OR ALTER PROCEDURE [dbo].[spCopyBudgetInEdit]
+CREATE PROCEDURE [dbo].[spCopyBudgetInEdit]
     @InputBudgetId int,
     @ModifiedBy int
 AS
@@ -272,7 +272,7 @@ GO
 -- Amount is the saved amount, or for an item whose amount comes from the vouchers what was spent
 -- on it in the financial database; RandomID is the row's id, or for a heading not yet saved its id
 -- negated (the master id its details are saved under until the row is).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadCostinBudget]
+CREATE PROCEDURE [dbo].[spLoadCostinBudget]
     @FinancialYearId int,
     @GuildId int,
     @BudgetId int,
@@ -296,7 +296,7 @@ GO
 
 -- The details of a cost row: the headings under its heading (or the heading itself when it has
 -- none) in @curr_DbName, with the count and amounts saved under @MasterId.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadCostDetailinBudget]
+CREATE PROCEDURE [dbo].[spLoadCostDetailinBudget]
     @AccountHeaddingsID int,
     @MasterId int,
     @FinancialID int,
@@ -321,7 +321,7 @@ GO
 
 -- Every cost row of a budget with its details (a row without details once, as its own detail),
 -- grouped under the row's heading (MainName), for the Excel sheet; tType is the row's type.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadCostDetailForExcell]
+CREATE PROCEDURE [dbo].[spLoadCostDetailForExcell]
     @FinancialID int,
     @curr_DbName nvarchar(256),
     @guildId int,
@@ -350,7 +350,7 @@ GO
 -- unions under a chamber) from @curr_DbName into the caller's #Members: per degree or branch its
 -- title and order, how many active licenses it has, the membership fee of its latest period (a
 -- degree), and what its licenses paid between @FromDate and @ToDate.
-CREATE OR ALTER PROCEDURE [dbo].[BudgetReadMembers]
+CREATE PROCEDURE [dbo].[BudgetReadMembers]
     @curr_DbName nvarchar(256),
     @GuildID int,
     @Branches bit,
@@ -400,7 +400,7 @@ GO
 -- the income headings (type 2, saved or not yet; an item whose amount comes from the vouchers
 -- proposes what was posted to it) and the saved rows of types 3 and 4. sumamount is count times
 -- amount (the amount alone when there is no count).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadIncomeInBudget]
+CREATE PROCEDURE [dbo].[spLoadIncomeInBudget]
     @FinancialYearId int,
     @GuildID int,
     @BudgetId int,
@@ -443,7 +443,7 @@ GO
 
 -- The chamber's income list of a budget: as the union's, with type 1 one row per member union (the
 -- guild's branches) with its active licenses.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadIncomeInBudgetOtagh]
+CREATE PROCEDURE [dbo].[spLoadIncomeInBudgetOtagh]
     @FinancialYearId int,
     @GuildID int,
     @BudgetId int,
@@ -487,7 +487,7 @@ GO
 -- The cost deviation of a budget year: per cost row of its budget, what was spent (debit minus
 -- credit under the heading in the year), the budget and Deviation, the percent the spending is
 -- over (negative: under) the budget.
-CREATE OR ALTER PROCEDURE [dbo].[BudgetDeviationReport]
+CREATE PROCEDURE [dbo].[BudgetDeviationReport]
     @financialId int,
     @curr_DbName nvarchar(256)
 AS
@@ -518,7 +518,7 @@ GO
 -- The income deviation of a budget year: the membership fees per business degree (@isUnion 1) or
 -- per member union (otherwise), what the licenses paid in the year against the budget, then each
 -- income heading of the budget, its credit minus debit in the year against the budget.
-CREATE OR ALTER PROCEDURE [dbo].[BudgetDeviationIncomeReport]
+CREATE PROCEDURE [dbo].[BudgetDeviationIncomeReport]
     @financialId int,
     @curr_DbName nvarchar(256),
     @isUnion int
@@ -561,7 +561,7 @@ GO
 -- The deviation of the details of a cost row of a budget year (the row of @AccountHeaddingsID):
 -- per heading under it (or the heading itself when it has none) what was spent in the year
 -- against its yearly budget.
-CREATE OR ALTER PROCEDURE [dbo].[spBudgetDeviationReportinDetail]
+CREATE PROCEDURE [dbo].[spBudgetDeviationReportinDetail]
     @AccountHeaddingsID int,
     @financialId int,
     @curr_DbName nvarchar(256)
@@ -595,7 +595,7 @@ GO
 -- The cost deviation per detail for the Excel sheet: every cost row of the year's budget with its
 -- details (a row without details as its own detail), spent against budgeted, grouped under the
 -- row's heading (MainName); tType is the row's type.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadCostDeviationDetailForExcell]
+CREATE PROCEDURE [dbo].[spLoadCostDeviationDetailForExcell]
     @FinancialID int,
     @curr_DbName nvarchar(256)
 AS
@@ -629,7 +629,7 @@ GO
 
 -- The budget rows the guilds sent to the union (BudgetGuildsMaster) of a guild; sumAmount is the
 -- amount times the count (the amount alone when there is no count).
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadBudgetGuildsMaster]
+CREATE PROCEDURE [dbo].[SpLoadBudgetGuildsMaster]
     @guildId int
 AS
 BEGIN
@@ -644,7 +644,7 @@ END
 GO
 
 -- The details a guild sent for one of its budget rows (by the guild's own master id).
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadBudgetGuildsDetail]
+CREATE PROCEDURE [dbo].[SpLoadBudgetGuildsDetail]
     @guildId int,
     @Masterid int
 AS

@@ -7,7 +7,7 @@ GO
 -- Makes the financial database of a new institute by restoring the empty database backup
 -- @BackupPath as @New_DataBaseName, its files put in the folder @DataBasePath. @DONE is 1 when the
 -- database was made, -2 when a database of that name exists, -1 when the restore failed.
-CREATE OR ALTER PROCEDURE [dbo].[CreateNewDbfForInstitute]
+CREATE PROCEDURE [dbo].[CreateNewDbfForInstitute]
     @New_DataBaseName nvarchar(128),
     @DataBasePath nvarchar(1024),
     @BackupPath nvarchar(2048),
@@ -25,7 +25,7 @@ BEGIN
         MaxSize numeric(20, 0), FileId bigint, CreateLSN numeric(25, 0), DropLSN numeric(25, 0), UniqueId uniqueidentifier,
         ReadOnlyLSN numeric(25, 0), ReadWriteLSN numeric(25, 0), BackupSizeInBytes bigint, SourceBlockSize int, FileGroupId int,
         LogGroupGUID uniqueidentifier, DifferentialBaseLSN numeric(25, 0), DifferentialBaseGUID uniqueidentifier, IsReadOnly bit,
-        IsPresent bit, TDEThumbprint varbinary(32), SnapshotUrl nvarchar(360));
+        IsPresent bit, TDEThumbprint varbinary(32));
     DECLARE @Folder nvarchar(1024) = @DataBasePath, @DataName nvarchar(128), @LogName nvarchar(128),
             @DataFile nvarchar(1024), @LogFile nvarchar(1024);
     IF RIGHT(@Folder, 1) NOT IN (N'\', N'/') SET @Folder = @Folder + N'\';
@@ -46,7 +46,7 @@ END
 GO
 
 -- Queues a backup job (BackupListIsDone 0): the database and the file to back it up to.
-CREATE OR ALTER PROCEDURE [dbo].[spBackupListInsert]
+CREATE PROCEDURE [dbo].[spBackupListInsert]
     @BackupListRegDate datetime,
     @BackupListRegTime time(7),
     @BackupListPath nvarchar(max),
@@ -61,7 +61,7 @@ GO
 
 -- Adds a note (@NotesId 0) or changes the note with that id; @ooutId is the note's id, -1 when
 -- there is no such note.
-CREATE OR ALTER PROCEDURE [dbo].[spNoteInsertUpdate]
+CREATE PROCEDURE [dbo].[spNoteInsertUpdate]
     @NotesId int,
     @NotesDate datetime,
     @NotesTime time(7),
@@ -90,7 +90,7 @@ GO
 -- Stores up to fifteen scanned pages of one object (a letter, a voucher ...) of a database in one
 -- row, replacing the row the object, operation type and guild had; the row's id comes back in
 -- @id. As 002 (FunctionDb.CreateCommonDbSps) writes it.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertScanImagesAttatches]
+CREATE PROCEDURE [dbo].[spInsertScanImagesAttatches]
 (
            @objectID  int,
            @OpTypes  int,

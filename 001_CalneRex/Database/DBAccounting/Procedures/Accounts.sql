@@ -8,7 +8,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- Adds a heading; the new id comes back in @AccountHeaddingsID.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountHeaddingsInsert]
+CREATE PROCEDURE [dbo].[spAccountHeaddingsInsert]
     @Code nvarchar(50),
     @FullCode nvarchar(50),
     @Name nvarchar(500),
@@ -31,7 +31,7 @@ GO
 
 -- Changes a heading; @OutID is its id when a row was changed, else -1. The ADO caller (the other
 -- open year) spells the nature parameter @TotalaccountNature, the same name to SQL Server.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountHeaddingsUpdate]
+CREATE PROCEDURE [dbo].[spAccountHeaddingsUpdate]
     @AccountHeaddingsID int,
     @Code nvarchar(50),
     @FullCode nvarchar(50),
@@ -61,7 +61,7 @@ GO
 -- -12 a business license, -13 an enrolment, -14 an enrolment item, -15 a miscellaneous payment,
 -- -16 a cheque payment item, -17 a user, -19 a budget row, -20 a budget detail row,
 -- -21 the default accounts, -22 an agents account match; 0 when no such heading.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountHeaddingsDelete]
+CREATE PROCEDURE [dbo].[spAccountHeaddingsDelete]
     @AccountHeaddingsID int,
     @Done int OUTPUT
 AS
@@ -94,7 +94,7 @@ GO
 -- @LookupIDs (MatchingAccountHeaddings), named after the license holder (@InputName when given),
 -- numbered after the parent's last child, and links it to the license. A license that already
 -- has a heading under that parent keeps it.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountHeaddingsInsertByBusinessLicense]
+CREATE PROCEDURE [dbo].[spAccountHeaddingsInsertByBusinessLicense]
     @GuildID int,
     @BusinessLicenseID int,
     @LookupIDs nvarchar(max),
@@ -137,7 +137,7 @@ END
 GO
 
 -- The headings of a level whose name is the given text (Yeh/Kaf written either way).
-CREATE OR ALTER PROCEDURE [dbo].[spAccountHeaddingsLoadByValue]
+CREATE PROCEDURE [dbo].[spAccountHeaddingsLoadByValue]
     @Value nvarchar(500),
     @TypeID int
 AS
@@ -153,7 +153,7 @@ END
 GO
 
 -- The heading with a full code.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountingHeaddingsGetAccountByAccountCode]
+CREATE PROCEDURE [dbo].[spAccountingHeaddingsGetAccountByAccountCode]
     @FullCode nvarchar(50)
 AS
 BEGIN
@@ -166,7 +166,7 @@ GO
 
 -- The headings of one level, optionally those whose full code starts with @FullCode and whose
 -- name contains @AccountingName, with the parent's name.
-CREATE OR ALTER PROCEDURE [dbo].[spAccountingHeaddingsGetAllSpecificAccount]
+CREATE PROCEDURE [dbo].[spAccountingHeaddingsGetAllSpecificAccount]
     @AccountHeaddingTypeID int,
     @FullCode nvarchar(50),
     @AccountingName nvarchar(500)
@@ -185,7 +185,7 @@ END
 GO
 
 -- Moves every voucher item of one heading to another (the change-account-code form).
-CREATE OR ALTER PROCEDURE [dbo].[SpChangeAccountHeadingID]
+CREATE PROCEDURE [dbo].[SpChangeAccountHeadingID]
     @OldAccId int,
     @NewAccId int
 AS
@@ -197,7 +197,7 @@ GO
 -- The details-1 headings under the certain heading named @LooupValue (the text of the chosen
 -- lookup), with the business license each is linked to and its holder's name. Tag 1 lists them
 -- all; another tag lists only the linked ones.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAccountHeaddingsDetailed]
+CREATE PROCEDURE [dbo].[spGetAccountHeaddingsDetailed]
     @LooupValue nvarchar(500),
     @Tag int
 AS
@@ -219,7 +219,7 @@ END
 GO
 
 -- Every heading that is not deleted.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllAccountHeaddings]
+CREATE PROCEDURE [dbo].[spGetAllAccountHeaddings]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -232,7 +232,7 @@ END
 GO
 
 -- The active groups (level 1).
-CREATE OR ALTER PROCEDURE [dbo].[spGetGroupAccounting]
+CREATE PROCEDURE [dbo].[spGetGroupAccounting]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -245,7 +245,7 @@ END
 GO
 
 -- Every group (level 1), active or not.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllGroupAccounting]
+CREATE PROCEDURE [dbo].[spGetAllGroupAccounting]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -258,7 +258,7 @@ END
 GO
 
 -- The active total headings (level 2) of a group.
-CREATE OR ALTER PROCEDURE [dbo].[spGetTotalAccountOfAccountingGroup]
+CREATE PROCEDURE [dbo].[spGetTotalAccountOfAccountingGroup]
     @AccountHeadingsAccountingGroupID int
 AS
 BEGIN
@@ -273,7 +273,7 @@ END
 GO
 
 -- Every total heading (level 2) of a group, active or not.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllTotalAccountOfAccountingGroup]
+CREATE PROCEDURE [dbo].[spGetAllTotalAccountOfAccountingGroup]
     @AccountHeadingsAccountingGroupID int
 AS
 BEGIN
@@ -287,7 +287,7 @@ END
 GO
 
 -- How many headings sit under a total heading (0 lets the form delete it).
-CREATE OR ALTER PROCEDURE [dbo].[spGetCertainAccountOfTotalAccount]
+CREATE PROCEDURE [dbo].[spGetCertainAccountOfTotalAccount]
     @AccounHeaddingsTotalAccountID int
 AS
 BEGIN
@@ -299,7 +299,7 @@ END
 GO
 
 -- Every certain heading (level 3) of a total heading.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllCertainAccountOfTotalAccount]
+CREATE PROCEDURE [dbo].[spGetAllCertainAccountOfTotalAccount]
     @AccounHeaddingsTotalAccountID int
 AS
 BEGIN
@@ -313,7 +313,7 @@ END
 GO
 
 -- How many headings sit under a certain (or details-1) heading (0 lets the form delete it).
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllDetails1AccountOfCertainAccount]
+CREATE PROCEDURE [dbo].[spGetAllDetails1AccountOfCertainAccount]
     @AccountHeaddingsCertainAccountID int
 AS
 BEGIN
@@ -326,7 +326,7 @@ GO
 
 -- The largest numeric code among the children of @ParentID at a level (0 when none), so the
 -- form numbers the next one. Deleted headings count too, so a code is never given twice.
-CREATE OR ALTER PROCEDURE [dbo].[spGetMaxOfAccountHeaddingType]
+CREATE PROCEDURE [dbo].[spGetMaxOfAccountHeaddingType]
     @AccountHeaddingTypeID int,
     @ParentID int
 AS
@@ -339,7 +339,7 @@ END
 GO
 
 -- The details-1 headings (level 4).
-CREATE OR ALTER PROCEDURE [dbo].[spGetDetails1Account]
+CREATE PROCEDURE [dbo].[spGetDetails1Account]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -352,7 +352,7 @@ END
 GO
 
 -- The details-2 headings (level 5).
-CREATE OR ALTER PROCEDURE [dbo].[spGetDetails2Account]
+CREATE PROCEDURE [dbo].[spGetDetails2Account]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -366,7 +366,7 @@ GO
 
 -- The details-1 and details-2 headings, optionally by full-code prefix and name part, with their
 -- total and certain headings.
-CREATE OR ALTER PROCEDURE [dbo].[spGetDetails1And2Account]
+CREATE PROCEDURE [dbo].[spGetDetails1And2Account]
     @FullCode nvarchar(50),
     @AccountingName nvarchar(500)
 AS
@@ -387,7 +387,7 @@ END
 GO
 
 -- The headings whose parent is one of the ids in @Id ('19,20'), with their total and certain headings.
-CREATE OR ALTER PROCEDURE [dbo].[spGetDetails1And2ByParentIdAccount]
+CREATE PROCEDURE [dbo].[spGetDetails1And2ByParentIdAccount]
     @Id nvarchar(max)
 AS
 BEGIN
@@ -407,7 +407,7 @@ GO
 
 -- The headings a voucher item may be posted to: details 1 and 2, and the total headings too when
 -- @AllAccountHeaddingType is 1; each with its total heading.
-CREATE OR ALTER PROCEDURE [dbo].[spGetTotalAndDetails1And2Account]
+CREATE PROCEDURE [dbo].[spGetTotalAndDetails1And2Account]
     @AllAccountHeaddingType int
 AS
 BEGIN
@@ -425,7 +425,7 @@ GO
 
 -- Every heading with the names of its group, total and certain headings, for the printed tree:
 -- Name1 group, Name2 total, Name3 certain, Name4 details.
-CREATE OR ALTER PROCEDURE [dbo].[LoadAccountHeaddingsPrintReport]
+CREATE PROCEDURE [dbo].[LoadAccountHeaddingsPrintReport]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -442,7 +442,7 @@ GO
 
 -- The account tree for the account form's grid: every heading whose name or full code contains
 -- @name (all when empty), with its group, total and certain names (Name1, Name2, Name3).
-CREATE OR ALTER PROCEDURE [dbo].[LoadAccountHeaddingsReport]
+CREATE PROCEDURE [dbo].[LoadAccountHeaddingsReport]
     @name nvarchar(500)
 AS
 BEGIN

@@ -8,7 +8,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- A full backup of @DB_Name into the file @BackupPath (a file of that name is overwritten).
-CREATE OR ALTER PROCEDURE [dbo].[spBackupDatabase]
+CREATE PROCEDURE [dbo].[spBackupDatabase]
     @DB_Name nvarchar(128),
     @BackupPath nvarchar(2048)
 AS

@@ -6,7 +6,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- Every bank that is not deleted.
-CREATE OR ALTER PROCEDURE [dbo].[spBankLoad]
+CREATE PROCEDURE [dbo].[spBankLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -18,7 +18,7 @@ END
 GO
 
 -- Adds a bank; its id comes back in @bankid.
-CREATE OR ALTER PROCEDURE [dbo].[spBankInsert]
+CREATE PROCEDURE [dbo].[spBankInsert]
     @Title nvarchar(500),
     @GuildID int,
     @Description nvarchar(max),
@@ -34,7 +34,7 @@ END
 GO
 
 -- Changes a bank.
-CREATE OR ALTER PROCEDURE [dbo].[spBankUpdate]
+CREATE PROCEDURE [dbo].[spBankUpdate]
     @BankID int,
     @Title nvarchar(500),
     @GuildID int,
@@ -51,7 +51,7 @@ GO
 
 -- Marks a bank deleted. @Done is 1, or -2 when a bank account or a cheque uses it, -1 when it is a
 -- bank the database came with (no guild of its own).
-CREATE OR ALTER PROCEDURE [dbo].[spBankDelete]
+CREATE PROCEDURE [dbo].[spBankDelete]
     @BankID int,
     @Done int OUTPUT
 AS
@@ -70,7 +70,7 @@ END
 GO
 
 -- Every bank account that is not deleted, with its bank, type (lookup) and heading.
-CREATE OR ALTER PROCEDURE [dbo].[spBankAccountLoad]
+CREATE PROCEDURE [dbo].[spBankAccountLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -87,7 +87,7 @@ END
 GO
 
 -- Adds a bank account; its id comes back in @ID.
-CREATE OR ALTER PROCEDURE [dbo].[spBankAccountInsert]
+CREATE PROCEDURE [dbo].[spBankAccountInsert]
     @BankID int,
     @GuildID int,
     @BranchName nvarchar(500),
@@ -114,7 +114,7 @@ END
 GO
 
 -- Changes a bank account; @ID is its id, or -1 when there is no such account.
-CREATE OR ALTER PROCEDURE [dbo].[spBankAccountUpdate]
+CREATE PROCEDURE [dbo].[spBankAccountUpdate]
     @BankAccountID int,
     @BankID int,
     @GuildID int,
@@ -145,7 +145,7 @@ GO
 
 -- Marks a bank account deleted and returns 1 as one row, or -2 when a cheque book, a payment or
 -- a pay-in method uses it.
-CREATE OR ALTER PROCEDURE [dbo].[spBankAccountDelete]
+CREATE PROCEDURE [dbo].[spBankAccountDelete]
     @BankAccountID int
 AS
 BEGIN
@@ -164,7 +164,7 @@ GO
 
 -- The active bank accounts a cheque book can belong to: current accounts (type whose value names
 -- a current account), or every active account when none has such a type.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadBankAccountByType]
+CREATE PROCEDURE [dbo].[spLoadBankAccountByType]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -185,7 +185,7 @@ GO
 
 -- Keeps the statement spreadsheet layout of bank account @BankAccountID (one per account: an
 -- earlier layout is replaced).
-CREATE OR ALTER PROCEDURE [dbo].[spBanckExcellSettingInsert]
+CREATE PROCEDURE [dbo].[spBanckExcellSettingInsert]
     @ColDateAdr nvarchar(500),
     @ColDateText nvarchar(max),
     @ColCreditAdr nvarchar(500),
@@ -212,7 +212,7 @@ GO
 
 -- Records a PC-POS (card reader) transaction as the terminal answered it; its id comes back in
 -- @TransactionPocPcID.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertTransactionPocPc]
+CREATE PROCEDURE [dbo].[SpInsertTransactionPocPc]
     @PosPcType int,
     @Amount nvarchar(500),
     @ResponseCode nvarchar(max),
@@ -238,7 +238,7 @@ GO
 -- The PC-POS transactions recorded from @FromDate to @ToDate (NULL: open), of provider @PosPcType
 -- (0: all; 1 Saman Kish, 2 Behpardakht Mellat, 3 Asan Pardakht, 4 Parsian) and success
 -- @IsSunccessFull (negative or NULL: all), with the member's name and the provider's title.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadTransactionPocPc]
+CREATE PROCEDURE [dbo].[SpLoadTransactionPocPc]
     @PosPcType int,
     @IsSunccessFull int,
     @FromDate datetime,
@@ -264,7 +264,7 @@ GO
 -- The electronic payment links registered from @FromDate to @ToDate (NULL: open), for a person
 -- whose name contains @Name, with status @PayStatus (negative or NULL: all), each with the SMS
 -- that carried its link and the membership payment (and its voucher) paid with its transaction.
-CREATE OR ALTER PROCEDURE [dbo].[spElectronicPayLoad]
+CREATE PROCEDURE [dbo].[spElectronicPayLoad]
     @FromDate datetime,
     @ToDate datetime,
     @Name nvarchar(500),

@@ -8,7 +8,7 @@ GO
 
 -- Makes a heading a budget item; @MatchingBudgetAccountingID is the new id, or -2 when the heading
 -- already is one.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertMatchingBudgetAccounting]
+CREATE PROCEDURE [dbo].[spInsertMatchingBudgetAccounting]
     @AccountHeaddingsID int,
     @BudgetAccountingType int,
     @AmountFromVoucher int,
@@ -29,7 +29,7 @@ GO
 
 -- Removes a budget item. done is 1, or -2 when a budget has a row or detail of its heading, 0 when
 -- there is no such item.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteMatchingBudgetAccounting]
+CREATE PROCEDURE [dbo].[spDeleteMatchingBudgetAccounting]
     @MatchingBudgetAccountingID int
 AS
 BEGIN
@@ -51,7 +51,7 @@ END
 GO
 
 -- A budget item (0: every item), with its heading's name and its kind's name.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadMatchingBudgetAccounting]
+CREATE PROCEDURE [dbo].[spLoadMatchingBudgetAccounting]
     @MatchingBudgetAccountingID int
 AS
 BEGIN
@@ -68,7 +68,7 @@ GO
 
 -- The budgets the guilds sent to the union (one guild, or every guild for 0/NULL), with the
 -- guild's name.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadBugetGuild]
+CREATE PROCEDURE [dbo].[SpLoadBugetGuild]
     @guildId int
 AS
 BEGIN
@@ -83,7 +83,7 @@ END
 GO
 
 -- The balance (trial balance rows) a guild sent to the union.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadFinancialGuildBalance]
+CREATE PROCEDURE [dbo].[SpLoadFinancialGuildBalance]
     @guildId int
 AS
 BEGIN

@@ -17,7 +17,7 @@ GO
 
 -- The cheque status lookup (type 7) with the given value; spaces, no-break spaces, zero-width
 -- non-joiners and the Arabic/Persian Yeh and Kaf forms do not count in the compare.
-CREATE OR ALTER FUNCTION [dbo].[fnChequeStatusID] (@Status nvarchar(200))
+CREATE FUNCTION [dbo].[fnChequeStatusID] (@Status nvarchar(200))
 RETURNS int
 AS
 BEGIN
@@ -30,7 +30,7 @@ END
 GO
 
 -- The heading set as a default account of the given type (DefaultAccounttings), when it is live.
-CREATE OR ALTER FUNCTION [dbo].[fnDefaultAccountHeading] (@DefaultAccountType int)
+CREATE FUNCTION [dbo].[fnDefaultAccountHeading] (@DefaultAccountType int)
 RETURNS int
 AS
 BEGIN
@@ -46,7 +46,7 @@ GO
 -- 2 is the voucher numbered @InputVoucherID (-3 when there is none, -15 when it is final under the
 -- date licence); any other type makes a new voucher of type @VoucherType dated @VoucherDate
 -- (spVoucherInsert: -15 when a final voucher has a later date).
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherForOperation]
+CREATE PROCEDURE [dbo].[spVoucherForOperation]
     @GuildID int,
     @UserID int,
     @InputVoucherType int,
@@ -77,7 +77,7 @@ END
 GO
 
 -- Sets a voucher's BalanceStatus from its live items (1 when debits equal credits).
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherSetBalanceStatus]
+CREATE PROCEDURE [dbo].[spVoucherSetBalanceStatus]
     @VoucherID int
 AS
 BEGIN
@@ -98,7 +98,7 @@ GO
 -- Adds a cheque and returns its id as one row, or -2 when a live cheque of the same direction
 -- already has this number on the same bank. A cheque-book leaf it is written on is marked used,
 -- and the cheque gets a history row with its first status (no voucher yet).
-CREATE OR ALTER PROCEDURE [dbo].[spChequeInsert]
+CREATE PROCEDURE [dbo].[spChequeInsert]
     @ChequeGroupID int,
     @GuildID int,
     @Amount decimal(18, 2),
@@ -145,7 +145,7 @@ GO
 -- Changes a cheque and returns its id as one row, or -2 when another live cheque of the same
 -- direction has this number on the same bank. Moving it to another cheque-book leaf frees the old
 -- leaf and marks the new one used.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeUpdate]
+CREATE PROCEDURE [dbo].[spChequeUpdate]
     @ChequeID bigint,
     @ChequeGroupID int,
     @GuildID int,
@@ -198,7 +198,7 @@ END
 GO
 
 -- One cheque of the guild.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeLoad]
+CREATE PROCEDURE [dbo].[spChequeLoad]
     @ChequeID bigint,
     @GuildID int
 AS
@@ -212,7 +212,7 @@ END
 GO
 
 -- Deletes a cheque with its history and frees the cheque-book leaf it was written on.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeDelete]
+CREATE PROCEDURE [dbo].[spChequeDelete]
     @ChequeID bigint,
     @GuildID int
 AS
@@ -229,7 +229,7 @@ GO
 
 -- Deletes a cheque brought into a voucher row that was never saved: only a cheque that no saved
 -- voucher item has posted yet; its cheque-book leaf is freed.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeDeleteInVoucher]
+CREATE PROCEDURE [dbo].[spChequeDeleteInVoucher]
     @ChequeID bigint
 AS
 BEGIN
@@ -247,7 +247,7 @@ GO
 -- Records that voucher item @voucherId posted the cheque with status @ChequeStatusLID: the history
 -- row of the item it replaces (@OldvoucherId), else the cheque's row still waiting for a voucher,
 -- else a new row; the cheque takes that status.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeHistoryUpdate]
+CREATE PROCEDURE [dbo].[spChequeHistoryUpdate]
     @ChequeID bigint,
     @ChequeStatusLID int,
     @voucherId int,
@@ -278,7 +278,7 @@ GO
 -- operation posted are deleted. Any other flag adds a history row for voucher item @VoucherId.
 -- @Done is 1; for flag 1 -2 when a cheque is neither passed nor revoked, -3 when its last status has
 -- no voucher, -4 when that voucher item is gone. Nothing changes unless every cheque passes.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeUpdatestatus]
+CREATE PROCEDURE [dbo].[spChequeUpdatestatus]
     @ChequeIDs nvarchar(max),
     @Status int,
     @VoucherId int,
@@ -348,7 +348,7 @@ GO
 -- '2,1' both; @ChequeStatus a list of status lookup ids. ChequeType is 1 or 2; VerificationStatus
 -- is 1 once a saved voucher has posted the cheque; autoCheque is the cheque id when an operation
 -- (membership payment, paid-cheque document) made it, else 0.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeGetChequeBook]
+CREATE PROCEDURE [dbo].[spChequeGetChequeBook]
     @GuildId int,
     @ChequeNo nvarchar(50),
     @IssueDateFrom datetime,
@@ -405,7 +405,7 @@ END
 GO
 
 -- The statuses a cheque took, oldest first, with the voucher that posted each.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadChequeHistoryId]
+CREATE PROCEDURE [dbo].[spLoadChequeHistoryId]
     @ChequeID int,
     @GuildID int
 AS
@@ -427,7 +427,7 @@ GO
 -- Free cheques of a direction (1 received, 2 paid: status received / issued) whose number contains
 -- @chequNo, for a voucher row to take; result is 1 for each. When none matches, one row with
 -- result 0 and ChequeID 0.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadChequeByTypeNumber]
+CREATE PROCEDURE [dbo].[spLoadChequeByTypeNumber]
     @ChequeType int,
     @chequNo nvarchar(50)
 AS
@@ -459,7 +459,7 @@ GO
 
 -- Paid cheques not yet passed, out or revoked, for printing (number containing @ChequeNo; NULL:
 -- all), with the membership payment or paid-cheque document they belong to.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadListFreeCheques]
+CREATE PROCEDURE [dbo].[spLoadListFreeCheques]
     @ChequeNo nvarchar(50)
 AS
 BEGIN
@@ -479,7 +479,7 @@ END
 GO
 
 -- Paid cheques for the cheque print screen (number containing @ChequeNo; NULL: all).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadListPayChequeForPrint]
+CREATE PROCEDURE [dbo].[spLoadListPayChequeForPrint]
     @ChequeNo nvarchar(50)
 AS
 BEGIN
@@ -496,7 +496,7 @@ GO
 -- Cheques due: live received or issued cheques, not yet passed, out or revoked, whose due date
 -- (IssueDate) is today or past, soonest first. DocumentNo is the voucher of the cheque's last
 -- status (0 when none) and HasDoc 1 when there is one.
-CREATE OR ALTER PROCEDURE [dbo].[spRememberChaquesByIssuDate]
+CREATE PROCEDURE [dbo].[spRememberChaquesByIssuDate]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -528,7 +528,7 @@ GO
 
 -- Adds a cheque book of bank account @BankAccountID with a leaf for every number from
 -- @ChequeGroupFromNumber to @ChequeGroupToNumber; a default book takes the default from the others.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeGroupInsert]
+CREATE PROCEDURE [dbo].[spChequeGroupInsert]
     @ChequeGroupFromNumber int,
     @ChequeGroupToNumber int,
     @BankAccountID int,
@@ -557,7 +557,7 @@ GO
 
 -- Changes a cheque book's account, range and default: its leaves are made anew. Returns the book's
 -- id as one row, or -2 when a leaf is used.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeGroupUpdate]
+CREATE PROCEDURE [dbo].[spChequeGroupUpdate]
     @ChequeGroupFromNumber int,
     @ChequeGroupToNumber int,
     @BankAccountID int,
@@ -593,7 +593,7 @@ GO
 
 -- Deletes a cheque book with its leaves. done: 1, or -2 when a cheque is written on a leaf, -3
 -- when there is no such book.
-CREATE OR ALTER PROCEDURE [dbo].[spChequeGroupDelete]
+CREATE PROCEDURE [dbo].[spChequeGroupDelete]
     @ChequeGroupID int
 AS
 BEGIN
@@ -612,7 +612,7 @@ END
 GO
 
 -- The cheque books: range, leaves and free leaves, and the bank account.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadChequeGroup]
+CREATE PROCEDURE [dbo].[spLoadChequeGroup]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -636,7 +636,7 @@ GO
 
 -- The leaves of the active cheque books that a cheque can be written on (free) or is written on
 -- (isUsed 1), with their bank account, bank and the account's heading; the default book first.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadChequeGroupSerials]
+CREATE PROCEDURE [dbo].[spLoadChequeGroupSerials]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -656,7 +656,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds a cheque print layout; its id comes back in @ChequeConfigID.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertChequeConfig]
+CREATE PROCEDURE [dbo].[SpInsertChequeConfig]
     @Name nvarchar(500),
     @DateInNumberTop int,
     @DateInNumberLeft int,
@@ -692,7 +692,7 @@ END
 GO
 
 -- Changes a cheque print layout; @ID is its id, or -1 when there is no such layout.
-CREATE OR ALTER PROCEDURE [dbo].[SpUpdateChequeConfig]
+CREATE PROCEDURE [dbo].[SpUpdateChequeConfig]
     @Name nvarchar(500),
     @DateInNumberTop int,
     @DateInNumberLeft int,
@@ -729,7 +729,7 @@ END
 GO
 
 -- One cheque print layout, or all of them when @ChequeConfigID is 0.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadChequeConfig]
+CREATE PROCEDURE [dbo].[SpLoadChequeConfig]
     @ChequeConfigID int
 AS
 BEGIN
@@ -748,7 +748,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds a paid-cheque document; its id comes back in @PayChequeID.
-CREATE OR ALTER PROCEDURE [dbo].[spPayChequeInsert]
+CREATE PROCEDURE [dbo].[spPayChequeInsert]
     @GuildID int,
     @ModifiedDate datetime,
     @ModifiedBy int,
@@ -767,7 +767,7 @@ END
 GO
 
 -- Changes a paid-cheque document's header.
-CREATE OR ALTER PROCEDURE [dbo].[spPayChequeUpdate]
+CREATE PROCEDURE [dbo].[spPayChequeUpdate]
     @ModifiedBy int,
     @ModifiedDate datetime,
     @PayChequePassOrPay int,
@@ -787,7 +787,7 @@ GO
 
 -- Adds a line to a paid-cheque document (@ChequeID 0: a line with no cheque); its id comes back in
 -- @PayChequeItemID.
-CREATE OR ALTER PROCEDURE [dbo].[spPayChequeItemInsert]
+CREATE PROCEDURE [dbo].[spPayChequeItemInsert]
     @PayChequeID int,
     @ChequeID int,
     @AccountHeaddingsID int,
@@ -807,7 +807,7 @@ END
 GO
 
 -- Changes a line of a paid-cheque document.
-CREATE OR ALTER PROCEDURE [dbo].[spPayChequeItemUpdate]
+CREATE PROCEDURE [dbo].[spPayChequeItemUpdate]
     @PayChequeID int,
     @ChequeID int,
     @AccountHeaddingsID int,
@@ -830,7 +830,7 @@ GO
 -- The paid-cheque documents registered from @fromdate to @todate whose description contains
 -- @TotalDescription and that have a cheque whose number contains @chequeNo (NULL or empty: no
 -- filter), with their voucher, cheque numbers and debited accounts.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadPayCheque]
+CREATE PROCEDURE [dbo].[spLoadPayCheque]
     @fromdate datetime,
     @todate datetime,
     @TotalDescription nvarchar(max),
@@ -882,7 +882,7 @@ GO
 -- TBL_ID 8 (DetailId the line, HeaderId the document) and operation 4. @Done is the voucher id, or
 -- -1 when the document has no line, -3 / -15 (voucher, see spVoucherForOperation), -4 when
 -- documents payable is not set, -5 when a line's or a bank's heading is missing.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInPayCheque]
+CREATE PROCEDURE [dbo].[spVoucherInsertInPayCheque]
     @GuildID int,
     @UserID int,
     @PayChequeID int,
@@ -962,7 +962,7 @@ GO
 -- account) and operation 5. @Done is the voucher id, or -1 when no cheque is given, -3 / -15
 -- (voucher, see spVoucherForOperation), -4 when documents payable is not set, -5 when the bank
 -- account has no heading, -6 when documents receivable is not set. @UnionGuildId is not used.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInChequePass]
+CREATE PROCEDURE [dbo].[spVoucherInsertInChequePass]
     @GuildID int,
     @BankAccountID int,
     @ChequeIDS nvarchar(max),
@@ -1045,7 +1045,7 @@ GO
 -- (DetailId the cheque) and operation 2. @Done is the voucher id, or -1 when a cheque is missing,
 -- -3 / -15 (voucher, see spVoucherForOperation), -5 when the bank account has no heading, -6 when
 -- documents receivable is not set.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInChangeCheque]
+CREATE PROCEDURE [dbo].[spVoucherInsertInChangeCheque]
     @GuildID int,
     @CheqyeChangeType int,
     @OldChequeID int,

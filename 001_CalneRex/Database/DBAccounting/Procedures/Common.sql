@@ -20,7 +20,7 @@ GO
 -------------------------------------------------------------------------------- lookups
 
 -- The lookups of one name (LookupName), the deleted ones left out.
-CREATE OR ALTER PROCEDURE [dbo].[LookUpLoadLookUpsByLookUpName]
+CREATE PROCEDURE [dbo].[LookUpLoadLookUpsByLookUpName]
     @LookUpName nvarchar(200)
 AS
 BEGIN
@@ -33,7 +33,7 @@ END
 GO
 
 -- The lookups of one type whose text is the given text (Yeh/Kaf written either way).
-CREATE OR ALTER PROCEDURE [dbo].[spLookupLoadByValue]
+CREATE PROCEDURE [dbo].[spLookupLoadByValue]
     @LookupValue nvarchar(2000),
     @LookupType int
 AS
@@ -48,7 +48,7 @@ END
 GO
 
 -- The lookups of one type, the deleted ones left out.
-CREATE OR ALTER PROCEDURE [dbo].[spLookupLoadByType]
+CREATE PROCEDURE [dbo].[spLookupLoadByType]
     @LookupType int
 AS
 BEGIN
@@ -61,7 +61,7 @@ END
 GO
 
 -- Adds a lookup; the new id comes back in @LookupId.
-CREATE OR ALTER PROCEDURE [dbo].[spLookupInsert]
+CREATE PROCEDURE [dbo].[spLookupInsert]
     @GuildID int,
     @LookupType int,
     @LookupName nvarchar(200),
@@ -78,7 +78,7 @@ END
 GO
 
 -- Changes a lookup's name, text and description.
-CREATE OR ALTER PROCEDURE [dbo].[spLookupUpdate]
+CREATE PROCEDURE [dbo].[spLookupUpdate]
     @LookupID int,
     @GuildID int,
     @LookupName nvarchar(200),
@@ -95,7 +95,7 @@ GO
 
 -- Marks a lookup deleted. @IsDone is 1 when deleted, 0 when a row still points at it (cheques,
 -- payments, licenses, enrolments, salary agents, account matches) or there is no such lookup.
-CREATE OR ALTER PROCEDURE [dbo].[spLookupDelete]
+CREATE PROCEDURE [dbo].[spLookupDelete]
     @LookupID int,
     @IsDone int OUTPUT
 AS
@@ -126,7 +126,7 @@ GO
 -------------------------------------------------------------------------------- system settings
 
 -- Every setting.
-CREATE OR ALTER PROCEDURE [dbo].[spSystemSettingLoad]
+CREATE PROCEDURE [dbo].[spSystemSettingLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -137,7 +137,7 @@ END
 GO
 
 -- The setting with this title.
-CREATE OR ALTER PROCEDURE [dbo].[spSystemSettingGetByTitle]
+CREATE PROCEDURE [dbo].[spSystemSettingGetByTitle]
     @SystemSettingTitle nvarchar(500)
 AS
 BEGIN
@@ -149,7 +149,7 @@ END
 GO
 
 -- Adds a setting; a title that exists already gets the new value (a title is one setting).
-CREATE OR ALTER PROCEDURE [dbo].[spSystemSettingInsert]
+CREATE PROCEDURE [dbo].[spSystemSettingInsert]
     @SystemSettingTitle nvarchar(500),
     @SystemSettingValue nvarchar(max),
     @SystemSettingBinaryData varbinary(max),
@@ -170,7 +170,7 @@ GO
 
 -- Changes the setting with this title (value, binary data such as a logo, who); a title not
 -- there yet is added.
-CREATE OR ALTER PROCEDURE [dbo].[spSystemSettingUpdate]
+CREATE PROCEDURE [dbo].[spSystemSettingUpdate]
     @SystemSettingTitle nvarchar(500),
     @SystemSettingValue nvarchar(max),
     @SystemSettingBinaryData varbinary(max),
@@ -189,7 +189,7 @@ END
 GO
 
 -- Saves several settings at once: each title gets its value, added when missing.
-CREATE OR ALTER PROCEDURE [dbo].[spSystemSettingInsertByTable]
+CREATE PROCEDURE [dbo].[spSystemSettingInsertByTable]
     @SysTable [dbo].[SystemSettingTable] READONLY
 AS
 BEGIN
@@ -206,7 +206,7 @@ GO
 
 -- Run once the program's own guild is defined (first start): adds, empty, the settings of the
 -- financial database that the program reads and changes by title and that are not there yet.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertSystemSettingInFirstLogin]
+CREATE PROCEDURE [dbo].[spInsertSystemSettingInFirstLogin]
     @ModifiedBy int
 AS
 BEGIN
@@ -224,7 +224,7 @@ GO
 -------------------------------------------------------------------------------- guilds
 
 -- Adds a union (@ParentID NULL) or a branch of one; the new id comes back in @GuildID.
-CREATE OR ALTER PROCEDURE [dbo].[spGuildInsert]
+CREATE PROCEDURE [dbo].[spGuildInsert]
     @Name nvarchar(500),
     @ParentID int,
     @Address nvarchar(max),
@@ -255,7 +255,7 @@ END
 GO
 
 -- Changes a union or branch; @GuildIDOut is its id, or -1 when there is no such guild.
-CREATE OR ALTER PROCEDURE [dbo].[spGuildUpdate]
+CREATE PROCEDURE [dbo].[spGuildUpdate]
     @Name nvarchar(500),
     @GuildID int,
     @ParentID int,
@@ -290,7 +290,7 @@ GO
 
 -- Marks a union or branch deleted; one value: 1 when deleted, -1 when it is still in use (it has
 -- branches, business licenses, membership fees, users or vouchers).
-CREATE OR ALTER PROCEDURE [dbo].[spGuildDelete]
+CREATE PROCEDURE [dbo].[spGuildDelete]
     @GuildID int
 AS
 BEGIN
@@ -311,7 +311,7 @@ GO
 
 -- The branches of a guild, optionally those whose name contains @BranchGuildName, with their
 -- cost center.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadBranchsGuild]
+CREATE PROCEDURE [dbo].[spLoadBranchsGuild]
     @GuildID int,
     @BranchGuildName nvarchar(500)
 AS
@@ -329,7 +329,7 @@ GO
 
 -- The unions besides the program's own (top-level guilds), optionally those whose name contains
 -- @GuildName.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadGuilds]
+CREATE PROCEDURE [dbo].[spLoadGuilds]
     @GuildName nvarchar(500)
 AS
 BEGIN
@@ -345,7 +345,7 @@ END
 GO
 
 -- One guild (a deleted one too).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadGuildsByID]
+CREATE PROCEDURE [dbo].[spLoadGuildsByID]
     @guildId int
 AS
 BEGIN
@@ -361,7 +361,7 @@ GO
 
 -- The degrees given to a guild, optionally those whose title contains @DegreeTitle, with the
 -- number of live business licenses holding each.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadGuildAssignedDegrees]
+CREATE PROCEDURE [dbo].[spLoadGuildAssignedDegrees]
     @GuildID int,
     @DegreeTitle nvarchar(500)
 AS
@@ -380,7 +380,7 @@ GO
 
 -- Gives a guild every degree on record whose title the guild does not have yet (the degrees the
 -- server sends to every guild).
-CREATE OR ALTER PROCEDURE [dbo].[spInsertDegreesAssigned]
+CREATE PROCEDURE [dbo].[spInsertDegreesAssigned]
     @GuildID int
 AS
 BEGIN
@@ -396,7 +396,7 @@ END
 GO
 
 -- Adds a degree and gives it to the guild; the degree's id comes back in @DegreeIdOut.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertANDAssignDegreeToGuild]
+CREATE PROCEDURE [dbo].[spInsertANDAssignDegreeToGuild]
     @DegreeTitle nvarchar(500),
     @Description nvarchar(max),
     @GuildID int,
@@ -414,7 +414,7 @@ END
 GO
 
 -- Changes a degree's title and description (and the guild's assignment description).
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateDegree]
+CREATE PROCEDURE [dbo].[spUpdateDegree]
     @DegreeTitle nvarchar(500),
     @Description nvarchar(max),
     @GuildID int,
@@ -431,7 +431,7 @@ GO
 
 -- Takes a degree from a guild; one value: 1 when done, -1 when a business license or a
 -- membership fee still uses it. The degree itself is marked deleted when no guild has it any more.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteAssignedDegree]
+CREATE PROCEDURE [dbo].[spDeleteAssignedDegree]
     @BusinessDegreeID int
 AS
 BEGIN
@@ -453,7 +453,7 @@ GO
 -------------------------------------------------------------------------------- SMS and web-service log
 
 -- Records a sent (or queued) SMS with today's date and time; its id comes back in @SMSID.
-CREATE OR ALTER PROCEDURE [dbo].[spSendingSmsInsert]
+CREATE PROCEDURE [dbo].[spSendingSmsInsert]
     @MessageText nvarchar(max),
     @MessageID bigint,
     @MessageStatus bigint,
@@ -471,7 +471,7 @@ END
 GO
 
 -- The SMS list, newest first: MessageText is the text's start for the grid, wholeText all of it.
-CREATE OR ALTER PROCEDURE [dbo].[spSendingSmsLoad]
+CREATE PROCEDURE [dbo].[spSendingSmsLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -484,7 +484,7 @@ END
 GO
 
 -- Records one web-service call.
-CREATE OR ALTER PROCEDURE [dbo].[spWebServiceLogInsert]
+CREATE PROCEDURE [dbo].[spWebServiceLogInsert]
     @WSL_CallerFunction nvarchar(500),
     @WSL_FunctionInput nvarchar(max),
     @WSL_FunctionOutPut nvarchar(max),
@@ -500,7 +500,7 @@ END
 GO
 
 -- The web-service calls started between two dates (open when NULL), newest first.
-CREATE OR ALTER PROCEDURE [dbo].[spWebServiceLogLoad]
+CREATE PROCEDURE [dbo].[spWebServiceLogLoad]
     @StartDateFrom datetime,
     @StartDateTo datetime
 AS

@@ -17,7 +17,7 @@ GO
 -- A member's book, one row per debt (Type بدهی, Debit), payment (پرداخت, Credit: what an item of a
 -- counted payment paid towards a debt) and discount (تخفیف, Credit), with the voucher of the
 -- payment (0 when none).
-CREATE OR ALTER VIEW [dbo].[vwMembershipBookInPrintReceipt]
+CREATE VIEW [dbo].[vwMembershipBookInPrintReceipt]
 AS
 SELECT d.BusinessLicenseID, bl.GuildBranchID, d.GuildID, CAST(N'بدهی' AS nvarchar(50)) AS [Type], CAST(pr.StartDate AS date) AS Dated,
        CAST(N'حق عضویت ' + ISNULL(pr.PeriodTitle, N'') + ISNULL(N' - ' + dg.DegreeTitle, N'') AS nvarchar(1000)) AS Description,
@@ -50,7 +50,7 @@ WHERE ISNULL(i.IsDeleted, 0) = 0 AND ISNULL(p.IsDeleted, 0) = 0 AND i.Membership
 GO
 
 -- What is left of each live debt: its amount less what counted payments paid and discounted.
-CREATE OR ALTER FUNCTION [dbo].[fnMembershipDebtRemain] (@BusinessLicenseID int)
+CREATE FUNCTION [dbo].[fnMembershipDebtRemain] (@BusinessLicenseID int)
 RETURNS TABLE
 AS
 RETURN
@@ -79,7 +79,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- The live fees of a guild whose period and degree titles contain the filters (NULL: no filter).
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipFeeLoad]
+CREATE PROCEDURE [dbo].[spMemberShipFeeLoad]
     @GuildID int,
     @PeriodTitle nvarchar(500),
     @DegreeTitle nvarchar(500)
@@ -105,7 +105,7 @@ END
 GO
 
 -- The live fees of a guild in one period.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipFeeLoadMembershipOfPeriod]
+CREATE PROCEDURE [dbo].[spMemberShipFeeLoadMembershipOfPeriod]
     @GuildID int,
     @PeriodID int
 AS
@@ -125,7 +125,7 @@ END
 GO
 
 -- Adds a fee (@GuildBranchID and @CostCenterId 0: none); its id comes back in @MembershipFeeID.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipFeeInsert]
+CREATE PROCEDURE [dbo].[spMemberShipFeeInsert]
     @GuildID int,
     @BusinessDegreeID int,
     @PeriodID int,
@@ -144,7 +144,7 @@ END
 GO
 
 -- Changes a fee; the debts made from it that nothing has paid yet take the new amount.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipFeeUpdate]
+CREATE PROCEDURE [dbo].[spMemberShipFeeUpdate]
     @MembershipFeeID int,
     @GuildID int,
     @BusinessDegreeID int,
@@ -169,7 +169,7 @@ END
 GO
 
 -- Marks a fee deleted and returns 1 as one row, or -1 when a live debt was made from it.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipFeeDelete]
+CREATE PROCEDURE [dbo].[spMemberShipFeeDelete]
     @MemberShipFeeID int
 AS
 BEGIN
@@ -185,7 +185,7 @@ END
 GO
 
 -- How many live fees a guild has defined for a degree (BusinessDegreeID), as one row.
-CREATE OR ALTER PROCEDURE [dbo].[spCheckMemberShipFeeExists]
+CREATE PROCEDURE [dbo].[spCheckMemberShipFeeExists]
     @GUILDID int,
     @DegreeID int
 AS
@@ -203,7 +203,7 @@ GO
 -- @GuildBranchName when @PaymentType is 0 (fees per branch), of cost centre @costCenterId when it
 -- is > 0. @Done is the fee's id, or -2 when no fee is set, -3 when the degree is unknown, -4 when
 -- no period holds the date, -5 when the branch is unknown.
-CREATE OR ALTER PROCEDURE [dbo].[spCheckMemberShipFeeExistsInExcell]
+CREATE PROCEDURE [dbo].[spCheckMemberShipFeeExistsInExcell]
     @seated_date datetime,
     @degree_title nvarchar(500),
     @GuildBranchName nvarchar(500),
@@ -250,7 +250,7 @@ GO
 -- Adds a licence's debt for fee @MembershipFeeID, of the fee's amount; its id comes back in
 -- @MembershipDebtID. @CalculatePaymentType (1: fees per degree, 0: per degree and branch) tells
 -- how the fee was picked.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipDebtInsert]
+CREATE PROCEDURE [dbo].[spMembershipDebtInsert]
     @GuildID int,
     @BusinessLicenseID int,
     @MembershipFeeID int,
@@ -269,7 +269,7 @@ END
 GO
 
 -- Changes a debt (its fee and so its amount).
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipDebtUpdate]
+CREATE PROCEDURE [dbo].[spMembershipDebtUpdate]
     @MembershipDebtID int,
     @GuildID int,
     @BusinessLicenseID int,
@@ -290,7 +290,7 @@ END
 GO
 
 -- Marks a debt deleted.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipDebtDelete]
+CREATE PROCEDURE [dbo].[spMemberShipDebtDelete]
     @MemberShipDebtID int,
     @ModifiedBy int
 AS
@@ -303,7 +303,7 @@ GO
 -- Moves a licence's live debts in the periods @priodIds ('3,4') to the fee of degree
 -- @BusinessDegreeID in the same period (of the licence's branch when fees are per branch),
 -- taking its amount.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipDebtUpdateMemberShipFee]
+CREATE PROCEDURE [dbo].[spMembershipDebtUpdateMemberShipFee]
     @BusinessDegreeID int,
     @priodIds nvarchar(max),
     @BusinessLicenseID int,
@@ -332,7 +332,7 @@ GO
 -- of its issue date) up to the current one that it has no debt in yet, at the fee of its degree
 -- (and branch, unless @CalculatePaymentType is 1) in that period. @Affected is how many debts were
 -- added; the return value is 0.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseApplyYearlyMembershipFees]
+CREATE PROCEDURE [dbo].[spBusinessLicenseApplyYearlyMembershipFees]
     @BusinessLicenseID int,
     @UserID int,
     @CalculatePaymentType int,
@@ -367,7 +367,7 @@ GO
 
 -- A licence's live debts (all licences when @BusinessLicenseID is 0), with licence, holder, fee,
 -- degree and period.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipDebtLoad]
+CREATE PROCEDURE [dbo].[spMembershipDebtLoad]
     @GuildID int,
     @BusinessLicenseID int
 AS
@@ -395,7 +395,7 @@ END
 GO
 
 -- One debt, as spMembershipDebtLoad shows it.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipDebtByMembershipDebtIdLoad]
+CREATE PROCEDURE [dbo].[spMembershipDebtByMembershipDebtIdLoad]
     @GuildID int,
     @MembershipDebtId int
 AS
@@ -421,7 +421,7 @@ GO
 -- Whether counted payments paid a debt: Payed is how many live payment items pay it (0: none),
 -- RemainingDebt what is left of it after payments and discounts, RemainingDebtNd after payments
 -- alone.
-CREATE OR ALTER PROCEDURE [dbo].[spCheckMembershipIsPayed]
+CREATE PROCEDURE [dbo].[spCheckMembershipIsPayed]
     @BusinessLicenseID int,
     @MembershipDebtID int
 AS
@@ -435,7 +435,7 @@ GO
 
 -- A licence's debts that can be paid (only those with something left when @CheckRemainingDebt is
 -- 1), oldest first.
-CREATE OR ALTER PROCEDURE [dbo].[spGetPayableDebts]
+CREATE PROCEDURE [dbo].[spGetPayableDebts]
     @BusinessLicenseID int,
     @CheckRemainingDebt int
 AS
@@ -458,7 +458,7 @@ GO
 -- members (at step 3 count_Bussiness carries the member's licence id, which the screen hides and
 -- passes back as @InputBusinessLicenseID for step 4), and the step a double click opens (step; NULL
 -- on the last level).
-CREATE OR ALTER PROCEDURE [dbo].[spGetPayableDebtsByDetail]
+CREATE PROCEDURE [dbo].[spGetPayableDebtsByDetail]
     @InputBusinessLicenseID int,
     @DegreeId int,
     @PeriodId int,
@@ -507,7 +507,7 @@ GO
 -- A licence's membership book from @FromDate to @ToDate (NULL: open): its debts, payments and
 -- discounts in date order. memId is the debt or payment, TypeInt 0 debt, 1 payment, 2 discount;
 -- databaseN the database it comes from.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipBookByBusinessLicenseID]
+CREATE PROCEDURE [dbo].[spMembershipBookByBusinessLicenseID]
     @BusinessLicenseID bigint,
     @FromDate datetime,
     @ToDate datetime
@@ -556,7 +556,7 @@ GO
 
 -- A licence's other payments (items that pay an income, not a debt) from @FromDate to @ToDate,
 -- in date order: each is a payment (Credit) with its discount.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipBookOtherByBusinessLicenseID]
+CREATE PROCEDURE [dbo].[spMembershipBookOtherByBusinessLicenseID]
     @BusinessLicenseID bigint,
     @FromDate datetime,
     @ToDate datetime
@@ -584,7 +584,7 @@ GO
 
 -- The membership balances of a person's licences (every licence when @PersonID is NULL or 0) over
 -- the book rows dated from @fromdate to @todate; detect tells بدهکار / بستانکار / بی حساب.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipBookSummary]
+CREATE PROCEDURE [dbo].[spMembershipBookSummary]
     @PersonID bigint,
     @fromdate datetime,
     @todate datetime
@@ -619,7 +619,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds a payment (@ChequeID, @BankAccountID 0: none); its id comes back in @MembershipPaymentID.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentInsert]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentInsert]
     @GuildID int,
     @BusinessLicenseID int,
     @PaymentAmount decimal(18, 2),
@@ -653,7 +653,7 @@ END
 GO
 
 -- Changes a payment's header.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentUpdate]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentUpdate]
     @GuildID int,
     @MemberShipPaymentID int,
     @BusinessLicenseID int,
@@ -688,7 +688,7 @@ GO
 
 -- Deletes a payment with its items, payment methods and free-payment rows; the cheques its methods
 -- brought in are deleted too unless a saved voucher has posted them.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentDelete]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentDelete]
     @MembershipPaymentID int,
     @modifiedBy int
 AS
@@ -714,7 +714,7 @@ GO
 
 -- Adds an item to a payment: what it pays towards debt @MembershipDbtID (NULL: an income, the
 -- heading @PaymentReasonLID), with its discount; its id comes back in @MembershipPaymentItemID.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemInsert]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentItemInsert]
     @GuildID int,
     @MembershipPaymentID int,
     @MembershipDbtID int,
@@ -736,7 +736,7 @@ END
 GO
 
 -- Changes a payment item.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemUpdate]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentItemUpdate]
     @MembershipPaymentItemID int,
     @GuildID int,
     @PaymentAmountItem decimal(18, 2),
@@ -755,7 +755,7 @@ END
 GO
 
 -- Deletes every item of a payment.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemDelete]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentItemDelete]
     @MembershipPaymentID int
 AS
 BEGIN
@@ -765,7 +765,7 @@ END
 GO
 
 -- The live items of a payment, with what each pays for (its heading) and the licence's sign.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentItemLoad]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentItemLoad]
     @MembershipPaymentID int
 AS
 BEGIN
@@ -784,7 +784,7 @@ GO
 
 -- Adds a way a payment was paid (method lookup, cheque, bank account, number, amount); its id comes
 -- back in @MembershipPaymentMethodsId.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentMethodsInsert]
+CREATE PROCEDURE [dbo].[spMembershipPaymentMethodsInsert]
     @PaymentTypeLID int,
     @ChequeID bigint,
     @BankAccountID int,
@@ -807,7 +807,7 @@ END
 GO
 
 -- Changes a payment method.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentMethodsUpdate]
+CREATE PROCEDURE [dbo].[spMembershipPaymentMethodsUpdate]
     @PaymentTypeLID int,
     @ChequeID bigint,
     @BankAccountID int,
@@ -831,7 +831,7 @@ GO
 
 -- Sets the verification status of the payments in @MembershipPaymentIDs ('12,15'); the rows
 -- changed is what the caller gets back.
-CREATE OR ALTER PROCEDURE [dbo].[spMembershipPaymentUpdateStatus]
+CREATE PROCEDURE [dbo].[spMembershipPaymentUpdateStatus]
     @MembershipPaymentIDs nvarchar(max),
     @VerificationStatusLID int,
     @VerifiedBy int
@@ -845,7 +845,7 @@ GO
 
 -- The live payments of a guild (of a licence, when @BusinessLicenseID is given) still waiting for
 -- the accountant: not posted to a voucher and not rejected; one row (the id) each.
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentInqueue]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentInqueue]
     @BusinessLicenseID int,
     @GuildID int
 AS
@@ -862,7 +862,7 @@ END
 GO
 
 -- What a licence has paid in counted payments (items), in @SumOUT.
-CREATE OR ALTER PROCEDURE [dbo].[spGetSumMemberShipPayment]
+CREATE PROCEDURE [dbo].[spGetSumMemberShipPayment]
     @BusinessLicenseID int,
     @GuildID int,
     @SumOUT int OUTPUT
@@ -880,7 +880,7 @@ GO
 
 -- A licence's live payments: @status 1 those paying debts (membership), 0 the others, any other
 -- value all; @lookupID a payment reason (0: all).
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentLoad]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentLoad]
     @BusinessLicenseID int,
     @lookupID int,
     @status int
@@ -917,7 +917,7 @@ END
 GO
 
 -- The live payments made with payment method @PaymentTypeID (on the header or one of its methods).
-CREATE OR ALTER PROCEDURE [dbo].[spMemberShipPaymentLoadByPaymentTypeID]
+CREATE PROCEDURE [dbo].[spMemberShipPaymentLoadByPaymentTypeID]
     @PaymentTypeID int
 AS
 BEGIN
@@ -947,7 +947,7 @@ GO
 -- by payment date, reason, verification status, payer (name, sign or national code containing
 -- @FullMemberShip), description or reason text containing @paymentReason, voucher numbers and cost
 -- centre.
-CREATE OR ALTER PROCEDURE [dbo].[spAllPaymentLoad]
+CREATE PROCEDURE [dbo].[spAllPaymentLoad]
     @GuildID int,
     @PaymentFromDate datetime,
     @PaymentToDate datetime,
@@ -1003,7 +1003,7 @@ GO
 -- or -1 when there is nothing to post, -3 / -15 (voucher, see spVoucherForOperation), -4 when an
 -- item's heading is missing, -5 when a bank account has no heading, -6 when documents receivable
 -- is not set.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInDocumentConfimation]
+CREATE PROCEDURE [dbo].[spVoucherInsertInDocumentConfimation]
     @GuildID int,
     @MembershipPaymentIDs nvarchar(max),
     @UserID int,
@@ -1116,7 +1116,7 @@ GO
 -- (its cheques' history rows with them) and the payment leaves the voucher; @type 1 marks it
 -- rejected (عدم تایید حسابداری), any other type waiting again (منتظر تایید حسابداری). done: 1, or
 -- -3 when there is no such payment, -10 when its voucher is final.
-CREATE OR ALTER PROCEDURE [dbo].[spRejectVoucherInDocumentConfimation]
+CREATE PROCEDURE [dbo].[spRejectVoucherInDocumentConfimation]
     @MembershipPaymentID int,
     @ModifyBy int,
     @type int
@@ -1160,7 +1160,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds a free-payment row to payment @MembershipPaymentID; its id comes back in @id.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertMiscellaneousPayment]
+CREATE PROCEDURE [dbo].[spInsertMiscellaneousPayment]
     @MembershipPaymentID int,
     @guildid int,
     @AccountHeaddingsID int,
@@ -1187,7 +1187,7 @@ END
 GO
 
 -- Changes a free-payment row.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateMiscellaneousPayment]
+CREATE PROCEDURE [dbo].[spUpdateMiscellaneousPayment]
     @AccountHeaddingsID int,
     @PaymentName nvarchar(500),
     @PaymentMobile nvarchar(50),
@@ -1213,7 +1213,7 @@ GO
 -- The free payments made from @fromDate to @toDate by a payer whose name contains @paymentName
 -- (NULL: no filter), training ones only when @isLearn is 1 (0: all): one row per payment, with its
 -- headings, union and training lookup.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadMiscellaneousPayment]
+CREATE PROCEDURE [dbo].[spLoadMiscellaneousPayment]
     @fromDate datetime,
     @toDate datetime,
     @paymentName nvarchar(500),
@@ -1245,7 +1245,7 @@ END
 GO
 
 -- The receipt text of a free payment, as one row.
-CREATE OR ALTER PROCEDURE [dbo].[SpGetMiscellaneousPaymentInPrint]
+CREATE PROCEDURE [dbo].[SpGetMiscellaneousPaymentInPrint]
     @MembershipPaymentID int
 AS
 BEGIN
@@ -1273,7 +1273,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds an advance; its id comes back in @id. It waits for the accountant (منتظر تایید حسابداری).
-CREATE OR ALTER PROCEDURE [dbo].[spInsertEnroll]
+CREATE PROCEDURE [dbo].[spInsertEnroll]
     @EnrolChequeDate datetime,
     @EnrolChequeSerial nvarchar(50),
     @EnrolFromDate datetime,
@@ -1298,7 +1298,7 @@ END
 GO
 
 -- Changes an advance.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnroll]
+CREATE PROCEDURE [dbo].[spUpdateEnroll]
     @EnrolChequeDate datetime,
     @EnrolChequeSerial nvarchar(50),
     @EnrolFromDate datetime,
@@ -1321,7 +1321,7 @@ END
 GO
 
 -- Deletes an advance with its lines.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteEnroll]
+CREATE PROCEDURE [dbo].[spDeleteEnroll]
     @EnrolID int
 AS
 BEGIN
@@ -1332,7 +1332,7 @@ END
 GO
 
 -- Deletes every line of an advance (before they are written again).
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteEnrollItem]
+CREATE PROCEDURE [dbo].[spDeleteEnrollItem]
     @EnrolID int
 AS
 BEGIN
@@ -1343,7 +1343,7 @@ GO
 
 -- Adds a line (an expense paid from the advance), numbered after the advance's last line; its id
 -- comes back in @EnrolItemId.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertEnrollItem]
+CREATE PROCEDURE [dbo].[spInsertEnrollItem]
     @EnrolID int,
     @RegDate datetime,
     @AccountHeaddingsID int,
@@ -1365,7 +1365,7 @@ END
 GO
 
 -- Changes a line of an advance.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnrollItem]
+CREATE PROCEDURE [dbo].[spUpdateEnrollItem]
     @RegDate datetime,
     @AccountHeaddingsID int,
     @Amount decimal(18, 2),
@@ -1387,7 +1387,7 @@ GO
 
 -- Works out what is left of an advance (its amount less its live lines): stores it with the
 -- lines' total, marks the advance finished when nothing is left, and returns it as one row.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateEnrollStatus]
+CREATE PROCEDURE [dbo].[spUpdateEnrollStatus]
     @EnrolID int
 AS
 BEGIN
@@ -1402,7 +1402,7 @@ END
 GO
 
 -- One advance.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadEnrollById]
+CREATE PROCEDURE [dbo].[spLoadEnrollById]
     @EnrolID int
 AS
 BEGIN
@@ -1415,7 +1415,7 @@ END
 GO
 
 -- The live lines of an advance, with each line's heading name and person type (حقیقی / حقوقی).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadEnroll]
+CREATE PROCEDURE [dbo].[spLoadEnroll]
     @EnrolID int
 AS
 BEGIN
@@ -1431,7 +1431,7 @@ GO
 
 -- The live advances (one, when @EnrolID > 0), with the holder's heading name, the lines' total and
 -- the voucher posting them.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadEnrollList]
+CREATE PROCEDURE [dbo].[spLoadEnrollList]
     @EnrolID int
 AS
 BEGIN
@@ -1451,7 +1451,7 @@ GO
 -- The book of a petty-cash holder's heading @AccountHeaddingTypeID from @FromDate on: each advance
 -- (debt) and each of its lines (credit); @SortBy 1 orders by date, otherwise by advance and line
 -- number. rowId is E<advance> or I<line>.
-CREATE OR ALTER PROCEDURE [dbo].[spGetEnrollAccountingBook]
+CREATE PROCEDURE [dbo].[spGetEnrollAccountingBook]
     @AccountHeaddingTypeID int,
     @FromDate datetime,
     @SortBy int
@@ -1488,7 +1488,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- Adds a miscellaneous payment; its id comes back in @PaymentId.
-CREATE OR ALTER PROCEDURE [dbo].[spPaymentInsert]
+CREATE PROCEDURE [dbo].[spPaymentInsert]
     @PaymentDate datetime,
     @TotalAmount decimal(18, 2),
     @BankAccountID int,
@@ -1513,7 +1513,7 @@ END
 GO
 
 -- Changes a miscellaneous payment's header (@VoucherId NULL keeps its voucher).
-CREATE OR ALTER PROCEDURE [dbo].[spPaymentUpdate]
+CREATE PROCEDURE [dbo].[spPaymentUpdate]
     @PaymentDate datetime,
     @TotalAmount decimal(18, 2),
     @BankAccountID int,
@@ -1538,7 +1538,7 @@ END
 GO
 
 -- Adds a line to a miscellaneous payment.
-CREATE OR ALTER PROCEDURE [dbo].[spPaymentItemInsert]
+CREATE PROCEDURE [dbo].[spPaymentItemInsert]
     @PaymentId int,
     @AccountHeadingID int,
     @Amount decimal(18, 2),
@@ -1559,7 +1559,7 @@ GO
 -- The live miscellaneous payments made from @fromDate to @toDate whose number contains
 -- @payentNumber and whose description (or payee, or purpose) contains @Desc (NULL or empty: no
 -- filter), with the payment method, voucher and the headings paid.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadPayment]
+CREATE PROCEDURE [dbo].[spLoadPayment]
     @fromDate datetime,
     @toDate datetime,
     @payentNumber nvarchar(50),
@@ -1587,7 +1587,7 @@ END
 GO
 
 -- The receipt text of a miscellaneous payment, as one row.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadPaymentInPrint]
+CREATE PROCEDURE [dbo].[SpLoadPaymentInPrint]
     @PaymentID int
 AS
 BEGIN
@@ -1615,7 +1615,7 @@ GO
 -- (lines, DetailId the line) and 11 (the credit), HeaderId the payment; the payment keeps the
 -- voucher. @Done is the voucher id, or -1 when it has no line, -3 / -15 (voucher, see
 -- spVoucherForOperation), -4 when there is no heading to credit, -5 when a line has no heading.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInPayment]
+CREATE PROCEDURE [dbo].[spVoucherInsertInPayment]
     @GuildID int,
     @UserID int,
     @PaymentId int,

@@ -16,7 +16,7 @@ GO
 
 -- The databases of the years of a financial database (any of them may be named): the first one
 -- and every online database named after it followed by four digits.
-CREATE OR ALTER FUNCTION [dbo].[fnYearDatabases] (@DbName nvarchar(256))
+CREATE FUNCTION [dbo].[fnYearDatabases] (@DbName nvarchar(256))
 RETURNS TABLE
 AS
 RETURN
@@ -35,7 +35,7 @@ RETURN
 GO
 
 -- The heading set as the default account of a type (DefaultAccounttings), when it is live.
-CREATE OR ALTER FUNCTION [dbo].[fnYearDefaultAccount] (@DefaultAccountType int)
+CREATE FUNCTION [dbo].[fnYearDefaultAccount] (@DefaultAccountType int)
 RETURNS int
 AS
 BEGIN
@@ -48,7 +48,7 @@ END
 GO
 
 -- The years of this database's list.
-CREATE OR ALTER PROCEDURE [dbo].[spFinancialYearLoad]
+CREATE PROCEDURE [dbo].[spFinancialYearLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -60,7 +60,7 @@ GO
 
 -- Records the first year of a database (kept in @DbName) and makes it the active one; the new id
 -- comes back in @FinancialID.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertFinancialYear]
+CREATE PROCEDURE [dbo].[spInsertFinancialYear]
     @FinancialName nvarchar(500),
     @FromDate datetime,
     @ToDate datetime,
@@ -80,7 +80,7 @@ GO
 -- @DataBasePath), named after the first database with the year's four digits (the Persian year of
 -- @FromDate), and adds the year to this database's list (not active yet). @COM_ID is the year's
 -- id, -1 when a database of that name exists; @CreatedDataBaseName its database.
-CREATE OR ALTER PROCEDURE [dbo].[CreateNewDb]
+CREATE PROCEDURE [dbo].[CreateNewDb]
     @FinancialName nvarchar(500),
     @FromDate date,
     @ToDate date,
@@ -106,7 +106,7 @@ BEGIN
                          MaxSize numeric(20, 0), FileId bigint, CreateLSN numeric(25, 0), DropLSN numeric(25, 0), UniqueId uniqueidentifier,
                          ReadOnlyLSN numeric(25, 0), ReadWriteLSN numeric(25, 0), BackupSizeInBytes bigint, SourceBlockSize int, FileGroupId int,
                          LogGroupGUID uniqueidentifier, DifferentialBaseLSN numeric(25, 0), DifferentialBaseGUID uniqueidentifier, IsReadOnly bit,
-                         IsPresent bit, TDEThumbprint varbinary(32), SnapshotUrl nvarchar(360));
+                         IsPresent bit, TDEThumbprint varbinary(32));
     INSERT INTO #Files EXEC sp_executesql N'RESTORE FILELISTONLY FROM DISK = @BackupPath', N'@BackupPath nvarchar(1000)', @BackupPath = @BackupPath;
     DECLARE @Folder nvarchar(1000) = @DataBasePath + CASE WHEN RIGHT(@DataBasePath, 1) IN (N'\', N'/') THEN N'' ELSE N'\' END;
     DECLARE @sql nvarchar(max) = N'RESTORE DATABASE ' + QUOTENAME(@CreatedDataBaseName) + N' FROM DISK = @BackupPath WITH RECOVERY';
@@ -125,7 +125,7 @@ GO
 
 -- Copies the years of @currentDb's list that another year database (of the first database
 -- @firstDb, the new one @newDb among them) lacks into it, with the same ids.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertNewFinancialRowInDbs]
+CREATE PROCEDURE [dbo].[spInsertNewFinancialRowInDbs]
     @firstDb nvarchar(256),
     @currentDb nvarchar(256),
     @newDb nvarchar(256)
@@ -156,7 +156,7 @@ END
 GO
 
 -- Marks the year kept in @OldDb closed (@isClosed 1) or open in the list of every year database.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateFinancialSpecialRowInDbs]
+CREATE PROCEDURE [dbo].[spUpdateFinancialSpecialRowInDbs]
     @OldDb nvarchar(256),
     @isClosed int
 AS
@@ -178,7 +178,7 @@ END
 GO
 
 -- Gives every year database's list the active flags of @inputDbName's list.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateAllFinancialYearActiveYear]
+CREATE PROCEDURE [dbo].[spUpdateAllFinancialYearActiveYear]
     @inputDbName nvarchar(256)
 AS
 BEGIN
@@ -201,7 +201,7 @@ GO
 
 -- Undoes the last year close: the year kept in @deletedDbName leaves every list and its database is
 -- dropped; the year before it (@dbName) is open and active again, its closing vouchers deleted.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteFinancialYear]
+CREATE PROCEDURE [dbo].[spDeleteFinancialYear]
     @firstDb nvarchar(256),
     @dbName nvarchar(256),
     @deletedDbName nvarchar(256)
@@ -249,7 +249,7 @@ GO
 -- the performance heading, in voucher @VoucherINsertedID or a new closing voucher (type 6) dated
 -- @VoucherDate. @VoucherSavedID is the voucher id, 0 when no heading had a balance, -4 when the
 -- performance heading is not set. (@ClosedYearType is the kind of close the form runs.)
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInProfitLess]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInProfitLess]
     @GuildID int,
     @ModifiedBy int,
     @LookupType int,
@@ -267,7 +267,7 @@ GO
 
 -- The same close with one row per heading and cost centre (the balances are not summed over the
 -- cost centres of a heading).
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInProfitLessWithOutSumByAccountId]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInProfitLessWithOutSumByAccountId]
     @GuildID int,
     @ModifiedBy int,
     @LookupType int,
@@ -284,7 +284,7 @@ END
 GO
 
 -- The work of the two procedures above.
-CREATE OR ALTER PROCEDURE [dbo].[CloseFinancialYearTemporaryHeadings]
+CREATE PROCEDURE [dbo].[CloseFinancialYearTemporaryHeadings]
     @GuildID int,
     @ModifiedBy int,
     @LookupType int,
@@ -339,7 +339,7 @@ GO
 -- Moves the balance of the performance heading (default account 105) to the year's profit and loss
 -- heading (106), in voucher @VoucherSavedID_Income or a new closing voucher dated @VoucherDate.
 -- Fails (an error) when either heading is not set.
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInYearlyProfit]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInYearlyProfit]
     @GuildID int,
     @ModifiedBy int,
     @ClosedYearType int,
@@ -372,7 +372,7 @@ GO
 -- The closing voucher (type 6) dated @VoucherDate: every heading's balance turned round, the
 -- headings with a debit balance credited and those with a credit balance debited, against the
 -- closing heading @ClosingAcountID. @MyVoucherIDOut is its id, 0 when no heading has a balance.
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInLastVoucher]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInLastVoucher]
     @GuildID int,
     @ModifiedBy int,
     @ClosingAcountID int,
@@ -412,7 +412,7 @@ GO
 -- The opening voucher of the new year in @NewDbName (type 7, dated @VoucherDate): the items of
 -- the closing voucher @voucherIdIn turned round, the closing heading replaced by the opening
 -- heading @OpeningAcountID.
-CREATE OR ALTER PROCEDURE [dbo].[spOpenFinancialYearInFirstVoucher]
+CREATE PROCEDURE [dbo].[spOpenFinancialYearInFirstVoucher]
     @GuildID int,
     @ModifiedBy int,
     @VoucherDate datetime,
@@ -445,7 +445,7 @@ GO
 
 -- Carries the cheques still open at the close (not passed, out or revoked) from @Old_DbName into the
 -- new year's database @DbName, with the same ids and a history row of their status.
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInCheques]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInCheques]
     @DbName nvarchar(256),
     @Old_DbName nvarchar(256)
 AS
@@ -476,7 +476,7 @@ END
 GO
 
 -- Gives the new year's database @DbName the lookups of @Old_DbName (the same ids).
-CREATE OR ALTER PROCEDURE [dbo].[spCloseFinancialYearInLookUp]
+CREATE PROCEDURE [dbo].[spCloseFinancialYearInLookUp]
     @DbName nvarchar(256),
     @Old_DbName nvarchar(256)
 AS
@@ -488,7 +488,7 @@ GO
 
 -- Replaces the rows of a table of the new year's database with those of the previous year's (the
 -- same ids; the columns both have).
-CREATE OR ALTER PROCEDURE [dbo].[CopyYearTable]
+CREATE PROCEDURE [dbo].[CopyYearTable]
     @PreviousDataBaseName nvarchar(256),
     @NewDataBaseName nvarchar(256),
     @TableName sysname
@@ -522,7 +522,7 @@ GO
 -- the chart of accounts and default accounts, guilds, members and their licenses, degrees,
 -- periods, fees and debts, banks and cheque books, users and their rights, the salary rules and
 -- the settings.
-CREATE OR ALTER PROCEDURE [dbo].[DropAndCreateTable]
+CREATE PROCEDURE [dbo].[DropAndCreateTable]
     @PreviousDataBaseName nvarchar(256),
     @NewDataBaseName nvarchar(256)
 AS
@@ -555,7 +555,7 @@ GO
 
 -- In the closed year's (this) database, marks the permanent headings, whose balances the opening
 -- voucher carried into the new year, as real (IsReal 1: no longer offered for postings).
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateAccountingRealAccountsInOldDb]
+CREATE PROCEDURE [dbo].[spUpdateAccountingRealAccountsInOldDb]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -565,7 +565,7 @@ GO
 
 -- In the new year's database, clears the real marks the copied headings brought along, so every
 -- heading is offered for postings again.
-CREATE OR ALTER PROCEDURE [dbo].[DeleteAccounttingRealIdsInNewDb]
+CREATE PROCEDURE [dbo].[DeleteAccounttingRealIdsInNewDb]
     @NewDbName nvarchar(256)
 AS
 BEGIN

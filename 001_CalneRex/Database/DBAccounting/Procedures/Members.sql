@@ -15,7 +15,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- A person by national code, deleted or not (a deleted one is brought back by the caller).
-CREATE OR ALTER PROCEDURE [dbo].[spPersonGetPersonByNationalCode]
+CREATE PROCEDURE [dbo].[spPersonGetPersonByNationalCode]
     @NationalCode nvarchar(50)
 AS
 BEGIN
@@ -31,7 +31,7 @@ GO
 -- code contains @NationalCode and whose last name begins with @PhoneChar (NULL or empty: no
 -- filter), with the first letter of the last name (charPerson, the phone book's index) and a
 -- licence of each.
-CREATE OR ALTER PROCEDURE [dbo].[spPersonLoadPersons]
+CREATE PROCEDURE [dbo].[spPersonLoadPersons]
     @Firstname nvarchar(500),
     @NationalCode nvarchar(50),
     @PhoneChar nvarchar(10)
@@ -57,7 +57,7 @@ GO
 
 -- Adds a person (@PersonID is the national code as a number; @personAccountId the person's
 -- heading, 0 for none).
-CREATE OR ALTER PROCEDURE [dbo].[spPersonInsertPerson]
+CREATE PROCEDURE [dbo].[spPersonInsertPerson]
     @PersonID bigint,
     @FirstName nvarchar(500),
     @LastName nvarchar(500),
@@ -80,7 +80,7 @@ END
 GO
 
 -- Changes a person.
-CREATE OR ALTER PROCEDURE [dbo].[spPersonUpdatePerson]
+CREATE PROCEDURE [dbo].[spPersonUpdatePerson]
     @PersonID bigint,
     @FirstName nvarchar(500),
     @LastName nvarchar(500),
@@ -104,7 +104,7 @@ END
 GO
 
 -- Brings a deleted person back with the given details (the heading is kept).
-CREATE OR ALTER PROCEDURE [dbo].[spPersonUpdateDeletedPerson]
+CREATE PROCEDURE [dbo].[spPersonUpdateDeletedPerson]
     @PersonID bigint,
     @FirstName nvarchar(500),
     @LastName nvarchar(500),
@@ -128,7 +128,7 @@ GO
 
 -- Marks a person deleted and returns 1 as one row, or -1 when a business licence, a salary record
 -- or a keeper's property still names the person.
-CREATE OR ALTER PROCEDURE [dbo].[spPersonDeletePerson]
+CREATE PROCEDURE [dbo].[spPersonDeletePerson]
     @PersonID bigint
 AS
 BEGIN
@@ -153,7 +153,7 @@ GO
 -- Adds a business licence. @ReturnValue is its id, or -2 when a live licence of the guild branch
 -- has the same sign title, -3 when a live licence has the same licence identifier. @IsPayed is the
 -- degree flag of the edit screen; a new licence has no debts for it to act on.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseInsert]
+CREATE PROCEDURE [dbo].[spBusinessLicenseInsert]
     @GuildID int,
     @BranchGuildID int,
     @PersonID bigint,
@@ -206,7 +206,7 @@ GO
 -- Changes a business licence. @ReturnValue is its id, or -2 / -3 as for the insert. @IsPayed 1
 -- applies the new degree to every period: each live debt of the licence moves to the fee of that
 -- degree in its period (when one is defined), taking its amount.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseUpdate]
+CREATE PROCEDURE [dbo].[spBusinessLicenseUpdate]
     @BusinessLicenseID int,
     @GuildID int,
     @BranchGuildID int,
@@ -278,7 +278,7 @@ GO
 
 -- Marks a business licence deleted and returns 1 as one row, or -1 when it has live debts,
 -- payments or cheques.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseDelete]
+CREATE PROCEDURE [dbo].[spBusinessLicenseDelete]
     @BusinessLicenseID int,
     @ModifiedBy int
 AS
@@ -297,7 +297,7 @@ END
 GO
 
 -- Revokes a business licence: it becomes inactive, with the date and reason (lookup) of revocation.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseRevocateBusinessLicense]
+CREATE PROCEDURE [dbo].[spBusinessLicenseRevocateBusinessLicense]
     @BusinessLicenseID int,
     @UserID int,
     @RevocationDate datetime,
@@ -312,7 +312,7 @@ END
 GO
 
 -- The live business licences of a person in a guild (and branch, when @BranchGuildID > 0).
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicenseLoad]
+CREATE PROCEDURE [dbo].[spBusinessLicenseLoad]
     @GuildID int,
     @BranchGuildID int,
     @PersonID bigint
@@ -336,7 +336,7 @@ GO
 -- The live business licences of a guild whose holder's national code, licence identifier and last
 -- name contain the filters and that were issued from @DateFrom to @DateTo (NULL or empty: no
 -- filter), with holder, branch, degree, province / city and cost centre.
-CREATE OR ALTER PROCEDURE [dbo].[spBusinessLicensesOFGuildLoad]
+CREATE PROCEDURE [dbo].[spBusinessLicensesOFGuildLoad]
     @GuildID int,
     @Nationalcode nvarchar(50),
     @LicenseIdentifier nvarchar(50),
@@ -373,7 +373,7 @@ GO
 
 -- A licence's balance up to @ToDate (credit + discount - debt from its book; negative: it owes),
 -- as one row.
-CREATE OR ALTER PROCEDURE [dbo].[spGetCreditDebitAmountSoFar]
+CREATE PROCEDURE [dbo].[spGetCreditDebitAmountSoFar]
     @BusinessLicenseID int,
     @ToDate datetime
 AS
@@ -390,7 +390,7 @@ GO
 -- filter), with its totals; @DebitOrCredit 1 keeps those who owe, 2 those in credit, 0 everyone
 -- with a book. Detect tells which (بدهکار / بستانکار / بی حساب); AccountHeaddingsID is the
 -- licence's heading (0 when none).
-CREATE OR ALTER PROCEDURE [dbo].[spGetDebtors]
+CREATE PROCEDURE [dbo].[spGetDebtors]
     @FirstName nvarchar(500),
     @lastName nvarchar(500),
     @NationalCode nvarchar(50),
@@ -436,7 +436,7 @@ GO
 ---------------------------------------------------------------------------------------------------
 
 -- The live periods of a guild whose title contains @PeriodTitle (NULL: all), latest first.
-CREATE OR ALTER PROCEDURE [dbo].[spPeriodLoad]
+CREATE PROCEDURE [dbo].[spPeriodLoad]
     @GuildID int,
     @PeriodTitle nvarchar(500)
 AS
@@ -452,7 +452,7 @@ END
 GO
 
 -- Adds a period; its id comes back in @periodID.
-CREATE OR ALTER PROCEDURE [dbo].[spPeriodInsert]
+CREATE PROCEDURE [dbo].[spPeriodInsert]
     @GuildID int,
     @PeriodTitle nvarchar(500),
     @StartDate datetime,
@@ -470,7 +470,7 @@ END
 GO
 
 -- Changes a period.
-CREATE OR ALTER PROCEDURE [dbo].[spPeriodUpdate]
+CREATE PROCEDURE [dbo].[spPeriodUpdate]
     @PeriodID int,
     @GuildID int,
     @PeriodTitle nvarchar(500),
@@ -490,7 +490,7 @@ GO
 
 -- Marks a period deleted and returns 1 as one row, or -1 when a live membership fee is defined
 -- for it.
-CREATE OR ALTER PROCEDURE [dbo].[spPeriodDelete]
+CREATE PROCEDURE [dbo].[spPeriodDelete]
     @PeriodID int
 AS
 BEGIN
@@ -508,7 +508,7 @@ GO
 -- The active licences of a guild that have no debt in period @PeriodID yet, each with its degree
 -- (the licence's; the degree of its last debt when the licence has none), branch, holder and cost
 -- centre; miniPriod is the first period the licence has a debt in.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLastMemberShipDegree]
+CREATE PROCEDURE [dbo].[spLoadLastMemberShipDegree]
     @GuildID int,
     @PeriodID int
 AS
@@ -545,7 +545,7 @@ GO
 
 -- The live property items whose code contains @code and whose keeper is @KeeperId (NULL, empty or
 -- 0: no filter), with the keeper's name.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadPropertyOffice]
+CREATE PROCEDURE [dbo].[spLoadPropertyOffice]
     @code nvarchar(50),
     @KeeperId bigint
 AS
@@ -564,7 +564,7 @@ END
 GO
 
 -- One property item.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadPropertyOfficeById]
+CREATE PROCEDURE [dbo].[spLoadPropertyOfficeById]
     @id int
 AS
 BEGIN
@@ -576,7 +576,7 @@ END
 GO
 
 -- Adds a property item; its id comes back in @id.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertPropertyOffice]
+CREATE PROCEDURE [dbo].[spInsertPropertyOffice]
     @name nvarchar(500),
     @serial nvarchar(50),
     @code nvarchar(50),
@@ -598,7 +598,7 @@ END
 GO
 
 -- Changes a property item; @done is its id, or -1 when there is no such item.
-CREATE OR ALTER PROCEDURE [dbo].[spupdatePropertyOffice]
+CREATE PROCEDURE [dbo].[spupdatePropertyOffice]
     @name nvarchar(500),
     @serial nvarchar(50),
     @code nvarchar(50),

@@ -17,7 +17,7 @@ GO
 -- a balance; debit holds the balance of a group of debit nature (assets), credit that of a group of
 -- credit nature. The closing voucher (the one posting to the closing heading, default account 109)
 -- is left out, so a closed year shows its balances at the year's end. a is the heading's level.
-CREATE OR ALTER PROCEDURE [dbo].[FinancialBalanceReportByDbName]
+CREATE PROCEDURE [dbo].[FinancialBalanceReportByDbName]
     @financialId int,
     @guildId int,
     @CostCenterId int
@@ -70,7 +70,7 @@ GO
 -- voucher numbers), those before it (before @FromDate / @FromVoucherNumber), their sums and the
 -- remaining balance. @ShowZeroAccountHeaddingsValue 1 lists headings without postings too; @Flag 1
 -- leaves the closing vouchers out.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAccountBalance]
+CREATE PROCEDURE [dbo].[spGetAccountBalance]
     @AccountHeaddingTypeID int,
     @FromDate datetime,
     @TODate datetime,
@@ -135,7 +135,7 @@ GO
 -- (coltype 18), a heading row "هزینه", the cost certain headings (debit minus credit), their total
 -- (coltype 19) and last the profit (loss negative, coltype 20). Headings rows are coltype 1 and 3,
 -- the headings 2 and 4.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAccountProfitLess]
+CREATE PROCEDURE [dbo].[spGetAccountProfitLess]
     @TODate datetime,
     @voucherId int,
     @CostCenterId int
@@ -183,7 +183,7 @@ GO
 -- The income (amountType 1: credit minus debit) and cost (0: debit minus credit) of every temporary
 -- certain heading in the period, the closing vouchers left out, as the guild sends them to the
 -- union; amount is the plain number, mydate the date of the period's last voucher.
-CREATE OR ALTER PROCEDURE [dbo].[spAllCostIncomeInUnions]
+CREATE PROCEDURE [dbo].[spAllCostIncomeInUnions]
     @FromDate datetime,
     @TODate datetime,
     @CostCenterId int
@@ -219,7 +219,7 @@ END
 GO
 
 -- Keeps a row of the income and costs a guild sent to the union; the new id comes back in @ID.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertUnionsCostIncome]
+CREATE PROCEDURE [dbo].[SpInsertUnionsCostIncome]
     @FullCode nvarchar(50),
     @NameAccount nvarchar(500),
     @amount nvarchar(50),
@@ -241,7 +241,7 @@ GO
 -- name): @reportType 1 the income (@amountType 1) or cost total, 2 one column per certain heading,
 -- 3 the certain heading @AccId, 4 income and cost side by side. Per year (mydate2 the year's
 -- name) from the year @AccId to the year @amountType: 5 income and cost, 6 the profit.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadDataForChart]
+CREATE PROCEDURE [dbo].[spLoadDataForChart]
     @year nvarchar(50),
     @amountType int,
     @reportType int,
@@ -342,7 +342,7 @@ GO
 
 -- The voucher items in the period posted to the heading of @FullCode or a heading under it, with
 -- the heading's name.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadMonthTradingsDetail]
+CREATE PROCEDURE [dbo].[spLoadMonthTradingsDetail]
     @FromDate datetime,
     @ToDate datetime,
     @FullCode nvarchar(50),
@@ -366,7 +366,7 @@ GO
 -- (default account 110) what came in (debit) and went out (credit), and what is left at the
 -- period's end (Amount; detect says whether it is a debit or credit balance).
 -- @ShowZeroAccountHeaddingsValue 1 lists the headings without postings too.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadMonthTreasury]
+CREATE PROCEDURE [dbo].[spLoadMonthTreasury]
     @FromDate datetime,
     @ToDate datetime,
     @ShowZeroAccountHeaddingsValue int,
@@ -412,7 +412,7 @@ GO
 -- the item, what this year's budget gives its headings (the newest budget of the budget year whose
 -- LookupName is this year, CommonDBAccounting) and what was posted to them (the balance, the
 -- closing vouchers left out).
-CREATE OR ALTER PROCEDURE [dbo].[spLoadChamperAccountting]
+CREATE PROCEDURE [dbo].[spLoadChamperAccountting]
     @CostCenterId int
 AS
 BEGIN
@@ -447,7 +447,7 @@ GO
 -- side (debit rows first; VoucherNo the day's number in the book), 1 every voucher item with its
 -- total, certain and details headings and its voucher number. In the dates and voucher numbers;
 -- @notShowZeroValue 1 keeps rows whose amounts are 0.
-CREATE OR ALTER PROCEDURE [dbo].[spOfficeSealedReport]
+CREATE PROCEDURE [dbo].[spOfficeSealedReport]
     @FromDate datetime,
     @TODate datetime,
     @notShowZeroValue int,
@@ -504,7 +504,7 @@ GO
 -- A guild's headings (AccountHeaddings.GuildID) with what was posted to them (and under them) in the
 -- databases of the years from @FromFinancialId on (every year when 0): debit, credit and the
 -- remaining balance. @ShowZeroAmount 1 lists the headings without postings too.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadGuildAccountHeaddingsvalue]
+CREATE PROCEDURE [dbo].[spLoadGuildAccountHeaddingsvalue]
     @GuildID int,
     @FromFinancialId int,
     @ShowZeroAmount int

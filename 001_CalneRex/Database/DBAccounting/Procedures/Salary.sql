@@ -10,7 +10,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- Adds a wage rule; the new id comes back in @LegalAgentHeaderId.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertLegalAgentHeader]
+CREATE PROCEDURE [dbo].[SpInsertLegalAgentHeader]
     @LegalAgentName nvarchar(500),
     @CalcWageLkpType int,
     @BaseDailyWage decimal(18, 2),
@@ -50,7 +50,7 @@ END
 GO
 
 -- Changes a wage rule; @Id is its id, or -1 when there is no such rule.
-CREATE OR ALTER PROCEDURE [dbo].[SpUpdateLegalAgentHeader]
+CREATE PROCEDURE [dbo].[SpUpdateLegalAgentHeader]
     @LegalAgentHeaderId int,
     @LegalAgentName nvarchar(500),
     @CalcWageLkpType int,
@@ -94,7 +94,7 @@ GO
 
 -- Adds an item (addition or deduction) to a wage rule; @LegalAgentDetailId is the new id, or -2
 -- when the rule already has that item.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertLegalAgentDetail]
+CREATE PROCEDURE [dbo].[SpInsertLegalAgentDetail]
     @LegalAgentHeaderId int,
     @LegalAgentLkpId int,
     @Amount decimal(18, 2),
@@ -120,7 +120,7 @@ END
 GO
 
 -- Changes an item of a wage rule. The caller reads the count of changed rows (NOCOUNT stays off).
-CREATE OR ALTER PROCEDURE [dbo].[SpUpdateLegalAgentDetail]
+CREATE PROCEDURE [dbo].[SpUpdateLegalAgentDetail]
     @LegalAgentHeaderId int,
     @LegalAgentLkpId int,
     @Amount decimal(18, 2),
@@ -140,7 +140,7 @@ END
 GO
 
 -- Gives an employee a wage rule; the new id comes back in @LegalAgentEmployeeId.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertLegalAgentEmployee]
+CREATE PROCEDURE [dbo].[SpInsertLegalAgentEmployee]
     @LegalAgentHeaderId int,
     @PersonId bigint,
     @LegalAgentEmployeeId int OUTPUT
@@ -154,7 +154,7 @@ END
 GO
 
 -- Changes an employee row of a wage rule. The caller reads the count of changed rows.
-CREATE OR ALTER PROCEDURE [dbo].[SpUpdateLegalAgentEmployee]
+CREATE PROCEDURE [dbo].[SpUpdateLegalAgentEmployee]
     @LegalAgentEmployeeId int,
     @LegalAgentHeaderId int,
     @PersonId bigint
@@ -168,7 +168,7 @@ GO
 
 -- A wage rule (0: every rule), with the name of its calculation type and isUsedLegal 1 when a
 -- salary uses it.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadLegalAgentHeader]
+CREATE PROCEDURE [dbo].[SpLoadLegalAgentHeader]
     @LegalAgentHeaderId int
 AS
 BEGIN
@@ -189,7 +189,7 @@ END
 GO
 
 -- The items of a wage rule with the item's name and kind (AgentTypeId 15 additions, 16 deductions).
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadLegalAgentDetail]
+CREATE PROCEDURE [dbo].[SpLoadLegalAgentDetail]
     @LegalAgentHeaderId int
 AS
 BEGIN
@@ -206,7 +206,7 @@ END
 GO
 
 -- The employees of a wage rule (the parameter is the rule's id, as the caller passes it).
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadLegalAgentEmployee]
+CREATE PROCEDURE [dbo].[SpLoadLegalAgentEmployee]
     @LegalAgentEmployeeId int
 AS
 BEGIN
@@ -220,7 +220,7 @@ END
 GO
 
 -- The wage rules an employee has (the parameter is the person's id).
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadLegalAgentHeaderListByPersonId]
+CREATE PROCEDURE [dbo].[SpLoadLegalAgentHeaderListByPersonId]
     @LegalAgentEmployeeId bigint
 AS
 BEGIN
@@ -234,7 +234,7 @@ END
 GO
 
 -- A wage rule with its items, one row per item, for the salary form's grid.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadLegalAgentListById]
+CREATE PROCEDURE [dbo].[SpLoadLegalAgentListById]
     @LegalAgentHeaderId int
 AS
 BEGIN
@@ -256,7 +256,7 @@ GO
 
 -- Adds a month's salary of an employee (the pay calculated on the salary form); the new id comes
 -- back in @SalaryPaymentHedearId.
-CREATE OR ALTER PROCEDURE [dbo].[spSalaryPaymentHedearInsert]
+CREATE PROCEDURE [dbo].[spSalaryPaymentHedearInsert]
     @PersonID bigint,
     @LegalAgentHeaderId int,
     @DayWorkInMonth int,
@@ -335,7 +335,7 @@ END
 GO
 
 -- Changes a month's salary.
-CREATE OR ALTER PROCEDURE [dbo].[spSalaryPaymentHedearUpdate]
+CREATE PROCEDURE [dbo].[spSalaryPaymentHedearUpdate]
     @PersonID bigint,
     @LegalAgentHeaderId int,
     @DayWorkInMonth int,
@@ -418,7 +418,7 @@ GO
 
 -- Adds an item given to one month's salary only (not part of the wage rule); the new id comes back
 -- in @SalaryLegalAgentDetailId.
-CREATE OR ALTER PROCEDURE [dbo].[SpInsertSalaryLegalAgentDetail]
+CREATE PROCEDURE [dbo].[SpInsertSalaryLegalAgentDetail]
     @SalaryPaymentHedearId int,
     @LegalAgentLkpId int,
     @Amount decimal(18, 2),
@@ -441,7 +441,7 @@ GO
 
 -- Adds an item row to a month's salary; @SalaryLegalAgentDetailId is kept only for an item of this
 -- month alone (@LegalAgentDetailId -555). The new id comes back in @SalaryPaymentDetailId.
-CREATE OR ALTER PROCEDURE [dbo].[spSalaryPaymentDetailInsert]
+CREATE PROCEDURE [dbo].[spSalaryPaymentDetailInsert]
     @SalaryPaymentHedearId int,
     @Amount decimal(18, 2),
     @LegalAgentDetailId int,
@@ -460,7 +460,7 @@ END
 GO
 
 -- Changes the amounts of an item row of a month's salary.
-CREATE OR ALTER PROCEDURE [dbo].[spSalaryPaymentDetailUpdate]
+CREATE PROCEDURE [dbo].[spSalaryPaymentDetailUpdate]
     @Amount decimal(18, 2),
     @LegalAgentDetailId int,
     @SalaryPaymentDetailId int,
@@ -477,7 +477,7 @@ GO
 
 -- A month's salary with its item rows (one row per item): the item comes from the wage rule
 -- (LegalAgentDetail) or, for LegalAgentDetailId -555, from the month's own items.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadSalaryPaymentById]
+CREATE PROCEDURE [dbo].[SpLoadSalaryPaymentById]
     @SalaryPaymentHedearId int
 AS
 BEGIN
@@ -511,7 +511,7 @@ GO
 
 -- The salaries, filtered by the employee's name, the payment date and the month (-1: every month),
 -- with the number of each one's identification voucher.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadSalaryPaymentList]
+CREATE PROCEDURE [dbo].[SpLoadSalaryPaymentList]
     @personName nvarchar(500),
     @fromDate datetime,
     @toDate datetime,
@@ -539,7 +539,7 @@ GO
 -- The rows of a pay slip: the month's wage, overtime, absence, leave without pay, each item of the
 -- salary, the employee's insurance share and the tax; additions in AddAmount, deductions in
 -- SubAmount (written with separators), the time each one counts in TimeWorkDesc.
-CREATE OR ALTER PROCEDURE [dbo].[SpLoadSalaryDetailInPrint]
+CREATE PROCEDURE [dbo].[SpLoadSalaryDetailInPrint]
     @id int
 AS
 BEGIN
@@ -599,7 +599,7 @@ GO
 -- @Done is the voucher id, or -3 no voucher has that number, -4 a setting's account or an
 -- addition's account is missing, -8 an employee has no details account, -15 the voucher is final
 -- or a final voucher has a later date (date licence), -1 no salary to post.
-CREATE OR ALTER PROCEDURE [dbo].[spIdentityVoucherInsertInSalaryPayment]
+CREATE PROCEDURE [dbo].[spIdentityVoucherInsertInSalaryPayment]
     @GuildID int,
     @SalaryPaymentHedearIds nvarchar(max),
     @monthDesc nvarchar(max),

@@ -11,7 +11,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- Adds a user; the new id comes back in @UserID.
-CREATE OR ALTER PROCEDURE [dbo].[spUserInsert]
+CREATE PROCEDURE [dbo].[spUserInsert]
     @Name nvarchar(500),
     @Family nvarchar(500),
     @NationalCode nvarchar(50),
@@ -39,7 +39,7 @@ END
 GO
 
 -- Changes a user. A NULL password keeps the stored one.
-CREATE OR ALTER PROCEDURE [dbo].[spUserUpdate]
+CREATE PROCEDURE [dbo].[spUserUpdate]
     @UserID int,
     @Name nvarchar(500),
     @Family nvarchar(500),
@@ -69,7 +69,7 @@ GO
 
 -- Marks a user deleted, with the group membership; one row, done = 1, or 0 when there is no
 -- such user.
-CREATE OR ALTER PROCEDURE [dbo].[spUserDelete]
+CREATE PROCEDURE [dbo].[spUserDelete]
     @UserID int
 AS
 BEGIN
@@ -86,7 +86,7 @@ END
 GO
 
 -- Puts a user in a group.
-CREATE OR ALTER PROCEDURE [dbo].[spUserUserGroupsInsert]
+CREATE PROCEDURE [dbo].[spUserUserGroupsInsert]
     @UserID int,
     @UserGroupID int,
     @GuildID int,
@@ -101,7 +101,7 @@ END
 GO
 
 -- Moves a user to another group (adds the membership when the user has none).
-CREATE OR ALTER PROCEDURE [dbo].[spUserUserGroupUpdate]
+CREATE PROCEDURE [dbo].[spUserUserGroupUpdate]
     @UserID int,
     @UserGroupID int
 AS
@@ -115,7 +115,7 @@ END
 GO
 
 -- The users of a guild (every guild for 0) with their group.
-CREATE OR ALTER PROCEDURE [dbo].[spGetAllUsersWithUserGroups]
+CREATE PROCEDURE [dbo].[spGetAllUsersWithUserGroups]
     @GuildID int
 AS
 BEGIN
@@ -132,7 +132,7 @@ END
 GO
 
 -- A user with the group and every form the group may open (UserGroupsForms), one row a form.
-CREATE OR ALTER PROCEDURE [dbo].[GetUsersWithPermissions]
+CREATE PROCEDURE [dbo].[GetUsersWithPermissions]
     @UserID int
 AS
 BEGIN
@@ -150,7 +150,7 @@ END
 GO
 
 -- The active user with this user name and (hashed) password; no row when they do not match.
-CREATE OR ALTER PROCEDURE [dbo].[spUserCheckLoginUser]
+CREATE PROCEDURE [dbo].[spUserCheckLoginUser]
     @UserName nvarchar(200),
     @Password nvarchar(200)
 AS
@@ -165,7 +165,7 @@ END
 GO
 
 -- Every user group, the deleted ones left out.
-CREATE OR ALTER PROCEDURE [dbo].[spUserGroupLoadAll]
+CREATE PROCEDURE [dbo].[spUserGroupLoadAll]
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -177,7 +177,7 @@ END
 GO
 
 -- Adds a group; returns its id, or -2 when a group of that name exists.
-CREATE OR ALTER PROCEDURE [dbo].[spUserGroupInsert]
+CREATE PROCEDURE [dbo].[spUserGroupInsert]
     @Name nvarchar(500),
     @GuildID int,
     @IsActive bit
@@ -195,7 +195,7 @@ END
 GO
 
 -- Changes a group; returns its id, or -2 when another group has that name.
-CREATE OR ALTER PROCEDURE [dbo].[spUserGroupUpdate]
+CREATE PROCEDURE [dbo].[spUserGroupUpdate]
     @UserGroupID int,
     @Name nvarchar(500),
     @GuildID int,
@@ -215,7 +215,7 @@ GO
 
 -- Marks a group deleted when no user is in it; the caller gets the number of rows changed
 -- (0: the group still has users).
-CREATE OR ALTER PROCEDURE [dbo].[spUserGroupDelete]
+CREATE PROCEDURE [dbo].[spUserGroupDelete]
     @UserGroupID int
 AS
 BEGIN
@@ -228,7 +228,7 @@ GO
 
 -- The access entry of a group (@type 1) or a user (@type 2); made when missing. Its id comes
 -- back in @id.
-CREATE OR ALTER PROCEDURE [dbo].[spAccessTypeInsert]
+CREATE PROCEDURE [dbo].[spAccessTypeInsert]
     @accessid int,
     @type int,
     @id int OUTPUT
@@ -245,7 +245,7 @@ END
 GO
 
 -- Removes every right of an access entry (the form saves the whole set again after it).
-CREATE OR ALTER PROCEDURE [dbo].[spUserGroupDeleteByaccessTypeId]
+CREATE PROCEDURE [dbo].[spUserGroupDeleteByaccessTypeId]
     @accessTypeId int
 AS
 BEGIN
@@ -255,7 +255,7 @@ END
 GO
 
 -- Grants an action on a form to an access entry.
-CREATE OR ALTER PROCEDURE [dbo].[spAccessLevelInsert]
+CREATE PROCEDURE [dbo].[spAccessLevelInsert]
     @accessTypeId int,
     @actionId int,
     @formId int
@@ -269,7 +269,7 @@ GO
 
 -- Every right the user holds: those given to the user and those given to the user's active
 -- group, with the form's name.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadPermissions]
+CREATE PROCEDURE [dbo].[spLoadPermissions]
     @UserID int
 AS
 BEGIN
@@ -290,7 +290,7 @@ GO
 -- The access-level grid of a group (@AccessType 1) or user (2): every active form, the rights the
 -- form has at all (vAccess ... SmsAccess, 1 when the form offers it) and those granted to the
 -- group or user (view ... Sms, 1 when granted).
-CREATE OR ALTER PROCEDURE [dbo].[spGetUserGroupAccessForm]
+CREATE PROCEDURE [dbo].[spGetUserGroupAccessForm]
     @UserGroupID int,
     @AccessType int
 AS
@@ -318,7 +318,7 @@ END
 GO
 
 -- The active forms a group may not open yet.
-CREATE OR ALTER PROCEDURE [dbo].[spGetUserGroupUnAccessForm]
+CREATE PROCEDURE [dbo].[spGetUserGroupUnAccessForm]
     @UserGroupID int
 AS
 BEGIN
@@ -334,7 +334,7 @@ END
 GO
 
 -- Lets a group open a form.
-CREATE OR ALTER PROCEDURE [dbo].[spMakeFormAccessToUserGroup]
+CREATE PROCEDURE [dbo].[spMakeFormAccessToUserGroup]
     @FormID int,
     @UserOrUserGroupID int
 AS
@@ -348,7 +348,7 @@ END
 GO
 
 -- Takes a form away from a group.
-CREATE OR ALTER PROCEDURE [dbo].[spMakeFormUnAccessToUserGroup]
+CREATE PROCEDURE [dbo].[spMakeFormUnAccessToUserGroup]
     @FormID int,
     @UserOrUserGroupID int
 AS
@@ -361,7 +361,7 @@ GO
 
 -- Writes one audit row: who (the user's name), what (@Operation), when, where (@Table) and
 -- wherein (@RecordID); its id comes back in @AuditLogID.
-CREATE OR ALTER PROCEDURE [dbo].[spAuditLogInsert]
+CREATE PROCEDURE [dbo].[spAuditLogInsert]
     @Operation nvarchar(500),
     @DateTime datetime,
     @Table nvarchar(500),
@@ -386,7 +386,7 @@ GO
 
 -- The audit rows of a guild, of one operation (all for NULL) between two dates (open when NULL),
 -- newest first. FormName is the form's title as the audit form's list shows it.
-CREATE OR ALTER PROCEDURE [dbo].[spAuditLogList]
+CREATE PROCEDURE [dbo].[spAuditLogList]
     @GuildID int,
     @Operation nvarchar(500),
     @FromDate datetime,
@@ -406,7 +406,7 @@ END
 GO
 
 -- The operations written to a guild's audit log.
-CREATE OR ALTER PROCEDURE [dbo].[spAuditLogOperations]
+CREATE PROCEDURE [dbo].[spAuditLogOperations]
     @GuildID int
 AS
 BEGIN

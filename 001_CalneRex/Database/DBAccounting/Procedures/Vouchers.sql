@@ -11,7 +11,7 @@ SET QUOTED_IDENTIFIER ON;
 GO
 
 -- The largest voucher number in use (0 when there is none).
-CREATE OR ALTER PROCEDURE [dbo].[spGetMaxOfVoucherNumber]
+CREATE PROCEDURE [dbo].[spGetMaxOfVoucherNumber]
     @GuildID int
 AS
 BEGIN
@@ -24,7 +24,7 @@ GO
 
 -- Adds a voucher numbered after the last one. @VoucherID is the new id, or -15 when a final
 -- voucher has a later date (date licence).
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsert]
+CREATE PROCEDURE [dbo].[spVoucherInsert]
     @GuildID int,
     @VoucherDate datetime,
     @voucherType int,
@@ -52,7 +52,7 @@ GO
 
 -- Changes a voucher's header. Returns its id, or -10 when it is final, -15 when a final voucher
 -- has a later date (date licence), -1 when there is no such voucher.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherUpdate]
+CREATE PROCEDURE [dbo].[spVoucherUpdate]
     @VoucherID int,
     @GuildID int,
     @VoucherDate datetime,
@@ -84,7 +84,7 @@ GO
 
 -- Deletes a voucher and its items. Returns 1, or -10 when it is final (date licence), -1 when
 -- there is no such voucher.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherDeleteById]
+CREATE PROCEDURE [dbo].[spVoucherDeleteById]
     @VoucherID int,
     @ModifiedBy int,
     @HaslisenceDate int
@@ -106,7 +106,7 @@ GO
 
 -- How many items of a voucher other operations made (payments, cheques, enrolments, salary ...);
 -- the voucher form deletes only a voucher with none.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherIdCountInDifferentOperarion]
+CREATE PROCEDURE [dbo].[spVoucherIdCountInDifferentOperarion]
     @VoucherID int
 AS
 BEGIN
@@ -121,7 +121,7 @@ GO
 -- Works on the vouchers numbered @FromVoucherNumber to @ToVoucherNumber: action 1 makes them final,
 -- 2 makes them editable again, 3 renumbers them in date order from @FromVoucherNumber.
 -- @Done is 1, or -1 for another action, -2 when the range holds no voucher.
-CREATE OR ALTER PROCEDURE [dbo].[SpDoActionsOnVoucher]
+CREATE PROCEDURE [dbo].[SpDoActionsOnVoucher]
     @ActionType int,
     @FromVoucherNumber int,
     @ToVoucherNumber int,
@@ -158,7 +158,7 @@ END
 GO
 
 -- Adds an item to a voucher; the new id comes back in @VoucherItemID.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherItemInsert]
+CREATE PROCEDURE [dbo].[spVoucherItemInsert]
     @VoucherID int,
     @GuildID int,
     @AccountHeadingID int,
@@ -177,7 +177,7 @@ END
 GO
 
 -- Changes a voucher item.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherItemUpdate]
+CREATE PROCEDURE [dbo].[spVoucherItemUpdate]
     @VoucherItemID int,
     @VoucherID int,
     @GuildID int,
@@ -196,7 +196,7 @@ END
 GO
 
 -- Deletes one voucher item.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherItemDelete]
+CREATE PROCEDURE [dbo].[spVoucherItemDelete]
     @VoucherItemID int
 AS
 BEGIN
@@ -205,7 +205,7 @@ END
 GO
 
 -- Deletes every item of a voucher.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherItemDeleteByVoucherID]
+CREATE PROCEDURE [dbo].[spVoucherItemDeleteByVoucherID]
     @VoucherID int
 AS
 BEGIN
@@ -215,7 +215,7 @@ GO
 
 -- Deletes the voucher items removed from the voucher form's grid ('12,15'), and the cheques
 -- ('7,9') those rows had brought in that no other item still uses.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteVoucherItemById]
+CREATE PROCEDURE [dbo].[spDeleteVoucherItemById]
     @VoucherItemIds nvarchar(max),
     @ChequeIds nvarchar(max)
 AS
@@ -236,7 +236,7 @@ END
 GO
 
 -- A voucher's items with their headings, total headings and cost centres.
-CREATE OR ALTER PROCEDURE [dbo].[spGetVoucherItems]
+CREATE PROCEDURE [dbo].[spGetVoucherItems]
     @VoucherID int
 AS
 BEGIN
@@ -257,7 +257,7 @@ GO
 
 -- A voucher's items for the voucher form's grid (one row per item, Orders 1), with the cheque
 -- each row brought in.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherLoadVoucherItems]
+CREATE PROCEDURE [dbo].[spVoucherLoadVoucherItems]
     @VoucherID int,
     @GuildID int
 AS
@@ -284,7 +284,7 @@ GO
 
 -- A voucher laid out for printing: for each total heading a row (Orders 2) with the heading's
 -- debit and credit sums, followed by its items (Orders 1) whose amount is in PartAmount.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetFormattedVoucherItems]
+CREATE PROCEDURE [dbo].[spVoucherGetFormattedVoucherItems]
     @VoucherID int,
     @GuildID int
 AS
@@ -327,7 +327,7 @@ GO
 
 -- The same layout with the items of one heading summed into one row (VoucherItemID lists their
 -- ids, Description is the first item's).
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetFormattedVoucherItemsByAggregation]
+CREATE PROCEDURE [dbo].[spVoucherGetFormattedVoucherItemsByAggregation]
     @VoucherID int,
     @GuildID int
 AS
@@ -376,7 +376,7 @@ END
 GO
 
 -- The items whose description contains the text, with their headings and total headings.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetVoucherItemsByDescription]
+CREATE PROCEDURE [dbo].[spVoucherGetVoucherItemsByDescription]
     @VoucherDescription nvarchar(max)
 AS
 BEGIN
@@ -397,7 +397,7 @@ GO
 
 -- The vouchers with their debit and credit totals, filtered by number, totals, date and item
 -- description (each filter only when given). AutoVocher is 1 for a voucher another operation made.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetVouchersWithTotalAmounts]
+CREATE PROCEDURE [dbo].[spVoucherGetVouchersWithTotalAmounts]
     @VoucherNumberFrom int,
     @VoucherNumberTo int,
     @DebitAmountFrom decimal(18, 2),
@@ -433,7 +433,7 @@ END
 GO
 
 -- The attachment paths saved for a voucher.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadVocuherAttatches]
+CREATE PROCEDURE [dbo].[spLoadVocuherAttatches]
     @VoucherID int
 AS
 BEGIN
@@ -445,7 +445,7 @@ END
 GO
 
 -- Saves the five attachment paths of a voucher (one row per voucher).
-CREATE OR ALTER PROCEDURE [dbo].[spInsertVocuherAttatches]
+CREATE PROCEDURE [dbo].[spInsertVocuherAttatches]
     @VoucherID int,
     @VoucherFilePath1 nvarchar(max),
     @VoucherFilePath2 nvarchar(max),
@@ -467,7 +467,7 @@ GO
 
 -- The journal: for every voucher in the filters, one row per total heading and side (debit rows,
 -- Detect 1, before credit rows, Detect 0). PrintJornal numbers the vouchers in journal order.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetJournal]
+CREATE PROCEDURE [dbo].[spVoucherGetJournal]
     @DebitAmountFrom decimal(18, 2),
     @DebitAmountTo decimal(18, 2),
     @CreditAmountFrom decimal(18, 2),
@@ -533,7 +533,7 @@ GO
 -- The rows of an account book: the items posted under the heading chosen by @Level (2 ledger by
 -- total heading, 3 book by certain heading, 4 book by the details headings in @AccountIDs), in
 -- the filters; shared by the four book procedures below.
-CREATE OR ALTER FUNCTION [dbo].[VoucherBookItems]
+CREATE FUNCTION [dbo].[VoucherBookItems]
 (
     @Level int, @AccountIDs nvarchar(max),
     @DebitAmountFrom decimal(18, 2), @DebitAmountTo decimal(18, 2), @CreditAmountFrom decimal(18, 2), @CreditAmountTo decimal(18, 2),
@@ -569,7 +569,7 @@ RETURN
 GO
 
 -- The ledger of a total heading: its items in date order.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetLedger]
+CREATE PROCEDURE [dbo].[spVoucherGetLedger]
     @TotalAccountingID int,
     @DebitAmountFrom decimal(18, 2),
     @DebitAmountTo decimal(18, 2),
@@ -596,7 +596,7 @@ END
 GO
 
 -- The book of a certain heading: its items in date order.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetCertainBook]
+CREATE PROCEDURE [dbo].[spVoucherGetCertainBook]
     @CertainAccountingID int,
     @DebitAmountFrom decimal(18, 2),
     @DebitAmountTo decimal(18, 2),
@@ -624,7 +624,7 @@ END
 GO
 
 -- The book of one or more details headings ('12,15'): their items in date order.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetDetailedBook]
+CREATE PROCEDURE [dbo].[spVoucherGetDetailedBook]
     @DetailsAccountingID nvarchar(max),
     @DebitAmountFrom decimal(18, 2),
     @DebitAmountTo decimal(18, 2),
@@ -654,7 +654,7 @@ GO
 -- The income in a period for the union's twenty percent: credit minus debit posted under the
 -- headings of IncomeList (or under @TotalAccountingID when it is not 0). remain is its size;
 -- detect is 0 for a credit balance and 1 otherwise.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherGetIncomebyDate]
+CREATE PROCEDURE [dbo].[spVoucherGetIncomebyDate]
     @TotalAccountingID int,
     @DateFrom datetime,
     @DateTo datetime,
@@ -683,7 +683,7 @@ GO
 -- a new voucher of type 0 dated @VoucherDate). The rows are plain voucher rows (operation 0).
 -- @Done is the voucher id, or -3 / -2 (voucher, see spVoucherForOperation, whose -15 is -2 here), -4
 -- when a heading is missing.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherInsertInUnionTwentyPercent]
+CREATE PROCEDURE [dbo].[spVoucherInsertInUnionTwentyPercent]
     @GuildID int,
     @UserID int,
     @InputVoucherType int,
@@ -727,7 +727,7 @@ GO
 
 -- A summary voucher of a period: the debit and credit totals per total heading, debit rows
 -- (orderType 1) before credit rows (orderType 2), amounts written with separators.
-CREATE OR ALTER PROCEDURE [dbo].[spVoucherSummeryByDate]
+CREATE PROCEDURE [dbo].[spVoucherSummeryByDate]
     @FromDate datetime,
     @TODate datetime,
     @CostCenterId int

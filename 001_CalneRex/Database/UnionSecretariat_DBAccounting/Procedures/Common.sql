@@ -5,7 +5,7 @@ GO
 
 -- Marks a secretariat lookup deleted; one value: 1 when deleted, -1 when a live letter or letter
 -- operation uses it, 0 when there is no such lookup.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteSeLookup]
+CREATE PROCEDURE [dbo].[spDeleteSeLookup]
     @id int
 AS
 BEGIN
@@ -20,8 +20,9 @@ BEGIN
                  AND (@id IN (l.SectionLkpId, l.SecretariatLkpId, l.ArrangementLkpId, l.LetterPriorityLkpId, l.RecieverLkpId,
                               l.LetterRecieveKindLkpId, l.PostCompanyLkpId, l.PostKindLkpId)
                       OR (ISNULL(l.IsElectronicLetter, 0) = 0 AND l.ForeignRecieverLkpId = @id)
-                      OR EXISTS (SELECT 1 FROM STRING_SPLIT(ISNULL(l.AttachmentTypeLkpIds, N''), N',') s
-                                 WHERE TRY_CAST(LTRIM(RTRIM(s.value)) AS int) = @id)))
+                      OR EXISTS (SELECT 1 FROM (SELECT CAST(N'<i>' + REPLACE(ISNULL(l.AttachmentTypeLkpIds, N''), N',', N'</i><i>') + N'</i>' AS xml)) x (v)
+                                 CROSS APPLY x.v.nodes(N'i') s (n)
+                                 WHERE TRY_CAST(LTRIM(RTRIM(s.n.value(N'.', N'nvarchar(max)'))) AS int) = @id)))
        OR EXISTS (SELECT 1 FROM dbo.LetterOperations o
                   WHERE ISNULL(o.IsDeleted, 0) = 0 AND (o.SectionLkpId = @id OR o.LetterStatusLkp = @id))
     BEGIN
@@ -35,7 +36,7 @@ GO
 
 -- Saves an image setting (the letter's header logo, signature or blank page) under its title,
 -- added when missing; a NULL image clears it.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertSystemSettingLogo]
+CREATE PROCEDURE [dbo].[spInsertSystemSettingLogo]
     @image1 varbinary(max),
     @SystemSettingTitle nvarchar(500),
     @userId int

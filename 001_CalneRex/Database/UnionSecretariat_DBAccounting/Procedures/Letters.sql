@@ -15,7 +15,7 @@ GO
 
 -- Registers a letter; @id is the new letter's id, or -1 when a live letter of the same type and
 -- union already has that number.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertLetters]
+CREATE PROCEDURE [dbo].[spInsertLetters]
     @LetterType int,
     @RegDate datetime = NULL,
     @LetterDate datetime = NULL,
@@ -73,7 +73,7 @@ GO
 
 -- Changes a letter; one value: its id, or -1 when another live letter of the same type and union
 -- has that number.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateLetters]
+CREATE PROCEDURE [dbo].[spUpdateLetters]
     @LetterType int,
     @RegDate datetime = NULL,
     @LetterDate datetime = NULL,
@@ -130,7 +130,7 @@ GO
 -- Marks a letter deleted (and its queued reports as dropped, IsSend 5); one value: the letter's
 -- id, or -2 when it has operations, -3 when it was received, -4 when it was sent. As 002
 -- (FunctionDb.Create_UnionSecretariat_DBAccounting_spDeleteLetters) writes it.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteLetters]                      
+CREATE PROCEDURE [dbo].[spDeleteLetters]                      
 						   @id int 
 				AS
 				BEGIN    
@@ -159,7 +159,7 @@ GO
 
 -- Fills #Guilds (GuildID, Name) from the Guilds table of the financial database @Dbname; left
 -- empty when there is no such database. The caller makes #Guilds.
-CREATE OR ALTER PROCEDURE [dbo].[spSecretariatReadGuilds]
+CREATE PROCEDURE [dbo].[spSecretariatReadGuilds]
     @Dbname nvarchar(128)
 AS
 BEGIN
@@ -178,7 +178,7 @@ GO
 -- whose last status change is that status; @Result an operation's description contains the text;
 -- @HasAttach 1 with attachments, 2 without; letter date from / to; @GuildId the union's letters
 -- (0: all). @dbName is the financial database the union names are read from.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetters]
+CREATE PROCEDURE [dbo].[spLoadLetters]
     @id int = 0,
     @LetterType nvarchar(10) = N'',
     @Letternumber nvarchar(50) = N'',
@@ -269,7 +269,7 @@ GO
 -- The letters sent to the unions (LettersListHistory) of one union (-1: all) and letter number,
 -- sent between two dates (open when NULL), with the union's name from the financial database
 -- @Dbname.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetterHistory]
+CREATE PROCEDURE [dbo].[spLoadLetterHistory]
     @GuildId int = -1,
     @Letternumber nvarchar(50) = N'',
     @SendDateFrom datetime = NULL,
@@ -299,7 +299,7 @@ GO
 -- (LettersListHistory) and the seen reports not yet sent (SendingQueue, OperationType 2), one row
 -- per letter, union and kind (countE: how many). @ispaused -1 all, 1 paused, 0 running; the
 -- number and the union's name contain the given text.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadSendingQueueLetter]
+CREATE PROCEDURE [dbo].[spLoadSendingQueueLetter]
     @Dbname nvarchar(128) = NULL,
     @ispaused int = -1,
     @LetterNumber nvarchar(50) = N'',
@@ -331,7 +331,7 @@ GO
 
 -- Records an operation (referral, initialling or status change) on each letter of @LetterIds
 -- (comma-separated ids); @id is the last row's id, -1 when no letter was given.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertLetterOperations]
+CREATE PROCEDURE [dbo].[spInsertLetterOperations]
     @OperationType int,
     @OperationDate datetime = NULL,
     @LetterStatus int = NULL,
@@ -347,7 +347,8 @@ BEGIN
     INSERT INTO dbo.LetterOperations (LetterId, OperationType, OperationDate, LetterStatusLkp, SectionLkpId, OrdrPersonName, OperationDescription, IsDeleted)
     SELECT TRY_CAST(LTRIM(RTRIM(s.value)) AS int), @OperationType, ISNULL(@OperationDate, GETDATE()), @LetterStatus, @SectionLkpId,
            @OrdrPersonName, @OperationDescription, 0
-    FROM STRING_SPLIT(ISNULL(@LetterIds, N''), N',') s
+    FROM (SELECT CAST(N'<i>' + REPLACE(ISNULL(@LetterIds, N''), N',', N'</i><i>') + N'</i>' AS xml)) x (v)
+    CROSS APPLY (SELECT i.n.value(N'.', N'nvarchar(max)') AS value FROM x.v.nodes(N'i') i (n)) s
     WHERE TRY_CAST(LTRIM(RTRIM(s.value)) AS int) > 0;
     IF @@ROWCOUNT > 0
         SET @id = SCOPE_IDENTITY();
@@ -355,7 +356,7 @@ END
 GO
 
 -- Changes an operation; one value: its id, -1 when there is no such live operation.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateLetterOperations]
+CREATE PROCEDURE [dbo].[spUpdateLetterOperations]
     @OperationDate datetime = NULL,
     @LetterStatus int = NULL,
     @SectionLkpId int = NULL,
@@ -375,7 +376,7 @@ GO
 
 -- The live operations, optionally of one id, type and letter, dated between two dates, with the
 -- letter's number (LettersIdNumber) and the section's and status's text.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetterOperations]
+CREATE PROCEDURE [dbo].[spLoadLetterOperations]
     @id int = 0,
     @OperationType int = 0,
     @LetterId int = 0,

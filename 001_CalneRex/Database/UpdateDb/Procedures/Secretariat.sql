@@ -6,7 +6,7 @@ SET ANSI_NULLS ON;
 SET QUOTED_IDENTIFIER ON;
 GO
 
-CREATE OR ALTER PROCEDURE [dbo].[CreateSecretariatNewDb]
+CREATE PROCEDURE [dbo].[CreateSecretariatNewDb]
     @DataBasePath nvarchar(1024)
 AS
 BEGIN
@@ -146,7 +146,7 @@ CREATE TABLE [dbo].[SystemSetting] (
     -- Procedures/Common.sql
     EXEC @exec N'-- Marks a secretariat lookup deleted; one value: 1 when deleted, -1 when a live letter or letter
 -- operation uses it, 0 when there is no such lookup.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteSeLookup]
+CREATE PROCEDURE [dbo].[spDeleteSeLookup]
     @id int
 AS
 BEGIN
@@ -161,8 +161,9 @@ BEGIN
                  AND (@id IN (l.SectionLkpId, l.SecretariatLkpId, l.ArrangementLkpId, l.LetterPriorityLkpId, l.RecieverLkpId,
                               l.LetterRecieveKindLkpId, l.PostCompanyLkpId, l.PostKindLkpId)
                       OR (ISNULL(l.IsElectronicLetter, 0) = 0 AND l.ForeignRecieverLkpId = @id)
-                      OR EXISTS (SELECT 1 FROM STRING_SPLIT(ISNULL(l.AttachmentTypeLkpIds, N''''), N'','') s
-                                 WHERE TRY_CAST(LTRIM(RTRIM(s.value)) AS int) = @id)))
+                      OR EXISTS (SELECT 1 FROM (SELECT CAST(N''<i>'' + REPLACE(ISNULL(l.AttachmentTypeLkpIds, N''''), N'','', N''</i><i>'') + N''</i>'' AS xml)) x (v)
+                                 CROSS APPLY x.v.nodes(N''i'') s (n)
+                                 WHERE TRY_CAST(LTRIM(RTRIM(s.n.value(N''.'', N''nvarchar(max)''))) AS int) = @id)))
        OR EXISTS (SELECT 1 FROM dbo.LetterOperations o
                   WHERE ISNULL(o.IsDeleted, 0) = 0 AND (o.SectionLkpId = @id OR o.LetterStatusLkp = @id))
     BEGIN
@@ -175,7 +176,7 @@ END';
     -- Procedures/Common.sql
     EXEC @exec N'-- Saves an image setting (the letter''s header logo, signature or blank page) under its title,
 -- added when missing; a NULL image clears it.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertSystemSettingLogo]
+CREATE PROCEDURE [dbo].[spInsertSystemSettingLogo]
     @image1 varbinary(max),
     @SystemSettingTitle nvarchar(500),
     @userId int
@@ -192,7 +193,7 @@ END';
     -- Procedures/Letters.sql
     EXEC @exec N'-- Registers a letter; @id is the new letter''s id, or -1 when a live letter of the same type and
 -- union already has that number.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertLetters]
+CREATE PROCEDURE [dbo].[spInsertLetters]
     @LetterType int,
     @RegDate datetime = NULL,
     @LetterDate datetime = NULL,
@@ -249,7 +250,7 @@ END';
     -- Procedures/Letters.sql
     EXEC @exec N'-- Changes a letter; one value: its id, or -1 when another live letter of the same type and union
 -- has that number.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateLetters]
+CREATE PROCEDURE [dbo].[spUpdateLetters]
     @LetterType int,
     @RegDate datetime = NULL,
     @LetterDate datetime = NULL,
@@ -305,7 +306,7 @@ END';
     EXEC @exec N'-- Marks a letter deleted (and its queued reports as dropped, IsSend 5); one value: the letter''s
 -- id, or -2 when it has operations, -3 when it was received, -4 when it was sent. As 002
 -- (FunctionDb.Create_UnionSecretariat_DBAccounting_spDeleteLetters) writes it.
-CREATE OR ALTER PROCEDURE [dbo].[spDeleteLetters]                      
+CREATE PROCEDURE [dbo].[spDeleteLetters]                      
 						   @id int 
 				AS
 				BEGIN    
@@ -333,7 +334,7 @@ CREATE OR ALTER PROCEDURE [dbo].[spDeleteLetters]
     -- Procedures/Letters.sql
     EXEC @exec N'-- Fills #Guilds (GuildID, Name) from the Guilds table of the financial database @Dbname; left
 -- empty when there is no such database. The caller makes #Guilds.
-CREATE OR ALTER PROCEDURE [dbo].[spSecretariatReadGuilds]
+CREATE PROCEDURE [dbo].[spSecretariatReadGuilds]
     @Dbname nvarchar(128)
 AS
 BEGIN
@@ -351,7 +352,7 @@ END';
 -- whose last status change is that status; @Result an operation''s description contains the text;
 -- @HasAttach 1 with attachments, 2 without; letter date from / to; @GuildId the union''s letters
 -- (0: all). @dbName is the financial database the union names are read from.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetters]
+CREATE PROCEDURE [dbo].[spLoadLetters]
     @id int = 0,
     @LetterType nvarchar(10) = N'''',
     @Letternumber nvarchar(50) = N'''',
@@ -441,7 +442,7 @@ END';
     EXEC @exec N'-- The letters sent to the unions (LettersListHistory) of one union (-1: all) and letter number,
 -- sent between two dates (open when NULL), with the union''s name from the financial database
 -- @Dbname.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetterHistory]
+CREATE PROCEDURE [dbo].[spLoadLetterHistory]
     @GuildId int = -1,
     @Letternumber nvarchar(50) = N'''',
     @SendDateFrom datetime = NULL,
@@ -470,7 +471,7 @@ END';
 -- (LettersListHistory) and the seen reports not yet sent (SendingQueue, OperationType 2), one row
 -- per letter, union and kind (countE: how many). @ispaused -1 all, 1 paused, 0 running; the
 -- number and the union''s name contain the given text.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadSendingQueueLetter]
+CREATE PROCEDURE [dbo].[spLoadSendingQueueLetter]
     @Dbname nvarchar(128) = NULL,
     @ispaused int = -1,
     @LetterNumber nvarchar(50) = N'''',
@@ -501,7 +502,7 @@ END';
     -- Procedures/Letters.sql
     EXEC @exec N'-- Records an operation (referral, initialling or status change) on each letter of @LetterIds
 -- (comma-separated ids); @id is the last row''s id, -1 when no letter was given.
-CREATE OR ALTER PROCEDURE [dbo].[spInsertLetterOperations]
+CREATE PROCEDURE [dbo].[spInsertLetterOperations]
     @OperationType int,
     @OperationDate datetime = NULL,
     @LetterStatus int = NULL,
@@ -517,14 +518,15 @@ BEGIN
     INSERT INTO dbo.LetterOperations (LetterId, OperationType, OperationDate, LetterStatusLkp, SectionLkpId, OrdrPersonName, OperationDescription, IsDeleted)
     SELECT TRY_CAST(LTRIM(RTRIM(s.value)) AS int), @OperationType, ISNULL(@OperationDate, GETDATE()), @LetterStatus, @SectionLkpId,
            @OrdrPersonName, @OperationDescription, 0
-    FROM STRING_SPLIT(ISNULL(@LetterIds, N''''), N'','') s
+    FROM (SELECT CAST(N''<i>'' + REPLACE(ISNULL(@LetterIds, N''''), N'','', N''</i><i>'') + N''</i>'' AS xml)) x (v)
+    CROSS APPLY (SELECT i.n.value(N''.'', N''nvarchar(max)'') AS value FROM x.v.nodes(N''i'') i (n)) s
     WHERE TRY_CAST(LTRIM(RTRIM(s.value)) AS int) > 0;
     IF @@ROWCOUNT > 0
         SET @id = SCOPE_IDENTITY();
 END';
     -- Procedures/Letters.sql
     EXEC @exec N'-- Changes an operation; one value: its id, -1 when there is no such live operation.
-CREATE OR ALTER PROCEDURE [dbo].[spUpdateLetterOperations]
+CREATE PROCEDURE [dbo].[spUpdateLetterOperations]
     @OperationDate datetime = NULL,
     @LetterStatus int = NULL,
     @SectionLkpId int = NULL,
@@ -543,7 +545,7 @@ END';
     -- Procedures/Letters.sql
     EXEC @exec N'-- The live operations, optionally of one id, type and letter, dated between two dates, with the
 -- letter''s number (LettersIdNumber) and the section''s and status''s text.
-CREATE OR ALTER PROCEDURE [dbo].[spLoadLetterOperations]
+CREATE PROCEDURE [dbo].[spLoadLetterOperations]
     @id int = 0,
     @OperationType int = 0,
     @LetterId int = 0,

@@ -24,7 +24,7 @@ GO
 -- The definition of one column of this database as CREATE TABLE or ALTER TABLE ... ADD writes it:
 -- type, identity (not when @ForAdd), nullability and default. An added column without a default
 -- is nullable, so a table with rows can take it.
-CREATE OR ALTER FUNCTION [SPECIAL].[UPD_ColumnDefinition] (@ObjectId int, @ColumnId int, @ForAdd bit)
+CREATE FUNCTION [SPECIAL].[UPD_ColumnDefinition] (@ObjectId int, @ColumnId int, @ForAdd bit)
 RETURNS nvarchar(max)
 AS
 BEGIN
@@ -53,7 +53,7 @@ END
 GO
 
 -- The column list of a table or table type of this database, in column order.
-CREATE OR ALTER FUNCTION [SPECIAL].[UPD_ColumnList] (@ObjectId int)
+CREATE FUNCTION [SPECIAL].[UPD_ColumnList] (@ObjectId int)
 RETURNS nvarchar(max)
 AS
 BEGIN
@@ -65,7 +65,7 @@ GO
 
 -- The primary key of a table of this database as a table constraint (", CONSTRAINT ... PRIMARY
 -- KEY ..."), or NULL when it has none.
-CREATE OR ALTER FUNCTION [SPECIAL].[UPD_PrimaryKeyDefinition] (@ObjectId int)
+CREATE FUNCTION [SPECIAL].[UPD_PrimaryKeyDefinition] (@ObjectId int)
 RETURNS nvarchar(max)
 AS
 BEGIN
@@ -85,7 +85,7 @@ GO
 
 -- Makes, in the database @NewDbName, every dbo table of this database (@UpdateDbName) that it
 -- lacks, with its columns, identity, defaults and primary key.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_DropAndCreateTable]
+CREATE PROCEDURE [SPECIAL].[UPD_DropAndCreateTable]
     @UpdateDbName nvarchar(128),
     @NewDbName nvarchar(128)
 AS
@@ -128,7 +128,7 @@ END
 GO
 
 -- Adds to the tables of @DataBaseName the columns this database's tables have and they lack.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_TablesManipulatingIn]
+CREATE PROCEDURE [SPECIAL].[UPD_TablesManipulatingIn]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -165,7 +165,7 @@ GO
 -- Gives the tables of @DataBaseName the primary key (when they have none) and the column
 -- defaults this database's tables have. A key the table's rows do not allow (NULLs, repeated
 -- values) is left out and reported with PRINT, so one table does not stop the update.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_AddConsteaintToTableIn]
+CREATE PROCEDURE [SPECIAL].[UPD_AddConsteaintToTableIn]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -220,7 +220,7 @@ GO
 
 -- Replaces one dbo function, view or procedure of the database @CurrentDbName with this
 -- database's (dropped there first, then made from this one's definition).
-CREATE OR ALTER PROCEDURE [dbo].[UPD_CommonDbAccountingObjectsTransfer]
+CREATE PROCEDURE [dbo].[UPD_CommonDbAccountingObjectsTransfer]
     @CurrentObjectName nvarchar(128),
     @CurrentDbName nvarchar(128)
 AS
@@ -240,9 +240,9 @@ BEGIN
         RAISERROR (N'The update database has no object dbo.%s.', 16, 1, @CurrentObjectName);
         RETURN;
     END
-    SET @drop = N'DROP ' + CASE @type WHEN 'P' THEN N'PROCEDURE' WHEN 'V' THEN N'VIEW' ELSE N'FUNCTION' END
-              + N' IF EXISTS [dbo].' + QUOTENAME(@CurrentObjectName) + N';';
-    EXEC @exec @drop;
+    SET @drop = N'IF OBJECT_ID(N''[dbo].'' + QUOTENAME(@name)) IS NOT NULL DROP ' + CASE @type WHEN 'P' THEN N'PROCEDURE' WHEN 'V' THEN N'VIEW' ELSE N'FUNCTION' END
+              + N' [dbo].' + QUOTENAME(@CurrentObjectName) + N';';
+    EXEC @exec @drop, N'@name sysname', @name = @CurrentObjectName;
     EXEC @exec @definition;
 END
 GO
@@ -250,7 +250,7 @@ GO
 -- Brings the table types, functions, views and procedures of @DataBaseName to this database's:
 -- the table types it lacks are made, then every dbo function, view and procedure is replaced
 -- (in that order, oldest first).
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_ObjectsTransferIn]
+CREATE PROCEDURE [SPECIAL].[UPD_ObjectsTransferIn]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -299,7 +299,7 @@ GO
 -- Adds to the SystemSetting table of @DataBaseName the settings of this database it lacks (with
 -- this database's value). The settings of one installation (GuildID, DatabaseVersion,
 -- InstallingPath, ForceUpdate, IsLockActive) are not copied.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_SystemSettingManagerIn]
+CREATE PROCEDURE [SPECIAL].[UPD_SystemSettingManagerIn]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -324,7 +324,7 @@ GO
 
 -- Adds to @DataBaseName the access-level actions (with their ids) and the forms (by name) of this
 -- database that it lacks.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_CommonDataTransferIn]
+CREATE PROCEDURE [SPECIAL].[UPD_CommonDataTransferIn]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -357,33 +357,33 @@ GO
 
 -- The run.* steps take no parameter: SPECIAL.UPD_CreateUpdateProcedure remakes them for the
 -- database the updater is working on. Until then they have no database and fail.
-CREATE OR ALTER PROCEDURE [run].[UPD_TablesManipulating]
+CREATE PROCEDURE [run].[UPD_TablesManipulating]
 AS
 EXEC [SPECIAL].[UPD_TablesManipulatingIn] @DataBaseName = NULL;
 GO
 
-CREATE OR ALTER PROCEDURE [run].[UPD_AddConsteaintToTable]
+CREATE PROCEDURE [run].[UPD_AddConsteaintToTable]
 AS
 EXEC [SPECIAL].[UPD_AddConsteaintToTableIn] @DataBaseName = NULL;
 GO
 
-CREATE OR ALTER PROCEDURE [run].[UPD_ObjectsTransfer]
+CREATE PROCEDURE [run].[UPD_ObjectsTransfer]
 AS
 EXEC [SPECIAL].[UPD_ObjectsTransferIn] @DataBaseName = NULL;
 GO
 
-CREATE OR ALTER PROCEDURE [run].[UPD_SystemSettingManager]
+CREATE PROCEDURE [run].[UPD_SystemSettingManager]
 AS
 EXEC [SPECIAL].[UPD_SystemSettingManagerIn] @DataBaseName = NULL;
 GO
 
-CREATE OR ALTER PROCEDURE [run].[UPD_CommonDataTransfer]
+CREATE PROCEDURE [run].[UPD_CommonDataTransfer]
 AS
 EXEC [SPECIAL].[UPD_CommonDataTransferIn] @DataBaseName = NULL;
 GO
 
 -- Remakes the five run.* steps so that each works on the database @DataBaseName.
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_CreateUpdateProcedure]
+CREATE PROCEDURE [SPECIAL].[UPD_CreateUpdateProcedure]
     @DataBaseName nvarchar(128)
 AS
 BEGIN
@@ -401,7 +401,7 @@ BEGIN
     FETCH NEXT FROM steps INTO @name;
     WHILE @@FETCH_STATUS = 0
     BEGIN
-        SET @sql = N'CREATE OR ALTER PROCEDURE [run].' + QUOTENAME(@name) + N' AS EXEC [SPECIAL].' + QUOTENAME(@name + N'In')
+        SET @sql = N'ALTER PROCEDURE [run].' + QUOTENAME(@name) + N' AS EXEC [SPECIAL].' + QUOTENAME(@name + N'In')
                  + N' @DataBaseName = ' + @literal + N';';
         EXEC sys.sp_executesql @sql;
         FETCH NEXT FROM steps INTO @name;
@@ -414,7 +414,7 @@ GO
 -- After the update of @DbName: when its version before the update (@Version, the DatabaseVersion
 -- the updater read) is older than this database's DatabaseVersion, or unknown, the database's
 -- DatabaseVersion is set to this one's (added when missing).
-CREATE OR ALTER PROCEDURE [SPECIAL].[UPD_CorrectDb]
+CREATE PROCEDURE [SPECIAL].[UPD_CorrectDb]
     @Version nvarchar(50),
     @DbName nvarchar(128)
 AS
@@ -443,7 +443,7 @@ GO
 
 -- Copies the default secretariat lookups of this database (SecretariatDefaultLookup) into a new
 -- secretariat database, those of a type whose text it has already left out.
-CREATE OR ALTER PROCEDURE [dbo].[DefaultLookupValueSecretariatNewDb]
+CREATE PROCEDURE [dbo].[DefaultLookupValueSecretariatNewDb]
 AS
 BEGIN
     SET NOCOUNT ON;

@@ -10,7 +10,7 @@ SET ANSI_NULLS ON;
 SET QUOTED_IDENTIFIER ON;
 GO
 
-CREATE OR ALTER PROCEDURE [dbo].[SYS_Restore_DbAccounting]                    
+CREATE PROCEDURE [dbo].[SYS_Restore_DbAccounting]                    
                                     @SYS_Name		NVARCHAR(2048), 
 	                                @DB_Name		NVARCHAR(2048)  	  
                                     AS BEGIN 
