@@ -12,7 +12,7 @@ namespace CalneRex.Tests
     /// <summary>
     /// The database update form (UpdateForm): the order of its steps and the stop at the first
     /// failed step, through its own step list and runner. No SQL Server is needed: the runner is
-    /// driven with recorded steps, and the real first step meets no server.
+    /// driven with recorded steps, and the real steps meet no server.
     /// </summary>
     public class UpdateStepsTests
     {
@@ -35,6 +35,10 @@ namespace CalneRex.Tests
 
                 Assert.Equal(new[]
                 {
+                    "CreateNewDbs",
+                    "RestoreDataBases",
+                    "UpdateFinnacialYear",
+                    "InsertRowInInstitutes",
                     "GetAllDbs",
                     "CheckExistsAllDbs",
                     "GetInformationFromSystemSetting",
@@ -50,6 +54,7 @@ namespace CalneRex.Tests
                     "CreateCommonTables",
                     "SetCommonDbFields",
                     "AddCommonDbFields",
+                    "AddFieldToCommonDabTables",
                     "CreateCommonDbTables",
                     "CreateCommonDbSps",
                     "CreateSecDb",
@@ -107,9 +112,11 @@ namespace CalneRex.Tests
         }
 
         [Fact]
-        public void WithoutAServerTheFirstStepShowsItsConnectionErrorAndStops()
+        public void WithoutAServerNothingIsMovedAndGetAllDbsShowsItsConnectionErrorAndStops()
         {
-            // A working path without server.txt: the first step cannot reach any server.
+            // A working path without server.txt: no step can reach any server. The failed check
+            // for the Institutes table does not count as an install from before it, so the steps
+            // that move DBAccounting into Union001_DBAccounting pass without running.
             var workingPath = Path.Combine(Path.GetTempPath(), "UpdateStepsTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(workingPath);
             var oldWorkingPath = CommonBll.WorkingPath;
@@ -131,7 +138,8 @@ namespace CalneRex.Tests
 
                     Assert.True(result.Item1 < 0);
                     Assert.False(string.IsNullOrEmpty(result.Item2));
-                    Assert.Equal(new[] { "GetAllDbs" }, ran);
+                    Assert.Equal(new[] { "CreateNewDbs", "RestoreDataBases", "UpdateFinnacialYear", "InsertRowInInstitutes", "GetAllDbs" }, ran);
+                    Assert.False(Directory.Exists(Path.Combine(workingPath, "BackupBeforUpdate")));
                     var text = StatusLabel(form).Text;
                     Assert.Contains("GetAllDbs", text);
                     Assert.Contains(result.Item2, text);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CalneRex.Bll;
+using CalneRex.Common;
 using LorlavoUpdate.DbUtils;
 using Telerik.WinControls.UI;
 
@@ -18,6 +19,9 @@ namespace CalneRex.UI.UpdateTools
     public partial class UpdateForm : RadForm
     {
         private const string SecretariatDbName = "UnionSecretariat_DBAccounting";
+
+        /// <summary>The first institute's database, the one InsertRowInInstitutes lists.</summary>
+        private const string FirstInstituteDbName = "Union001_DBAccounting";
 
         /// <summary>Program passes 1 (opened at start-up); the steps are the same for it.</summary>
         private readonly int formType;
@@ -40,6 +44,14 @@ namespace CalneRex.UI.UpdateTools
         /// </summary>
         private bool chequeTablesAreNew;
 
+        /// <summary>
+        /// An install from before CommonDBAccounting.Institutes keeps its data in the one database
+        /// DBAccounting (Constant.MaindbAccountingName). Before the year databases are read, this
+        /// update copies it into a new Union001_DBAccounting and lists that as the first institute
+        /// (the move steps run once, at this update).
+        /// </summary>
+        private bool institutesAreNew;
+
         private Tuple<int, string> result;
 
         public UpdateForm(int formType)
@@ -59,6 +71,10 @@ namespace CalneRex.UI.UpdateTools
         {
             return new List<UpdateStep>
             {
+                new UpdateStep("CreateNewDbs", CreateNewDbs),
+                new UpdateStep("RestoreDataBases", () => Move(RestoreDataBases)),
+                new UpdateStep("UpdateFinnacialYear", () => Move(() => Run(() => newFunctionDbs.UpdateFinnacialYear(FirstInstituteDbName)))),
+                new UpdateStep("InsertRowInInstitutes", () => Move(InsertRowInInstitutes)),
                 new UpdateStep("GetAllDbs", GetAllDbs),
                 new UpdateStep("CheckExistsAllDbs", () => functionDb.CheckExistsAllDbs(dbList)),
                 new UpdateStep("GetInformationFromSystemSetting", GetInformationFromSystemSetting),
@@ -74,6 +90,7 @@ namespace CalneRex.UI.UpdateTools
                 new UpdateStep("CreateCommonTables", CreateCommonTables),
                 new UpdateStep("SetCommonDbFields", functionDb.SetCommonDbFields),
                 new UpdateStep("AddCommonDbFields", functionDb.AddCommonDbFields),
+                new UpdateStep("AddFieldToCommonDabTables", AddFieldToCommonDabTables),
                 new UpdateStep("CreateCommonDbTables", functionDb.CreateCommonDbTables),
                 new UpdateStep("CreateCommonDbSps", functionDb.CreateCommonDbSps),
                 new UpdateStep("CreateSecDb", CreateSecDb),
@@ -138,6 +155,54 @@ namespace CalneRex.UI.UpdateTools
             }
             StartButton.Text = "بستن";
             StartButton.Enabled = true;
+        }
+
+        /// <summary>
+        /// Notes first whether CommonDBAccounting lacks the Institutes table (a failed check counts
+        /// as not lacking it); if so, makes the first institute's database when it is missing.
+        /// </summary>
+        private Tuple<int, string> CreateNewDbs()
+        {
+            institutesAreNew = newFunctionDbs.GetCount(
+                "select case when exists (select 1 from [CommonDBAccounting].sys.objects where [name] = 'Institutes') then 0 else 1 end as fntCount") == 1;
+            return Move(() => newFunctionDbs.CreateNewDbs(FirstInstituteDbName));
+        }
+
+        /// <summary>
+        /// Backs up DBAccounting (into BackupBeforUpdate) and restores that backup over the new
+        /// first institute's database, after writing the restore procedure in master.
+        /// </summary>
+        private Tuple<int, string> RestoreDataBases()
+        {
+            var backup = functionDb.GetAllDbBackup(new[] { Constant.MaindbAccountingName }, UpdateProgressBar, StatusLabel);
+            if (backup.Item1 < 0)
+                return backup;
+            functionDb.UpdateSysRestoreSp();
+            return newFunctionDbs.RestoreDataBases(FirstInstituteDbName, Constants.BackupNames[0, 1]);
+        }
+
+        /// <summary>
+        /// Creates the Institutes table and writes its first row, the first institute's database
+        /// named after DBAccounting's union guild, with this session's hardware lock.
+        /// </summary>
+        private Tuple<int, string> InsertRowInInstitutes()
+        {
+            if (newFunctionDbs.CreateCommonInstitueTable() && newFunctionDbs.InsertRowInInstitutes(CommonBll.HardwareLockSerial))
+                return new Tuple<int, string>(1, "");
+            return new Tuple<int, string>((int)LorlavoUpdate.enums.RetrunStatus.CreateCommonDbTables,
+                "CommonDBAccounting.dbo.Institutes");
+        }
+
+        /// <summary>
+        /// Adds the HardwareLock column the program reads (UseExpireSoftware) that
+        /// CreateCommonHardWareLockTable does not make.
+        /// </summary>
+        private Tuple<int, string> AddFieldToCommonDabTables()
+        {
+            if (newFunctionDbs.AddFieldToCommonDabTables("HardwareLock", "UseExpireSoftware", "[nvarchar](50)"))
+                return new Tuple<int, string>(1, "");
+            return new Tuple<int, string>((int)LorlavoUpdate.enums.RetrunStatus.RunSpsFromUpdateDb,
+                "CommonDBAccounting.dbo.HardwareLock.UseExpireSoftware");
         }
 
         private Tuple<int, string> GetAllDbs()
@@ -229,6 +294,15 @@ namespace CalneRex.UI.UpdateTools
         private Tuple<int, string> Transfer(Func<Tuple<int, string>> transfer)
         {
             return chequeTablesAreNew ? transfer() : new Tuple<int, string>(1, "");
+        }
+
+        /// <summary>
+        /// A step that moves DBAccounting into the first institute's database runs only at the
+        /// update that creates the Institutes table.
+        /// </summary>
+        private Tuple<int, string> Move(Func<Tuple<int, string>> move)
+        {
+            return institutesAreNew ? move() : new Tuple<int, string>(1, "");
         }
 
         /// <summary>
