@@ -39,6 +39,12 @@ namespace CalneRex.UI
             this.EnrollAccountingBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChangeAcccountingCodeFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AccountMatchingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TotalBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CertainBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DetailBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DefaultAccountHeaddingsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DocumentDescriptionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.VoucherDescMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeBookFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeGroupFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -52,6 +58,9 @@ namespace CalneRex.UI
             this.SummeryOfMembersReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryPaymentReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.AdditionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DeductionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SalaryTaxSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -146,7 +155,13 @@ namespace CalneRex.UI
             this.EnrollReportFormMenuItem,
             this.EnrollAccountingBookMenuItem,
             this.ChangeAcccountingCodeFormMenuItem,
-            this.AccountMatchingFormMenuItem});
+            this.AccountMatchingFormMenuItem,
+            this.TotalBookMenuItem,
+            this.CertainBookMenuItem,
+            this.DetailBookMenuItem,
+            this.DefaultAccountHeaddingsFormMenuItem,
+            this.DocumentDescriptionMenuItem,
+            this.VoucherDescMenuItem});
             this.VouchersMenuItem.Name = "VouchersMenuItem";
             this.VouchersMenuItem.Text = "اسناد و حساب ها";
             // 
@@ -191,6 +206,42 @@ namespace CalneRex.UI
             this.AccountMatchingFormMenuItem.Name = "AccountMatchingFormMenuItem";
             this.AccountMatchingFormMenuItem.Text = "تطابق حساب های مالی";
             this.AccountMatchingFormMenuItem.Click += new System.EventHandler(this.AccountMatchingFormMenuItem_Click);
+            // 
+            // TotalBookMenuItem
+            // 
+            this.TotalBookMenuItem.Name = "TotalBookMenuItem";
+            this.TotalBookMenuItem.Text = "دفتر کل";
+            this.TotalBookMenuItem.Click += new System.EventHandler(this.TotalBookMenuItem_Click);
+            // 
+            // CertainBookMenuItem
+            // 
+            this.CertainBookMenuItem.Name = "CertainBookMenuItem";
+            this.CertainBookMenuItem.Text = "دفتر معین";
+            this.CertainBookMenuItem.Click += new System.EventHandler(this.CertainBookMenuItem_Click);
+            // 
+            // DetailBookMenuItem
+            // 
+            this.DetailBookMenuItem.Name = "DetailBookMenuItem";
+            this.DetailBookMenuItem.Text = "دفتر تفصیلی";
+            this.DetailBookMenuItem.Click += new System.EventHandler(this.DetailBookMenuItem_Click);
+            // 
+            // DefaultAccountHeaddingsFormMenuItem
+            // 
+            this.DefaultAccountHeaddingsFormMenuItem.Name = "DefaultAccountHeaddingsFormMenuItem";
+            this.DefaultAccountHeaddingsFormMenuItem.Text = "حساب های پیش فرض";
+            this.DefaultAccountHeaddingsFormMenuItem.Click += new System.EventHandler(this.DefaultAccountHeaddingsFormMenuItem_Click);
+            // 
+            // DocumentDescriptionMenuItem
+            // 
+            this.DocumentDescriptionMenuItem.Name = "DocumentDescriptionMenuItem";
+            this.DocumentDescriptionMenuItem.Text = "شرح سند حسابداری";
+            this.DocumentDescriptionMenuItem.Click += new System.EventHandler(this.DocumentDescriptionMenuItem_Click);
+            // 
+            // VoucherDescMenuItem
+            // 
+            this.VoucherDescMenuItem.Name = "VoucherDescMenuItem";
+            this.VoucherDescMenuItem.Text = "شرح سند ها";
+            this.VoucherDescMenuItem.Click += new System.EventHandler(this.VoucherDescMenuItem_Click);
             // 
             // ChequesMenuItem
             // 
@@ -270,7 +321,10 @@ namespace CalneRex.UI
             // SalaryMenuItem
             // 
             this.SalaryMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.SalaryPaymentReportFormMenuItem});
+            this.SalaryPaymentReportFormMenuItem,
+            this.AdditionsMenuItem,
+            this.DeductionsMenuItem,
+            this.SalaryTaxSettingFormMenuItem});
             this.SalaryMenuItem.Name = "SalaryMenuItem";
             this.SalaryMenuItem.Text = "حقوق";
             // 
@@ -279,6 +333,24 @@ namespace CalneRex.UI
             this.SalaryPaymentReportFormMenuItem.Name = "SalaryPaymentReportFormMenuItem";
             this.SalaryPaymentReportFormMenuItem.Text = "لیست حقوق";
             this.SalaryPaymentReportFormMenuItem.Click += new System.EventHandler(this.SalaryPaymentReportFormMenuItem_Click);
+            // 
+            // AdditionsMenuItem
+            // 
+            this.AdditionsMenuItem.Name = "AdditionsMenuItem";
+            this.AdditionsMenuItem.Text = "اضافات";
+            this.AdditionsMenuItem.Click += new System.EventHandler(this.AdditionsMenuItem_Click);
+            // 
+            // DeductionsMenuItem
+            // 
+            this.DeductionsMenuItem.Name = "DeductionsMenuItem";
+            this.DeductionsMenuItem.Text = "کسورات";
+            this.DeductionsMenuItem.Click += new System.EventHandler(this.DeductionsMenuItem_Click);
+            // 
+            // SalaryTaxSettingFormMenuItem
+            // 
+            this.SalaryTaxSettingFormMenuItem.Name = "SalaryTaxSettingFormMenuItem";
+            this.SalaryTaxSettingFormMenuItem.Text = "جدول معافیت و نرخ مالیات حقوق";
+            this.SalaryTaxSettingFormMenuItem.Click += new System.EventHandler(this.SalaryTaxSettingFormMenuItem_Click);
             // 
             // BudgetMenuItem
             // 
@@ -510,6 +582,12 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem EnrollAccountingBookMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChangeAcccountingCodeFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AccountMatchingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TotalBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CertainBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DetailBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DefaultAccountHeaddingsFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DocumentDescriptionMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem VoucherDescMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeBookFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeGroupFormMenuItem;
@@ -523,6 +601,9 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem SummeryOfMembersReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryPaymentReportFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AdditionsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DeductionsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SalaryTaxSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;

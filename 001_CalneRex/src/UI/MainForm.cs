@@ -4,9 +4,11 @@ using System.Threading;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.UI.AccountHeadding;
 using CalneRex.UI.Budget;
 using CalneRex.UI.ChangeAccountCode;
 using CalneRex.UI.Cheque;
+using CalneRex.UI.ElectronicPayment;
 using CalneRex.UI.ElectronicPaymentBySms;
 using CalneRex.UI.Enroll;
 using CalneRex.UI.FinancialBalance;
@@ -126,6 +128,40 @@ namespace CalneRex.UI
             ShowScreen("AccountMatchingForm", () => new AccountMatchingForm());
         }
 
+        // The account books open without an account (the form's own picker); each item's text is
+        // the title AccountingBookForm gives its book type.
+        private void TotalBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.تفصیلی));
+        }
+
+        private void CertainBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.کل));
+        }
+
+        private void DetailBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.معین));
+        }
+
+        private void DefaultAccountHeaddingsFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("DefaultAccountHeaddingsForm", () => new DefaultAccountHeaddingsForm(0));
+        }
+
+        // The lookup lists users keep open in LookUpForm's main-window mode (1), titled as
+        // VoucherDetailsForm opens them.
+        private void DocumentDescriptionMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_DocumentDescription, "توضیح سند حسابداری", 1));
+        }
+
+        private void VoucherDescMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_VoucherDesc, "شرح سند", 1));
+        }
+
         private void ChequeBookFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("ChequeBookForm", () => new ChequeBookForm());
@@ -174,6 +210,21 @@ namespace CalneRex.UI
         private void SalaryPaymentReportFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("SalaryPaymentReportForm", () => new SalaryPaymentReportForm());
+        }
+
+        private void AdditionsMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_ADDITIONS, "اضافات", 1));
+        }
+
+        private void DeductionsMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_DEDUNCTIONS, "کسورات", 1));
+        }
+
+        private void SalaryTaxSettingFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("SalaryTaxSettingForm", () => new SalaryTaxSettingForm());
         }
 
         private void BudgetNewYearFormMenuItem_Click(object sender, EventArgs e)
@@ -295,7 +346,8 @@ namespace CalneRex.UI
         #region Background jobs
 
         /// <summary>
-        /// The payment status check runs once on the form's BackgroundWorker; the other jobs run
+        /// The payment status check runs once on the form's BackgroundWorker and the session's
+        /// automatic backup is queued once (BackUpUltilities.InsertBackupList); the other jobs run
         /// now and then on every tick of JobsTimer, each pass on its own thread (the jobs keep
         /// their own busy flags, so a pass still running is not doubled).
         /// </summary>
@@ -304,6 +356,7 @@ namespace CalneRex.UI
             CommonUtile.CheckNetConnection();
             if (CommonUtile.CanUseParsianElectronicPayment())
                 new CheckPaymentStatusByBgWorker().BgWorder(PaymentBackgroundWorker);
+            BackUpUltilities.InsertBackupList();
             RunJobs();
             JobsTimer.Start();
         }
@@ -316,8 +369,8 @@ namespace CalneRex.UI
 
         /// <summary>
         /// SMS only when the SMS panel is set (CommonUtile.CheckSmsValidity), payment links only
-        /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment); the queued
-        /// backups always.
+        /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment) or IdPay is
+        /// the gateway (its jobs check its key themselves); the queued backups always.
         /// </summary>
         private void RunJobs()
         {
@@ -330,6 +383,11 @@ namespace CalneRex.UI
             {
                 StartThread(paymentThread.CreateLinkByThread);
                 StartThread(paymentThread.CheckPaymentStatusByThread);
+            }
+            if (CommonBll.ElectronicPaymentType == Constant.ElectronicTypeIdPay)
+            {
+                StartThread(ElectronicPaymentutils.CreateLinksByIdPay);
+                StartThread(ElectronicPaymentutils.GetPaymentStatus);
             }
             StartThread(backUpThread.GetBackUpByThread);
         }

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalneRex.Bll;
+using CalneRex.Common;
+using CalneRex.Dal;
+using CalneRex.DataModel;
+using Form = System.Windows.Forms.Form;
+using CalneRex.UI;
+using CalneRex.UI.AccountHeadding;
+using CalneRex.UI.Salary;
+using Xunit;
+using static CalneRex.Tests.ProgramScreens;
+
+namespace CalneRex.Tests
+{
+    /// <summary>
+    /// MainForm's menu behind the lock, for a user who holds the view right on each screen: the
+    /// account books of each book type open without an account, the default accounts in their
+    /// permission-checked mode (0), the lookup lists users keep in main-window mode (1, no OK
+    /// button), and the salary tax table. The screens read an empty financial database.
+    /// </summary>
+    public class MainFormMenuTests
+    {
+        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static object Field(object owner, string name) => owner.GetType().GetField(name, Any).GetValue(owner);
+
+        /// <summary>What an open screen shows of its mode.</summary>
+        private static string Mode(Form screen)
+        {
+            switch (screen)
+            {
+                case AccountingBookForm book:
+                    return "AccountingBookForm " + Field(book, "bookType") + " " + book.Text + " account " + (Field(book, "myAccountInfo") ?? "none");
+                case DefaultAccountHeaddingsForm accounts:
+                    return "DefaultAccountHeaddingsForm " + Field(accounts, "fromForm");
+                case LookUpForm lookup:
+                    return "LookUpForm " + Field(lookup, "lookupType") + " " + Field(lookup, "openfrommain") + " " + lookup.Text + " OK " + Find<Control>(lookup, "OkButton").Visible;
+                default:
+                    return screen.GetType().Name;
+            }
+        }
+
+        [Fact]
+        public void MenuItemsOpenTheirScreensInTheirModes()
+        {
+            int savedUser = CommonBll.CurrentUserId;
+            var savedList = CommonBll.AllPermissionsList;
+            var opened = new List<string>();
+            using (new ProgramCulture())
+            using (new EmptyDatabase())
+            using (var main = new MainForm())
+            using (var closer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                try
+                {
+                    // User 7 holds the view right (1) on the four screens, as spLoadPermissions lists it.
+                    CommonBll.CurrentUserId = 7;
+                    CommonBll.AllPermissionsList = new[] { "AccountingBookForm", "DefaultAccountHeaddingsForm", "LookUpForm", "SalaryTaxSettingForm" }
+                        .Select((name, i) => new spLoadPermissions_Result { accessTypeId = 5, formId = i + 1, actionId = 1, Name = name }).ToList();
+                    SetField(typeof(CommonUtile), "permissionsUserId", 7);
+
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (var screen in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f != main).ToList())
+                        {
+                            opened.Add(Mode(screen));
+                            screen.Close();
+                        }
+                    };
+                    closer.Start();
+                    var items = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).ToDictionary(i => i.Name);
+                    foreach (var name in new[] { "TotalBookMenuItem", "CertainBookMenuItem", "DetailBookMenuItem", "DefaultAccountHeaddingsFormMenuItem",
+                                                 "DocumentDescriptionMenuItem", "VoucherDescMenuItem", "AdditionsMenuItem", "DeductionsMenuItem", "SalaryTaxSettingFormMenuItem" })
+                        items[name].PerformClick();
+                }
+                finally
+                {
+                    CommonBll.CurrentUserId = savedUser;
+                    CommonBll.AllPermissionsList = savedList;
+                    SetField(typeof(CommonUtile), "permissionsUserId", savedUser);
+                }
+
+                Assert.Equal(new[]
+                {
+                    "AccountingBookForm 4 دفتر کل account none", "AccountingBookForm 2 دفتر معین account none", "AccountingBookForm 3 دفتر تفصیلی account none",
+                    "DefaultAccountHeaddingsForm 0",
+                    "LookUpForm 9 1 شرح سند حسابداری OK False", "LookUpForm 13 1 شرح سند OK False",
+                    "LookUpForm 15 1 اضافات OK False", "LookUpForm 16 1 کسورات OK False",
+                    "SalaryTaxSettingForm"
+                }, opened);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The financial database (CommonDbUtilities.Db) answering every query and procedure with no
+    /// rows while it lives.
+    /// </summary>
+    internal sealed class EmptyDatabase : ObjectContext
+    {
+        private const string Model = "res://*/DataModel.DBAccountingModel";
+        private static readonly FieldInfo Context = typeof(DbContext).GetField("_internalContext", BindingFlags.NonPublic | BindingFlags.Instance);
+        private readonly object saved = Context.GetValue(CommonDbUtilities.Db);
+
+        public EmptyDatabase()
+            : base("metadata=" + Model + ".csdl|" + Model + ".ssdl|" + Model + ".msl;provider=System.Data.SqlClient;provider connection string=\"data source=.\"", "DBAccountingEntities")
+        {
+            Context.SetValue(CommonDbUtilities.Db, Context.GetValue(new DbContext(this, false)));
+        }
+
+        public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
+            => new NoRows<T>();
+
+        public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters)
+            => new NoRows<T>();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Context.SetValue(CommonDbUtilities.Db, saved);
+            base.Dispose(disposing);
+        }
+
+        private sealed class NoRows<T> : ObjectResult<T>
+        {
+            public override IEnumerator<T> GetEnumerator() => Enumerable.Empty<T>().GetEnumerator();
+        }
+    }
+}
