@@ -102,16 +102,19 @@ namespace CalneRex.Tests
     /// The financial database (CommonDbUtilities.Db) answering every query and procedure with no
     /// rows while it lives.
     /// </summary>
-    internal sealed class EmptyDatabase : ObjectContext
+    internal class EmptyDatabase : ObjectContext
     {
         private const string Model = "res://*/DataModel.DBAccountingModel";
         private static readonly FieldInfo Context = typeof(DbContext).GetField("_internalContext", BindingFlags.NonPublic | BindingFlags.Instance);
+        // DbContext.Database keeps the context it was first asked on, so it is asked anew after each swap.
+        private static readonly FieldInfo DatabaseOfContext = typeof(DbContext).GetField("_database", BindingFlags.NonPublic | BindingFlags.Instance);
         private readonly object saved = Context.GetValue(CommonDbUtilities.Db);
 
         public EmptyDatabase()
             : base("metadata=" + Model + ".csdl|" + Model + ".ssdl|" + Model + ".msl;provider=System.Data.SqlClient;provider connection string=\"data source=.\"", "DBAccountingEntities")
         {
             Context.SetValue(CommonDbUtilities.Db, Context.GetValue(new DbContext(this, false)));
+            DatabaseOfContext.SetValue(CommonDbUtilities.Db, null);
         }
 
         public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
@@ -122,7 +125,11 @@ namespace CalneRex.Tests
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) Context.SetValue(CommonDbUtilities.Db, saved);
+            if (disposing)
+            {
+                Context.SetValue(CommonDbUtilities.Db, saved);
+                DatabaseOfContext.SetValue(CommonDbUtilities.Db, null);
+            }
             base.Dispose(disposing);
         }
 

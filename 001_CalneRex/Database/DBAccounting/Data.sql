@@ -71,6 +71,7 @@ FROM (VALUES
     (N'FinancialBalanceForm', N'تراز مالی'),
     (N'FinancialGuildBalanceReportForm', N'صورت وضعیت مالی'),
     (N'FinancialYearForm', N'سال مالی'),
+    (N'FreePaymentReportForm', N'دریافت های متفرقه'),
     (N'GetChequeSerialForm', N'انتخاب چک'),
     (N'GuildBudgetListForm', N'بودجه ی بسته 4'),
     (N'GuildBudgetReportForm', N'بودجه اتحادیه'),

@@ -36,7 +36,10 @@ namespace CalneRex.Common
             nameof(CommonBll.PrintSignsInLastpage), nameof(CommonBll.WarningText), nameof(CommonBll.SmsMainText),
             nameof(CommonBll.ShowFileNumber), nameof(CommonBll.IdPayTokenKey),
             nameof(CommonBll.SendPaymentLinkByOwnPanel), nameof(CommonBll.SendPaymentLinkMainText),
-            nameof(CommonBll.ParsianUserName), nameof(CommonBll.ParsianPassword), nameof(CommonBll.EtehadiePercent)
+            nameof(CommonBll.ParsianUserName), nameof(CommonBll.ParsianPassword), nameof(CommonBll.EtehadiePercent),
+            nameof(CommonBll.NovinPaymentNumberExcellFile), nameof(CommonBll.PaymentNumberExcellFile), nameof(CommonBll.IdentifierExcellFile),
+            nameof(CommonBll.NationalCodeExcellFile), nameof(CommonBll.NameExcellFile), nameof(CommonBll.LastNameExcellFile),
+            nameof(CommonBll.PayReasonExcellFile), nameof(CommonBll.DateExcellFile), nameof(CommonBll.BedehiDateExcellFile), nameof(CommonBll.AmountExcellFile)
         };
 
         /// <summary>

@@ -34,6 +34,7 @@ namespace CalneRex.UI
             this.VouchersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.VoucherFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PaymentOtherTypeReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FreePaymentReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TwentyPercentVoucherFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.EnrollReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.EnrollAccountingBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -151,6 +152,7 @@ namespace CalneRex.UI
             this.VouchersMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.VoucherFormMenuItem,
             this.PaymentOtherTypeReportFormMenuItem,
+            this.FreePaymentReportFormMenuItem,
             this.TwentyPercentVoucherFormMenuItem,
             this.EnrollReportFormMenuItem,
             this.EnrollAccountingBookMenuItem,
@@ -176,6 +178,12 @@ namespace CalneRex.UI
             this.PaymentOtherTypeReportFormMenuItem.Name = "PaymentOtherTypeReportFormMenuItem";
             this.PaymentOtherTypeReportFormMenuItem.Text = "دریافت و پرداخت های متفرقه";
             this.PaymentOtherTypeReportFormMenuItem.Click += new System.EventHandler(this.PaymentOtherTypeReportFormMenuItem_Click);
+            // 
+            // FreePaymentReportFormMenuItem
+            // 
+            this.FreePaymentReportFormMenuItem.Name = "FreePaymentReportFormMenuItem";
+            this.FreePaymentReportFormMenuItem.Text = "دریافت های متفرقه";
+            this.FreePaymentReportFormMenuItem.Click += new System.EventHandler(this.FreePaymentReportFormMenuItem_Click);
             // 
             // TwentyPercentVoucherFormMenuItem
             // 
@@ -577,6 +585,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem VouchersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem VoucherFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PaymentOtherTypeReportFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem FreePaymentReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem TwentyPercentVoucherFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem EnrollReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem EnrollAccountingBookMenuItem;

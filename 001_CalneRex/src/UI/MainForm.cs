@@ -103,6 +103,11 @@ namespace CalneRex.UI
             ShowScreen("PaymentOtherTypeReportForm", () => new PaymentOtherTypeReportForm());
         }
 
+        private void FreePaymentReportFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("FreePaymentReportForm", () => new FreePaymentReportForm());
+        }
+
         private void TwentyPercentVoucherFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("TwentyPercentVoucherForm", () => new TwentyPercentVoucherForm());
