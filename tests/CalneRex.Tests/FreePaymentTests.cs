@@ -6,28 +6,35 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
 using CalneRex.UI.FreePayment;
 using OfficeOpenXml;
+using Telerik.WinControls.UI;
 using Xunit;
 using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
     /// <summary>
-    /// FreePaymentReportForm's import: a two-row .xlsx whose columns carry the names ExcellColumnForm
-    /// saves (SystemSetting rows, read at login) is read through Excel and each row becomes a free
-    /// payment through the form's own import, against a financial database answering as one that
-    /// holds the reasons' matches, the gateway's bank account and the members would.
+    /// The free payments screens against a financial database answering as the test's rows say:
+    /// FreePaymentReportForm's import of an Excel file, and FreePaymentDetailsForm's edit.
     /// </summary>
     public class FreePaymentTests
     {
         private static spSystemSettingLoad_Result Setting(string title, string value) =>
             new spSystemSettingLoad_Result { SystemSettingTitle = title, SystemSettingValue = value };
 
+        /// <summary>
+        /// A two-row .xlsx whose columns carry the names ExcellColumnForm saves (SystemSetting
+        /// rows, read at login) is read through Excel and each row becomes a free payment or is
+        /// told of, through the form's own import.
+        /// </summary>
         [Fact]
         public void RowsOfAnExcelFileBecomeFreePaymentsOrAreToldOf()
         {
@@ -46,7 +53,16 @@ namespace CalneRex.Tests
             }
 
             int savedExpect = CommonBll.LookUpConfirmationExpectInt;
-            var database = new PaymentsDatabase();
+            var database = new PaymentsDatabase((query, value) =>
+                query.Contains("MatchingAccountHeaddings") ? new object[]
+                {
+                    new AccMatches { AccountHeaddingsID = 31, LookUpID = 5, LookupValue = "حق آموزش", SharePlan = true },
+                    new AccMatches { AccountHeaddingsID = 32, LookUpID = 6, LookupValue = "حق عضويت", SharePlan = false }
+                }
+                : query.Contains("اینترنتی") ? new object[] { 9 }
+                : query.Contains("LicenseIdentifier = ") ? new object[] { query.Contains("= 1234567890") ? 41 : 0 }
+                : query.Contains("@meliCode") ? new object[] { value == "0087654321" ? 2 : 0 }
+                : query == "spBankAccountLoad" ? new object[] { Gateway } : null);
             var answers = new MessageBoxAnswers("OkButton");
             try
             {
@@ -82,9 +98,9 @@ namespace CalneRex.Tests
                 "spMemberShipPaymentInsert BusinessLicenseID= PaymentAmount=1500000 PaymentDate=2024-04-11 PaymentTypeLID=9 BankAccountID=3 " +
                     "PaymentNumber=T-5001 Description=حق آموزش VerificationStatusLID=61",
                 "spMembershipPaymentMethodsInsert MembershipPaymentID=500 PaymentTypeLID=9 BankAccountID=3 PaymentNumber=T-5001 Amount=1500000 SharingPlan=True",
-                "spInsertMiscellaneousPayment MembershipPaymentID=500 AccountHeaddingsID=31 PaymentName=علی رضایی NationalCode=0012345678 Amount=1500000 IsLearn=0"
-            }, database.Payments);
-            Assert.Single(database.Commands, c => c.Contains("[MiscellaneousPaymentNumber]") && c.Contains("select 500 ,") && c.Contains("'N-1001'"));
+                "spInsertMiscellaneousPayment MembershipPaymentID=500 AccountHeaddingsID=31 PaymentName=علی رضایی NationalCode=0012345678 Amount=1500000 IsLearn=0",
+                "insert into " + CommonBll.FinancialDbName + ".[dbo].[MiscellaneousPaymentNumber] ([MembershipPaymentId] ,[PaymentNumberDesc]) select 500 , ITEMS FROM SYS_Split_STR('N-1001',',')"
+            }, database.Writes);
             // The second row's national code has two licences, so its identifier is not moved and
             // the row is told of.
             Assert.Equal(new[]
@@ -95,11 +111,82 @@ namespace CalneRex.Tests
         }
 
         /// <summary>
-        /// The financial database answering the import's reads as one holding two matched reasons
-        /// (حق آموزش to heading 31 with the sharing plan, حق عضویت to 32), the internet payment
-        /// lookup 9, the gateway's bank account 3, licence 41 of identifier 1234567890, two licences
-        /// of national code 0087654321 and no recorded numbers; the payments written get ids 500,
-        /// 600 and 700.
+        /// FreePaymentDetailsForm editing a cheque payment (payment 500, method 600, cheque 77 still
+        /// received, rows 701 and 702): paid instead by cash slip into bank account 3, row 702
+        /// deleted and row 701 raised, the cheque is deleted and taken off the method, header and
+        /// method carry the new way and total, row 701 is changed and row 702 deleted.
+        /// </summary>
+        [Fact]
+        public void EditingAPaymentDropsItsChequeAndItsDeletedRow()
+        {
+            var payment = new MiscellaneousPaymentList
+            {
+                MembershipPaymentMethodsId = 600, MemberShipPaymentId = 500, PaymentName = "علی رضایی", PaymentDate = new DateTime(2024, 4, 11),
+                PaymentTypeLID = 4, PaymentAmount = 1500000, PaymentNumber = "", ChequeID = 77, ChequeStatusLID = 20, Description = "کلاس حسابداری"
+            };
+            var database = new PaymentsDatabase((query, value) =>
+                query.Contains("MembershipPaymentMethodsId,MP.[MembershipPaymentID]") ? new object[] { payment }
+                : query.Contains("[MiscellaneousPayment] MIP where") ? new object[]
+                {
+                    new MiscellaneousPaymentItemList { id = 701, AccountHeaddingsID = 31, Amount = 1000000 },
+                    new MiscellaneousPaymentItemList { id = 702, AccountHeaddingsID = 32, Amount = 500000 }
+                }
+                : query == "spLookupLoadByType" ? new object[]
+                {
+                    new spLookupLoadByType_Result { LookupID = 4, LookupValue = "چک" }, new spLookupLoadByType_Result { LookupID = 5, LookupValue = "فیش نقدی" }
+                }
+                : query == "spBankAccountLoad" ? new object[] { Gateway } : null);
+            DateTime savedFrom = CommonBll.FinancialFromDate, savedTo = CommonBll.FinancialToDate;
+            int savedReceived = CommonBll.LookUpRecievedStatusInt, savedExpect = CommonBll.LookUpConfirmationExpectInt;
+            try
+            {
+                using (new ProgramCulture())
+                using (database)
+                using (var form = new FreePaymentDetailsForm(500, false))
+                {
+                    CommonBll.FinancialFromDate = new DateTime(2024, 3, 20);
+                    CommonBll.FinancialToDate = new DateTime(2025, 3, 20);
+                    CommonBll.LookUpRecievedStatusInt = 20;
+                    CommonBll.LookUpConfirmationExpectInt = 61;
+                    form.Show();
+                    Find<RadDropDownList>(form, "PaymentTypeDropDownList").SelectedValue = 5;
+                    Find<RadDropDownList>(form, "BankAccountDropDownList").SelectedValue = 3;
+                    var rows = Find<RadGridView>(form, "ItemsGridView");
+                    rows.Rows[0].Cells["AmountColumn"].Value = "1,200,000";
+                    // The user deletes row 702 with the Delete key.
+                    rows.CurrentRow = rows.Rows[1];
+                    typeof(RadGridView).GetMethod("PreProcessKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+                    Find<RadButton>(form, "SubmitButton").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+            }
+            finally
+            {
+                CommonBll.FinancialFromDate = savedFrom;
+                CommonBll.FinancialToDate = savedTo;
+                CommonBll.LookUpRecievedStatusInt = savedReceived;
+                CommonBll.LookUpConfirmationExpectInt = savedExpect;
+            }
+
+            Assert.Equal(new[]
+            {
+                "update dbo.Cheque set IsDeleted = 1 where ChequeID = 77 update dbo.ChequeHistory set IsDeleted = 1 where ChequeID = 77 " +
+                    "update dbo.[MembershipPaymentMethods] set ChequeID = null where MembershipPaymentMethodsId = 600",
+                "spMemberShipPaymentUpdate MemberShipPaymentID=500 PaymentAmount=1200000 PaymentTypeLID=5 ChequeID= BankAccountID=3 VerificationStatusLID=61",
+                "spMembershipPaymentMethodsUpdate MembershipPaymentMethodsId=600 MembershipPaymentID=500 PaymentTypeLID=5 ChequeID= BankAccountID=3 Amount=1200000",
+                "spUpdateMiscellaneousPayment id=701 AccountHeaddingsID=31 PaymentName=علی رضایی Amount=1200000",
+                "update dbo.MiscellaneousPayment set IsDeleted = 1 where id in (702)"
+            }, database.Writes);
+        }
+
+        private static readonly spBankAccountLoad_Result Gateway =
+            new spBankAccountLoad_Result { BankAccountID = 3, BankName = "ملت", AccountNumber = "123", IsActive = true, ConnectedToPos = false, ConnectedToVPos = true };
+
+        /// <summary>
+        /// The financial database answering each query (by its text) and procedure (by its name,
+        /// with its first parameter's value) as the test's rows say (none given: no rows, or 0 for a
+        /// count), and keeping the payments written (procedures with their telling parameters, the
+        /// statements run): the payment, method and row added get ids 500, 600 and 700.
         /// </summary>
         private sealed class PaymentsDatabase : EmptyDatabase
         {
@@ -107,7 +194,10 @@ namespace CalneRex.Tests
             {
                 ["spMemberShipPaymentInsert"] = new[] { "BusinessLicenseID", "PaymentAmount", "PaymentDate", "PaymentTypeLID", "BankAccountID", "PaymentNumber", "Description", "VerificationStatusLID" },
                 ["spMembershipPaymentMethodsInsert"] = new[] { "MembershipPaymentID", "PaymentTypeLID", "BankAccountID", "PaymentNumber", "Amount", "SharingPlan" },
-                ["spInsertMiscellaneousPayment"] = new[] { "MembershipPaymentID", "AccountHeaddingsID", "PaymentName", "NationalCode", "Amount", "IsLearn" }
+                ["spInsertMiscellaneousPayment"] = new[] { "MembershipPaymentID", "AccountHeaddingsID", "PaymentName", "NationalCode", "Amount", "IsLearn" },
+                ["spMemberShipPaymentUpdate"] = new[] { "MemberShipPaymentID", "PaymentAmount", "PaymentTypeLID", "ChequeID", "BankAccountID", "VerificationStatusLID" },
+                ["spMembershipPaymentMethodsUpdate"] = new[] { "MembershipPaymentMethodsId", "MembershipPaymentID", "PaymentTypeLID", "ChequeID", "BankAccountID", "Amount" },
+                ["spUpdateMiscellaneousPayment"] = new[] { "id", "AccountHeaddingsID", "PaymentName", "Amount" }
             };
 
             private static readonly Dictionary<string, KeyValuePair<string, int>> Ids = new Dictionary<string, KeyValuePair<string, int>>
@@ -117,40 +207,31 @@ namespace CalneRex.Tests
                 ["spInsertMiscellaneousPayment"] = new KeyValuePair<string, int>("id", 700)
             };
 
-            public readonly List<string> Payments = new List<string>();
-            public readonly List<string> Commands = new List<string>();
+            private readonly Func<string, string, object[]> answer;
+            public readonly List<string> Writes = new List<string>();
+
+            public PaymentsDatabase(Func<string, string, object[]> answer)
+            {
+                this.answer = answer;
+            }
 
             private static string Text(object value) =>
                 value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
 
-            public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
-            {
-                string value = parameters.OfType<SqlParameter>().Select(p => Convert.ToString(p.Value)).FirstOrDefault();
-                object[] rows =
-                    commandText.Contains("MatchingAccountHeaddings") ? new object[]
-                    {
-                        new AccMatches { AccountHeaddingsID = 31, LookUpID = 5, LookupValue = "حق آموزش", SharePlan = true },
-                        new AccMatches { AccountHeaddingsID = 32, LookUpID = 6, LookupValue = "حق عضويت", SharePlan = false }
-                    }
-                    : commandText.Contains("اینترنتی") ? new object[] { 9 }
-                    : commandText.Contains("LicenseIdentifier = ") ? new object[] { commandText.Contains("= 1234567890") ? 41 : 0 }
-                    : commandText.Contains("@meliCode") ? new object[] { value == "0087654321" ? 2 : 0 }
-                    : new object[] { 0 };
-                return new Rows<T>(rows.Cast<T>());
-            }
+            private ObjectResult<T> Answer<T>(string query, object value) =>
+                new Rows<T>((answer(query, Convert.ToString(value)) ?? (typeof(T) == typeof(int) ? new object[] { 0 } : new object[0])).Cast<T>());
 
-            public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters)
-            {
-                if (functionName != "spBankAccountLoad") return base.ExecuteFunction<T>(functionName, executionOptions, parameters);
-                var account = new spBankAccountLoad_Result { BankAccountID = 3, BankName = "ملت", AccountNumber = "123", IsActive = true, ConnectedToPos = false, ConnectedToVPos = true };
-                return new Rows<T>(new[] { account }.Cast<T>());
-            }
+            public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters) =>
+                Answer<T>(commandText, parameters.OfType<SqlParameter>().Select(p => p.Value).FirstOrDefault());
+
+            public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters) =>
+                Answer<T>(functionName, parameters.Select(p => p.Value).FirstOrDefault());
 
             public override int ExecuteFunction(string functionName, params ObjectParameter[] parameters)
             {
                 string[] shown;
                 if (Shown.TryGetValue(functionName, out shown))
-                    Payments.Add(functionName + " " + string.Join(" ", shown.Select(n => n + "=" + Text(parameters.Single(p => p.Name == n).Value))));
+                    Writes.Add(functionName + " " + string.Join(" ", shown.Select(n => n + "=" + Text(parameters.Single(p => p.Name == n).Value))));
                 KeyValuePair<string, int> id;
                 if (Ids.TryGetValue(functionName, out id))
                     parameters.Single(p => p.Name == id.Key).Value = id.Value;
@@ -159,7 +240,7 @@ namespace CalneRex.Tests
 
             public override int ExecuteStoreCommand(TransactionalBehavior transactionalBehavior, string commandText, params object[] parameters)
             {
-                Commands.Add(commandText);
+                Writes.Add(Regex.Replace(commandText, @"\s+", " ").Trim());
                 return 1;
             }
 

@@ -96,6 +96,8 @@ namespace CalneRex.UI.FreePayment
             NationalCodeTextBox.Text = payment.NationalCode;
             membershipPaymentMethodsId = payment.MembershipPaymentMethodsId;
             chequeId = savedChequeId = payment.ChequeID > 0 ? payment.ChequeID : (long?)null;
+            if (chequeId > 0)
+                ChequeButton.Text = "مشخصات چک";
             chequeStatusLId = payment.ChequeStatusLID;
             eblaghCostAmount = payment.EblaghCostAmount;
 
