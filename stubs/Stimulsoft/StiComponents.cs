@@ -1,18 +1,65 @@
-// Stand-in for Stimulsoft Reports.Net (report components): named components whose position the
-// program sets, page margins, and pages (a rendered page here holds a copy of what the report had when
-// rendered).
+// Stand-in for Stimulsoft Reports.Net (report components): the pages, bands and text components
+// read from a template, whose position the program may set, page margins, and rendered pages (a
+// rendered page holds the texts of its bands, worked out from the report's data and variables).
 using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Xml.Linq;
+using Stimulsoft.Report.Dictionary;
 
 namespace Stimulsoft.Report.Components
 {
+    /// <summary>A component of a template page: a band (holding components) or a text.</summary>
     public class StiComponent
     {
         public string Name { get; set; }
         public double Left { get; set; }
         public double Top { get; set; }
         public double Width { get; set; }
-        public double Height { get; set; }
+
+        /// <summary>The template's type of the component: Text, ReportTitleBand, DataBand, ...</summary>
+        internal string Type { get; private set; }
+        internal string Text { get; private set; }
+        /// <summary>Name of the business object a data band lists.</summary>
+        internal string DataName { get; private set; }
+        internal bool NewPageAfter { get; private set; }
+        internal bool AllowHtmlTags { get; private set; }
+        internal List<StiComponent> Components { get; private set; }
+
+        internal bool IsBand
+        {
+            get { return Type.EndsWith("Band"); }
+        }
+
+        /// <summary>Reads a component, and the components it holds, from the template.</summary>
+        internal static StiComponent Read(XElement element, StiDictionary dictionary)
+        {
+            var type = (string)element.Attribute("type") ?? "";
+            var component = type == "Text" ? new StiText() : new StiComponent();
+            var rectangle = ((string)element.Element("ClientRectangle") ?? "0,0,0,0").Split(',')
+                .Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+            string dataName;
+            dictionary.DataNames.TryGetValue((string)element.Element("BusinessObjectGuid") ?? "", out dataName);
+            component.Name = (string)element.Element("Name") ?? element.Name.LocalName;
+            component.Left = rectangle[0];
+            component.Top = rectangle[1];
+            component.Width = rectangle[2];
+            component.Type = type;
+            component.Text = (string)element.Element("Text") ?? "";
+            component.DataName = dataName;
+            component.NewPageAfter = (string)element.Element("NewPageAfter") == "True";
+            component.AllowHtmlTags = (string)element.Element("AllowHtmlTags") == "True";
+            component.Components = Items(element, "Components").Select(c => Read(c, dictionary)).ToList();
+            return component;
+        }
+
+        /// <summary>The items of a list element of the template (Components, Variables, ...).</summary>
+        internal static IEnumerable<XElement> Items(XElement owner, string list)
+        {
+            var element = owner == null ? null : owner.Element(list);
+            return element == null ? Enumerable.Empty<XElement>() : element.Elements();
+        }
     }
 
     public class StiText : StiComponent
@@ -37,46 +84,31 @@ namespace Stimulsoft.Report.Components
     }
 
     /// <summary>
-    /// A page of a report. A page of the template (StiReport.Pages) holds only its margins; a
-    /// rendered page (StiReport.RenderedPages) holds a copy of what its report had when rendered.
+    /// A page of a report. A page of the template (StiReport.Pages) holds its margins and components;
+    /// a rendered page (StiReport.RenderedPages) holds, band by band, the texts worked out when it was
+    /// rendered: one row per item of a data band's data, one row for any other band, and the page's
+    /// own texts with the positions they had.
     /// </summary>
     public class StiPage
     {
         internal StiPage(StiReport report)
         {
             Report = report;
-            NewGuid();
             Margins = new StiMargins(0, 0, 0, 0);
-            Variables = new List<KeyValuePair<string, object>>();
-            DataSources = new List<KeyValuePair<string, object>>();
             Components = new List<StiComponent>();
-        }
-
-        internal static StiPage Rendered(StiReport report, StiPage templatePage)
-        {
-            return new StiPage(report)
-            {
-                Margins = templatePage.Margins,
-                TemplatePath = report.ReportFile,
-                TemplateExists = report.TemplateExists,
-                Variables = report.Dictionary.Variables.Select(v => new KeyValuePair<string, object>(v.Name, v.ValueObject)).ToList(),
-                DataSources = report.BusinessObjects.ToList(),
-                Components = report.Components.Select(c => new StiText { Name = c.Name, Left = c.Left, Top = c.Top, Width = c.Width, Height = c.Height }).ToList<StiComponent>()
-            };
+            Bands = new List<KeyValuePair<StiComponent, DataTable>>();
         }
 
         public StiReport Report { get; set; }
-        public string Guid { get; private set; }
         public StiMargins Margins { get; set; }
-        public string TemplatePath { get; private set; }
-        public bool TemplateExists { get; private set; }
-        public IList<KeyValuePair<string, object>> Variables { get; private set; }
-        public IList<KeyValuePair<string, object>> DataSources { get; private set; }
-        public IList<StiComponent> Components { get; private set; }
+        internal List<StiComponent> Components { get; private set; }
+        internal string TemplatePath { get; set; }
+        /// <summary>Rendered texts by band; the page's own texts come under a null band.</summary>
+        internal List<KeyValuePair<StiComponent, DataTable>> Bands { get; private set; }
 
+        /// <summary>The stand-in keeps no identity of a page, so there is none to renew.</summary>
         public void NewGuid()
         {
-            Guid = System.Guid.NewGuid().ToString("N");
         }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for Stimulsoft Reports.Net (report dictionary): the variables the program sets on a report.
-using System.Collections;
+// Stand-in for Stimulsoft Reports.Net (report dictionary): the variables and the business objects
+// that the loaded template declares.
 using System.Collections.Generic;
 
 namespace Stimulsoft.Report.Dictionary
@@ -9,13 +9,17 @@ namespace Stimulsoft.Report.Dictionary
         public StiDictionary()
         {
             Variables = new StiVariablesCollection();
+            DataNames = new Dictionary<string, string>();
         }
 
         public StiVariablesCollection Variables { get; private set; }
 
+        /// <summary>Names of the business objects the template declares, by their Guid (a data band names its business object by Guid).</summary>
+        internal Dictionary<string, string> DataNames { get; private set; }
+
         /// <summary>
-        /// Brings the dictionary in line with the registered data. The stand-in reads the report's
-        /// registered data directly when it renders, so there is nothing to bring in line.
+        /// Brings the dictionary in line with the registered data. The stand-in reads the registered
+        /// data by the names the template's bands give when it renders, so there is nothing to bring in line.
         /// </summary>
         public void Synchronize()
         {
@@ -38,36 +42,19 @@ namespace Stimulsoft.Report.Dictionary
         public object ValueObject { get; set; }
     }
 
-    public class StiVariablesCollection : IEnumerable<StiVariable>
+    public class StiVariablesCollection
     {
         private readonly List<StiVariable> _variables = new List<StiVariable>();
 
-        /// <summary>
-        /// The variable of that name. The stand-in does not read the template's variable list, so a
-        /// name not met before is added as a new variable.
-        /// </summary>
+        /// <summary>The variable of that name, or null when the template declares none of that name.</summary>
         public StiVariable this[string name]
         {
-            get
-            {
-                var variable = _variables.Find(v => v.Name == name);
-                if (variable == null)
-                {
-                    variable = new StiVariable(name);
-                    _variables.Add(variable);
-                }
-                return variable;
-            }
+            get { return _variables.Find(v => v.Name == name); }
         }
 
-        public IEnumerator<StiVariable> GetEnumerator()
+        internal void Add(StiVariable variable)
         {
-            return _variables.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            _variables.Add(variable);
         }
     }
 }

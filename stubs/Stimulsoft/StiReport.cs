@@ -1,10 +1,17 @@
-// Stand-in for Stimulsoft Reports.Net (StiReport): a report that keeps what the program gives it
-// (template path, registered business objects, dictionary variables, component positions) and, on
-// Show or Print, opens a plain WinForms window listing that data instead of laying out the template.
-// The stand-in neither reads nor compiles .mrt templates, and it prints nothing.
+// Stand-in for Stimulsoft Reports.Net (StiReport): a report that reads its template (.mrt, the
+// library's XML form: dictionary variables and business objects, pages, bands and text
+// components), keeps what the program gives it (registered business objects, variable values,
+// component positions) and, on Show or Print, opens a plain WinForms window listing each band's texts
+// with the data and variables filled in. It lays nothing out, runs no report script and prints nothing.
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
-using System.IO;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
@@ -23,7 +30,6 @@ namespace Stimulsoft.Report
 
     public class StiReport
     {
-        private readonly Dictionary<string, StiComponent> _components = new Dictionary<string, StiComponent>();
         private readonly Dictionary<string, object> _businessObjects = new Dictionary<string, object>();
 
         public StiReport()
@@ -49,23 +55,11 @@ namespace Stimulsoft.Report
         public bool UseProgressInThread { get; set; }
 
         /// <summary>Path of the template last loaded.</summary>
-        public string ReportFile { get; private set; }
+        internal string ReportFile { get; private set; }
 
         public StiDictionary Dictionary { get; private set; }
 
-        /// <summary>Business objects registered by name, in the order registered.</summary>
-        public IDictionary<string, object> BusinessObjects
-        {
-            get { return _businessObjects; }
-        }
-
-        /// <summary>Components the code asked for by name, with the positions it gave them.</summary>
-        public IEnumerable<StiComponent> Components
-        {
-            get { return _components.Values; }
-        }
-
-        /// <summary>Pages of the template: the stand-in does not read templates, so one page, whose margins the code may set.</summary>
+        /// <summary>Pages of the template (one empty page before a template is loaded).</summary>
         public StiPagesCollection Pages { get; private set; }
 
         public bool NeedsCompiling { get; set; } = true;
@@ -83,17 +77,35 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>
-        /// Takes the template at path as the report's layout: the variables, components, pages and
-        /// rendered pages of an earlier template are dropped; registered business objects stay.
-        /// The file itself is not read (nor required): the preview window says whether it exists.
+        /// Reads the template at path: the variables, business objects and pages it declares take the
+        /// place of an earlier template's; registered business objects stay. A missing file throws
+        /// FileNotFoundException, as the library's Load does.
         /// </summary>
         public void Load(string path)
         {
-            ReportFile = path;
+            var root = XDocument.Load(path).Root;
+            var dictionary = root.Element("Dictionary");
             Dictionary = new StiDictionary();
+            // A variable is "Category,Name,Alias,Type,Value,ReadOnly,InitBy" (the oldest form: "Name").
+            foreach (var value in StiComponent.Items(dictionary, "Variables"))
+            {
+                var fields = value.Value.Split(',');
+                Dictionary.Variables.Add(new StiVariable(fields.Length > 2 ? fields[1] : fields[0]));
+            }
+            foreach (var data in StiComponent.Items(dictionary, "BusinessObjects"))
+                Dictionary.DataNames[(string)data.Element("Guid") ?? ""] = (string)data.Element("Name");
+
+            ReportFile = path;
             Pages.Clear();
-            Pages.Add(new StiPage(this));
-            _components.Clear();
+            foreach (var element in StiComponent.Items(root, "Pages"))
+            {
+                var page = new StiPage(this);
+                var margins = ((string)element.Element("Margins") ?? "0,0,0,0").Split(',')
+                    .Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+                page.Margins = new StiMargins(margins[0], margins[1], margins[2], margins[3]);
+                page.Components.AddRange(StiComponent.Items(element, "Components").Select(c => StiComponent.Read(c, Dictionary)));
+                Pages.Add(page);
+            }
             RenderedPages.Clear();
             IsRendered = false;
             NeedsCompiling = true;
@@ -105,19 +117,16 @@ namespace Stimulsoft.Report
             _businessObjects[name] = value;
         }
 
-        /// <summary>
-        /// Gives the component of that name; the stand-in has no template layout, so a name not met
-        /// before is taken as a text component at 0,0 of no size.
-        /// </summary>
+        /// <summary>The template's component of that name, or null when the template has none.</summary>
         public StiComponent GetComponentByName(string name)
         {
-            StiComponent component;
-            if (!_components.TryGetValue(name, out component))
+            var components = Pages.SelectMany(p => p.Components).ToList();
+            for (int i = 0; i < components.Count; i++)
             {
-                component = new StiText { Name = name };
-                _components.Add(name, component);
+                if (components[i].Name == name) return components[i];
+                components.AddRange(components[i].Components);
             }
-            return component;
+            return null;
         }
 
         public void Compile()
@@ -126,15 +135,94 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>
-        /// Renders one page per template page, each holding what the report has now: template path,
-        /// margins, data, variables and components.
+        /// Renders each template page: every band with its texts filled in, a data band once per item
+        /// of its data. A data band marked NewPageAfter gives one page per item, each with the other
+        /// bands of the page.
         /// </summary>
         public void Render()
         {
             RenderedPages.Clear();
             foreach (var page in Pages)
-                RenderedPages.Add(StiPage.Rendered(this, page));
+            {
+                var bands = page.Components.Where(c => c.IsBand).ToList();
+                var split = bands.FirstOrDefault(b => b.NewPageAfter && b.DataName != null);
+                var items = split == null ? new List<object>() : Items(split);
+                foreach (var item in items.Count == 0 ? new List<object> { null } : items)
+                {
+                    var rendered = new StiPage(this) { Margins = page.Margins, TemplatePath = ReportFile };
+                    foreach (var band in bands)
+                        rendered.Bands.Add(new KeyValuePair<StiComponent, DataTable>(band,
+                            Fill(band, band == split && items.Count > 0 ? new List<object> { item } : Items(band))));
+                    var texts = page.Components.OfType<StiText>().ToList();
+                    if (texts.Count > 0)
+                    {
+                        var table = new DataTable();
+                        foreach (var column in new[] { "Name", "Text", "Left", "Top", "Width" }) table.Columns.Add(column);
+                        foreach (var text in texts)
+                            table.Rows.Add(text.Name, Evaluate(text, null, null), text.Left, text.Top, text.Width);
+                        rendered.Bands.Add(new KeyValuePair<StiComponent, DataTable>(null, table));
+                    }
+                    RenderedPages.Add(rendered);
+                }
+            }
             IsRendered = true;
+        }
+
+        /// <summary>The items a band is printed for: those of a data band's registered data, else one.</summary>
+        private List<object> Items(StiComponent band)
+        {
+            if (band.DataName == null) return new List<object> { null };
+            object data;
+            _businessObjects.TryGetValue(band.DataName, out data);
+            var table = data as DataTable;
+            if (table != null) return table.DefaultView.Cast<object>().ToList();
+            if (data == null) return new List<object>();
+            return data is IEnumerable && !(data is string) ? ((IEnumerable)data).Cast<object>().ToList() : new List<object> { data };
+        }
+
+        /// <summary>
+        /// One row per item, one column per text component of the band, headed by its text without
+        /// the band's data name ("{VoucherReport.VoucherNo}" gives "VoucherNo").
+        /// </summary>
+        private DataTable Fill(StiComponent band, List<object> items)
+        {
+            var texts = band.Components.OfType<StiText>().ToList();
+            var table = new DataTable(band.Name);
+            foreach (var text in texts)
+            {
+                var header = band.DataName == null ? text.Name : text.Text.Replace("{" + band.DataName + ".", "").Replace("}", "");
+                table.Columns.Add(table.Columns.Contains(header) ? text.Name : header);
+            }
+            foreach (var item in items)
+                table.Rows.Add(texts.Select(t => (object)Evaluate(t, band.DataName, item)).ToArray());
+            return table;
+        }
+
+        /// <summary>
+        /// The text with each {Variable} and {DataName.Column} replaced by its value; any other
+        /// expression is left as written.
+        /// </summary>
+        private string Evaluate(StiComponent text, string dataName, object item)
+        {
+            var result = Regex.Replace(text.Text, @"\{([^{}]*)\}", m =>
+            {
+                var expression = m.Groups[1].Value.Trim();
+                if (dataName != null && item != null && expression.StartsWith(dataName + "."))
+                {
+                    var property = TypeDescriptor.GetProperties(item)[expression.Substring(dataName.Length + 1)];
+                    return property == null ? m.Value : Display(property.GetValue(item));
+                }
+                var variable = Dictionary.Variables[expression];
+                return variable == null ? m.Value : Display(variable.ValueObject);
+            });
+            return text.AllowHtmlTags ? Regex.Replace(Regex.Replace(result, @"<br\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]+>", "") : result;
+        }
+
+        private static string Display(object value)
+        {
+            if (value == null || value is System.DBNull) return "";
+            var image = value as Image;
+            return image != null ? "[image " + image.Width + " x " + image.Height + "]" : System.Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
         /// <summary>Opens the preview window (not modal).</summary>
@@ -160,11 +248,6 @@ namespace Stimulsoft.Report
         {
             if (!IsRendered) Render();
             new StiPreviewForm(this, "Report print").ShowDialog();
-        }
-
-        internal bool TemplateExists
-        {
-            get { return !string.IsNullOrEmpty(ReportFile) && File.Exists(ReportFile); }
         }
     }
 

@@ -37,7 +37,7 @@ namespace CalneRex.Tests
         }
 
         // The program's sources, found from this file's path, else upwards from the test's folder.
-        private static string SourceFolder([CallerFilePath] string here = "")
+        internal static string SourceFolder([CallerFilePath] string here = "")
         {
             var dir = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(here)));
             for (var up = AppDomain.CurrentDomain.BaseDirectory; !Directory.Exists(Path.Combine(dir ?? "", "001_CalneRex")) && up != null; up = Path.GetDirectoryName(up))

@@ -223,25 +223,31 @@ namespace CalneRex.Common
         {
             public int BusinessLicenseID { get; set; }
             public string RemainingDebt { get; set; }
+            public string Text { get; set; }
         }
 
         /// <summary>
         /// Prints a warning letter for every ticked row of the grid, from the report
         /// Resources/Reports/DeptorWarningLetterReport.mrt, with the business licence id and the
-        /// remaining debt of the row and the guild's names and signatures.
+        /// remaining debt of the row, the letter text MemberShipBll.GetBusinnessLicenseAddress makes
+        /// for them, and the guild's names and signatures.
         /// </summary>
         public static void PrintDeptorWarningLetter(RadGridView grid, string selectColumnName, string businessLicenseIdColumnName, string remainingDebtColumnName)
         {
             if (grid == null) return;
             var letters = new List<DeptorWarningLetter>();
+            var memberShipBll = new MemberShipBll();
             for (int i = 0; i < grid.RowCount; i++)
             {
                 object selected = grid.Rows[i].Cells[selectColumnName].Value;
                 if (selected == null || selected is DBNull || !Convert.ToBoolean(selected)) continue;
+                int businessLicenseId = MyStrToInt(grid.Rows[i].Cells[businessLicenseIdColumnName].Value);
+                decimal remainingDebt = MyStrToDecimal(grid.Rows[i].Cells[remainingDebtColumnName].Value);
                 letters.Add(new DeptorWarningLetter
                 {
-                    BusinessLicenseID = MyStrToInt(grid.Rows[i].Cells[businessLicenseIdColumnName].Value),
-                    RemainingDebt = AttachCamma(MyStrToDecimal(grid.Rows[i].Cells[remainingDebtColumnName].Value).ToString("G29", System.Globalization.CultureInfo.InvariantCulture))
+                    BusinessLicenseID = businessLicenseId,
+                    RemainingDebt = AttachCamma(remainingDebt.ToString("G29", System.Globalization.CultureInfo.InvariantCulture)),
+                    Text = memberShipBll.GetBusinnessLicenseAddress(businessLicenseId, remainingDebt)
                 });
             }
             if (letters.Count == 0)
