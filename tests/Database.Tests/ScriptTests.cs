@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Database.Tests
@@ -128,6 +130,21 @@ namespace Database.Tests
                 if (lacking.Count > 0) misses.Add($"COLUMNS {def.File}: {call.Proc} does not select {string.Join(", ", lacking)} of {call.ResultClass}");
             }
             Assert.True(misses.Count == 0, Report("result classes whose columns are not selected", misses));
+        }
+
+        /// <summary>
+        /// (d) Every form name the code checks rights on has its Forms row in DBAccounting/Data.sql, so
+        /// the administrator group, which gets every action on every form row, may use it.
+        /// </summary>
+        [Fact]
+        public void EveryCheckedFormNameHasItsFormsRow()
+        {
+            var data = File.ReadAllText(Path.Combine(SourceScan.DatabaseFolder, "DBAccounting", "Data.sql"));
+            var insert = Regex.Match(data, @"INSERT\s+INTO\s+\[dbo\]\.\[Forms\][\s\S]*?\n\s*GO\b").Value;
+            var rows = new HashSet<string>(Regex.Matches(insert, @"\(\s*N'(\w+)'\s*,").Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
+            var misses = SourceScan.CheckedFormNames().Where(c => !rows.Contains(c.Name))
+                .GroupBy(c => c.Name).Select(g => $"{g.Key}  <- {string.Join(", ", g.Select(c => c.Where).Distinct())}").ToList();
+            Assert.True(misses.Count == 0, Report("checked form names without a Forms row in DBAccounting/Data.sql", misses));
         }
     }
 }

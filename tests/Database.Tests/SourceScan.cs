@@ -200,6 +200,72 @@ namespace Database.Tests
             return list;
         }
 
+        // ---------------------------------------------------------------- checked form names
+
+        /// <summary>
+        /// Every form name the code passes to CommonUtile.HavePermission, with where it is checked: string
+        /// literals, the Name a screen's designer gives it where the screen passes (this.)Name, the
+        /// literals and Names a field passed there is set to, and the names the callers of a method that
+        /// hands its own string parameter on (MainForm.ShowScreen, CommonUtile.OpenBranchGuildForm) pass.
+        /// </summary>
+        public static List<(string Name, string Where)> CheckedFormNames()
+        {
+            var res = new List<(string, string)>();
+            var methods = new Queue<(string Method, int Index)>();
+            methods.Enqueue(("HavePermission", 0));
+            var seen = new HashSet<string>();
+            while (methods.Count > 0)
+            {
+                var (method, index) = methods.Dequeue();
+                if (!seen.Add(method)) continue;
+                foreach (var kv in Sources)
+                {
+                    var s = kv.Value;
+                    if (s.IndexOf(method, StringComparison.Ordinal) < 0) continue;
+                    foreach (Match m in Regex.Matches(s, @"\b" + method + @"\s*\("))
+                    {
+                        int e = MatchBracket(s, m.Index + m.Length - 1, '(', ')');
+                        if (e < 0) continue;
+                        var args = SplitArgs(s.Substring(m.Index + m.Length, e - m.Index - m.Length));
+                        // this.Name.HavePermission(...): the receiver is the form name.
+                        var recv = Regex.Match(s.Substring(Math.Max(0, m.Index - 40), Math.Min(40, m.Index)), @"([\w.]+)\s*\.\s*$");
+                        if (method == "HavePermission" && recv.Success && !recv.Groups[1].Value.EndsWith("CommonUtile", StringComparison.Ordinal)) args.Insert(0, recv.Groups[1].Value);
+                        if (index >= args.Count || Regex.IsMatch(args[index], @"^(?:this\s+)?string\s+\w+$")) continue;
+                        var arg = args[index];
+                        var where = kv.Key + ":" + LineOf(s, m.Index);
+                        var exprs = new List<string> { arg };
+                        if (Regex.IsMatch(arg, @"^\w+$") && arg != "Name")
+                        {
+                            var param = Regex.Matches(s.Substring(0, m.Index), @"(\w+)\s*\(([^()]*?)\bstring\s+" + arg + @"\b[^()]*\)");
+                            if (param.Count > 0)
+                            {
+                                var decl = param[param.Count - 1];
+                                methods.Enqueue((decl.Groups[1].Value, SplitArgs(decl.Groups[2].Value).Count));
+                                continue;
+                            }
+                            exprs = Regex.Matches(s, @"\b" + arg + @"\s*=\s*([^;=]+);").Cast<Match>().Select(x => x.Groups[1].Value).ToList();
+                        }
+                        foreach (var x in exprs)
+                        {
+                            res.AddRange(Regex.Matches(x, "\"(\\w+)\"").Cast<Match>().Select(l => (l.Groups[1].Value, where)));
+                            if (Regex.IsMatch(x, @"^(?:this\.)?Name$"))
+                                res.AddRange(DesignerNames(s).DefaultIfEmpty("(a screen with no designer Name)").Select(n => (n, where)));
+                        }
+                    }
+                }
+            }
+            return res;
+        }
+
+        /// <summary>The Name the designer gives the first class of a file (in any file of that class).</summary>
+        static IEnumerable<string> DesignerNames(string s)
+        {
+            var cls = Regex.Match(s, @"\bclass\s+(\w+)").Groups[1].Value;
+            return Sources.Values.Where(f => f.Contains(cls) && Regex.IsMatch(f, @"\bclass\s+" + cls + @"\b"))
+                .SelectMany(f => Regex.Matches(f, @"^\s*(?:this\.)?Name\s*=\s*""(\w+)""\s*;", RegexOptions.Multiline).Cast<Match>())
+                .Select(x => x.Groups[1].Value).Distinct();
+        }
+
         // ---------------------------------------------------------------- all calls
 
         static List<ProcCall> calls;
