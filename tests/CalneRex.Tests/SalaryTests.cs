@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CalneRex.Bll;
+using CalneRex.Common;
 using CalneRex.DataModel;
 using CalneRex.UI.Salary;
 using Telerik.WinControls.UI;
@@ -73,6 +74,30 @@ namespace CalneRex.Tests
                     CommonBll.FinancialYearName = savedYear;
                     CommonBll.HourMonthWork = savedHours;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Hand-entered overtime of a percent scheme, with the settings of a database that has no
+        /// HourMonthWork row: the hourly rate is the month's base and additions over 220 hours.
+        /// </summary>
+        [Fact]
+        public void PercentOvertimeWithNoMonthHoursRowCountsTwoHundredTwentyHours()
+        {
+            using (new ProgramCulture())
+            using (var form = new SalaryPaymentForm(0))
+            {
+                CommonUtile.ApplySystemSettings(new List<spSystemSettingLoad_Result>());
+                SetField(form, "listAgents", new List<SpLoadLegalAgentListById_Result>
+                {
+                    new SpLoadLegalAgentListById_Result { OverTimeWork = 1.4m, OverTimeWorkType = (int)SalaryBll.EffectiveType.Percent }
+                });
+                SetField(form, "monthBaseSalaryInLaw", 20000000m);
+                SetField(form, "extraAmount", new ExtarAmount { BaseAmount = 2000000m });
+                Find<RadTextBox>(form, "overWorkHourTextBox").Text = "10";
+                Call(form, "CalculateOverWork");
+
+                Assert.Equal("1,400,000", Find<RadTextBox>(form, "overWorkAmountTextBox").Text);
             }
         }
     }

@@ -1,7 +1,7 @@
 -- Starting rows of a financial database that the program reads and cannot make itself: the
 -- access-level actions (CommonBll.Actions), the forms whose rights are checked by form name
 -- (CommonUtile.HavePermission; Name is the form's class name, Description its title), a system
--- administrator group holding every right on every form (the first users go in it), the
+-- administrator group holding every right on every form, the first user in it, the
 -- lookups the program and the procedures find by fixed type and text or id and that no screen
 -- adds, and the version of the schema these scripts make (DatabaseVersion, compared with the
 -- program's Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
@@ -159,6 +159,20 @@ SELECT @AccessTypeID, a.id, f.FormID
 FROM [dbo].[Forms] f CROSS JOIN [dbo].[Actions] a
 WHERE ISNULL(f.IsDeleted, 0) = 0
   AND NOT EXISTS (SELECT 1 FROM [dbo].[AccessLevels] x WHERE x.accessTypeId = @AccessTypeID AND x.actionId = a.id AND x.formId = f.FormID);
+GO
+
+-- The first user (README), admin with the password admin, which the first login changes
+-- (ChangePasswordForm): active, in the administrator group and in the union the first start
+-- creates, the first Guilds row (GuildID 1). Password is what the login compares,
+-- CommonUtile.ConvertToMd5WithSalt("admin") over Constant.Salt as the code holds it; another salt
+-- gives another hash.
+IF NOT EXISTS (SELECT 1 FROM [dbo].[Users] WHERE [UserName] = N'admin' AND ISNULL([IsDeleted], 0) = 0)
+BEGIN
+    INSERT INTO [dbo].[Users] ([Name], [Family], [IsActve], [IsDeleted], [GuildID], [UserName], [Password])
+    VALUES (N'مدیر', N'سیستم', 1, 0, 1, N'admin', N'1d638dd407fa0b2612e65999d6fd368e');
+    INSERT INTO [dbo].[UsersUserGroups] ([UserID], [UserGroupID], [GuildID], [IsActive], [IsDeleted])
+    SELECT SCOPE_IDENTITY(), MIN([UserGroupID]), 1, 1, 0 FROM [dbo].[UserGroups] WHERE [Name] = N'مدیر سیستم' AND ISNULL([IsDeleted], 0) = 0;
+END
 GO
 
 -- Lookups (CommonBll.LKP_*), LookupName the group's title. The ids are fixed where the code uses

@@ -213,9 +213,10 @@ namespace CalneRex.Bll
         public static int BaseWageCostAccountId { get; set; }
         public static int OverWorkCostAccountId { get; set; }
         public static int TaxCostAccountId { get; set; }
-        public static int ExcemptInsurenceUpNumber { get; set; }
-        public static int ExcemptInsurenceDownNumber { get; set; }
-        public static int HourMonthWork { get; set; }
+        // The share of the insurance that is exempt from salary tax, Up/Down: two sevenths.
+        public static int ExcemptInsurenceUpNumber { get; set; } = 2;
+        public static int ExcemptInsurenceDownNumber { get; set; } = 7;
+        public static int HourMonthWork { get; set; } = 220;
         /// <summary>
         /// 0 means the voucher method has not been chosen. IdentitySalaryVoucherError is the
         /// message for that case.
@@ -281,13 +282,13 @@ namespace CalneRex.Bll
         public static string PosPcParsianPardakhtIpAddress { get; set; }
         public static string PosPcParsianPardakhtPort { get; set; }
         public static string PrintSignsInLastpage { get; set; }
-        public static string WarningText { get; set; }
+        public static string WarningText { get; set; } = "جناب آقای/سرکار خانم {member}، دارنده پروانه کسب به شناسه {code} ({sign}) به نشانی {address}: حق عضویت سال های {year} شما به {union} به مبلغ {amount} ریال پرداخت نشده است. خواهشمند است در اسرع وقت نسبت به پرداخت آن اقدام فرمایید. {date}";
         public static string SmsMainText { get; set; }
         public static string SmsSelectedText { get; set; }
-        public static string ShowFileNumber { get; set; }
+        public static string ShowFileNumber { get; set; } = "0";
         public static string IdPayTokenKey { get; set; }
         public static string IdPayBankAcountId { get; set; }
-        public static string SendPaymentLinkByOwnPanel { get; set; }
+        public static string SendPaymentLinkByOwnPanel { get; set; } = "0";
         public static string SendPaymentLinkMainText { get; set; }
         public static string NovinPaymentNumberExcellFile { get; set; }
         public static string PaymentNumberExcellFile { get; set; }

@@ -49,7 +49,7 @@ namespace CalneRex.Common
             nameof(CommonBll.SendReportToSyrovelSite), nameof(CommonBll.AccountingBookRowsCount),
             nameof(CommonBll.InsurenceCreditAccountId), nameof(CommonBll.InsurenceCostAccountId), nameof(CommonBll.BaseWageCostAccountId),
             nameof(CommonBll.OverWorkCostAccountId), nameof(CommonBll.TaxCostAccountId),
-            nameof(CommonBll.ExcemptInsurenceUpNumber), nameof(CommonBll.ExcemptInsurenceDownNumber), nameof(CommonBll.IdentitySalaryVoucherType),
+            nameof(CommonBll.ExcemptInsurenceUpNumber), nameof(CommonBll.ExcemptInsurenceDownNumber), nameof(CommonBll.HourMonthWork), nameof(CommonBll.IdentitySalaryVoucherType),
             nameof(CommonBll.TopMarginA4), nameof(CommonBll.BottomMarginA4), nameof(CommonBll.LeftMarginA4), nameof(CommonBll.RightMarginA4),
             nameof(CommonBll.CalculatePaymentType), nameof(CommonBll.ElectronicPaymentType), nameof(CommonBll.EblaghPercent)
         };
