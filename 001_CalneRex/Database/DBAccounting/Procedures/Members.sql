@@ -388,8 +388,8 @@ GO
 
 -- The members' balances: one row per live licence whose holder matches the filters (NULL: no
 -- filter), with its totals; @DebitOrCredit 1 keeps those who owe, 2 those in credit, 0 everyone
--- with a book. Detect tells which (بدهکار / بستانکار / بی حساب); AccountHeaddingsID is the
--- licence's heading (0 when none).
+-- with a book. Detect tells which, in the short forms DebtorsForm and MemberShipBll compare: بس in
+-- credit, else بد; AccountHeaddingsID is the licence's heading (0 when none).
 CREATE PROCEDURE [dbo].[spGetDebtors]
     @FirstName nvarchar(500),
     @lastName nvarchar(500),
@@ -410,8 +410,7 @@ BEGIN
     SELECT bl.BusinessSignTitle, p.Firstname, p.Lastname, p.NationalCode, p.MobilePhoneNumber, t.TotalCredit, t.TotalDebt, t.TotalDiscount,
            bl.BusinessLicenseID, bl.LicenseIdentifier, bl.BusinessAddress,
            t.TotalCredit + t.TotalDiscount - t.TotalDebt AS TotalRemained,
-           CASE WHEN t.TotalCredit + t.TotalDiscount - t.TotalDebt < 0 THEN N'بدهکار'
-                WHEN t.TotalCredit + t.TotalDiscount - t.TotalDebt > 0 THEN N'بستانکار' ELSE N'بی حساب' END AS Detect,
+           CASE WHEN t.TotalCredit + t.TotalDiscount - t.TotalDebt > 0 THEN N'بس' ELSE N'بد' END AS Detect,
            ISNULL((SELECT TOP (1) AccountHeaddingsID FROM dbo.LinkBusinessToAccount WHERE BusinessLicenseID = bl.BusinessLicenseID
                    ORDER BY LinkBusinessToAccountID), 0) AS AccountHeaddingsID,
            bl.GuildBranchID, g.Name AS BranchguildsName, d.DegreeTitle, bl.BusinessPostalCode, bl.FileNumber
@@ -435,7 +434,8 @@ GO
 -- Periods
 ---------------------------------------------------------------------------------------------------
 
--- The live periods of a guild whose title contains @PeriodTitle (NULL: all), latest first.
+-- The live periods of a guild, and the base periods (GuildID 0) every guild shares, whose title
+-- contains @PeriodTitle (NULL: all), latest first.
 CREATE PROCEDURE [dbo].[spPeriodLoad]
     @GuildID int,
     @PeriodTitle nvarchar(500)
@@ -445,7 +445,7 @@ BEGIN
     SELECT PeriodID, GuildID, PeriodTitle, [Year], StartDate, EndDate, Description, IsDeleted, ModifiedDate
     FROM dbo.Period
     WHERE ISNULL(IsDeleted, 0) = 0
-      AND (ISNULL(@GuildID, 0) = 0 OR GuildID = @GuildID)
+      AND (ISNULL(@GuildID, 0) = 0 OR GuildID = @GuildID OR GuildID = 0)
       AND (ISNULL(@PeriodTitle, N'') = N'' OR [dbo].[fnCorrectYeKe](PeriodTitle) LIKE N'%' + [dbo].[fnCorrectYeKe](@PeriodTitle) + N'%')
     ORDER BY StartDate DESC, PeriodID DESC;
 END
