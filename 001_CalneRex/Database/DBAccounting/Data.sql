@@ -104,7 +104,7 @@ FROM (VALUES
     (N'OfficeSealsForm', N'گردش حساب دفاتر'),
     (N'OfflineLockActivationForm', N'فعال سازی قفل'),
     (N'PayChequeForm', N'پرداخت چک'),
-    (N'PayChequeReportForm', N'PayChequeReportForm'),
+    (N'PayChequeReportForm', N'اسناد پرداخت چک'),
     (N'PaymentMethodForm', N'نحوه پرداخت وجه'),
     (N'PaymentOtherTypeForm', N'دریافت و پرداخت متفرقه'),
     (N'PaymentOtherTypeReportForm', N'دریافت و پرداخت های متفرقه'),

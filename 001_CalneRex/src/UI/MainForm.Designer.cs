@@ -48,7 +48,7 @@ namespace CalneRex.UI
             this.ChequesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeBookFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeGroupFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.PayChequeFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PayChequeReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MembersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AccountHeaddingsToBusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -248,7 +248,7 @@ namespace CalneRex.UI
             this.ChequesMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ChequeBookFormMenuItem,
             this.ChequeGroupFormMenuItem,
-            this.PayChequeFormMenuItem});
+            this.PayChequeReportFormMenuItem});
             this.ChequesMenuItem.Name = "ChequesMenuItem";
             this.ChequesMenuItem.Text = "چک";
             // 
@@ -264,11 +264,11 @@ namespace CalneRex.UI
             this.ChequeGroupFormMenuItem.Text = "دسته چک";
             this.ChequeGroupFormMenuItem.Click += new System.EventHandler(this.ChequeGroupFormMenuItem_Click);
             // 
-            // PayChequeFormMenuItem
+            // PayChequeReportFormMenuItem
             // 
-            this.PayChequeFormMenuItem.Name = "PayChequeFormMenuItem";
-            this.PayChequeFormMenuItem.Text = "پرداخت چک";
-            this.PayChequeFormMenuItem.Click += new System.EventHandler(this.PayChequeFormMenuItem_Click);
+            this.PayChequeReportFormMenuItem.Name = "PayChequeReportFormMenuItem";
+            this.PayChequeReportFormMenuItem.Text = "اسناد پرداخت چک";
+            this.PayChequeReportFormMenuItem.Click += new System.EventHandler(this.PayChequeReportFormMenuItem_Click);
             // 
             // MembersMenuItem
             // 
@@ -591,7 +591,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem ChequesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeBookFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeGroupFormMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem PayChequeFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem PayChequeReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MembersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AccountHeaddingsToBusinessLicenseFormMenuItem;

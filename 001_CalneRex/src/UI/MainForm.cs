@@ -172,9 +172,9 @@ namespace CalneRex.UI
             ShowScreen("ChequeGroupForm", () => new ChequeGroupForm());
         }
 
-        private void PayChequeFormMenuItem_Click(object sender, EventArgs e)
+        private void PayChequeReportFormMenuItem_Click(object sender, EventArgs e)
         {
-            ShowScreen("PayChequeForm", () => new PayChequeForm());
+            ShowScreen("PayChequeReportForm", () => new PayChequeReportForm());
         }
 
         private void BusinessLicenseFormMenuItem_Click(object sender, EventArgs e)

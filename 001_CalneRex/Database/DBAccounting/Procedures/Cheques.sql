@@ -881,7 +881,9 @@ GO
 -- bank (the cheque is then passed), else to documents payable (the cheque is issued). Items carry
 -- TBL_ID 8 (DetailId the line, HeaderId the document) and operation 4. @Done is the voucher id, or
 -- -1 when the document has no line, -3 / -15 (voucher, see spVoucherForOperation), -4 when
--- documents payable is not set, -5 when a line's or a bank's heading is missing.
+-- documents payable is not set, -5 when a line's or a bank's heading is missing. An earlier posting
+-- of the document (an edited document is posted again) is taken back first: its voucher items and
+-- the cheque history rows they made are deleted, and its voucher's balance is set again.
 CREATE PROCEDURE [dbo].[spVoucherInsertInPayCheque]
     @GuildID int,
     @UserID int,
@@ -926,6 +928,12 @@ BEGIN
         RETURN;
     END
     SET @CostCenterId = NULLIF(@CostCenterId, 0);
+    DECLARE @Earlier TABLE (VoucherItemID int, VoucherID int);
+    INSERT INTO @Earlier
+    SELECT VoucherItemID, VoucherID FROM dbo.VoucherItem
+    WHERE TBL_ID = 8 AND ISNULL(IsDeleted, 0) = 0 AND DetailId IN (SELECT PayChequeItemID FROM dbo.PayChequeItem WHERE PayChequeID = @PayChequeID);
+    UPDATE dbo.ChequeHistory SET IsDeleted = 1 WHERE voucherId IN (SELECT VoucherItemID FROM @Earlier);
+    UPDATE dbo.VoucherItem SET IsDeleted = 1 WHERE VoucherItemID IN (SELECT VoucherItemID FROM @Earlier);
     -- debits, one per line
     INSERT INTO dbo.VoucherItem (GuildID, VoucherID, AccountHeadingID, Description, DebitAmount, CreditAmount, IsDeleted, ModifiedDate,
                                  HeaderId, DetailId, TBL_ID, VoucherOperationType, CostCenterID)
@@ -950,6 +958,9 @@ BEGIN
     CLOSE lines;
     DEALLOCATE lines;
     EXEC dbo.spVoucherSetBalanceStatus @VoucherID = @VoucherID;
+    DECLARE @EarlierVoucherID int = (SELECT MIN(VoucherID) FROM @Earlier WHERE VoucherID <> @VoucherID);
+    IF @EarlierVoucherID IS NOT NULL
+        EXEC dbo.spVoucherSetBalanceStatus @VoucherID = @EarlierVoucherID;
     COMMIT TRANSACTION;
     SET @Done = @VoucherID;
 END
