@@ -89,6 +89,7 @@ FROM (VALUES
     (N'MemberShipFeeDetailsByListForm', N'مبلغ حق عضویت رسته ها'),
     (N'MemberShipFeeForm', N'MemberShipFeeForm'),
     (N'MemberShipPaymentDetailsForm', N'دریافت حق عضویت'),
+    (N'MemberShipPaymentForm', N'دریافت ها'),
     (N'MonthTradingDetailReprotForm', N'ریز گردش ماهانه حساب'),
     (N'MoreSalaryAddtionalForm', N'اضافات و کسورات بیشتر'),
     (N'NewAccountHeaddingForm', N'سرفصل حسابداری'),

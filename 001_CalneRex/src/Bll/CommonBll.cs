@@ -284,7 +284,7 @@ namespace CalneRex.Bll
         public static string WarningText { get; set; }
         public static string SmsMainText { get; set; }
         public static string SmsSelectedText { get; set; }
-        public static string ShowFileNumber { get; set; }
+        public static string ShowFileNumber { get; set; } = "0";
         public static string IdPayTokenKey { get; set; }
         public static string IdPayBankAcountId { get; set; }
         public static string SendPaymentLinkByOwnPanel { get; set; }

@@ -48,6 +48,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodToMemberShipFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MemberShipPaymentFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DebtorsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SummeryOfMembersReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -226,6 +227,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem,
             this.PeriodFormMenuItem,
             this.PeriodToMemberShipFormMenuItem,
+            this.MemberShipPaymentFormMenuItem,
             this.DebtorsFormMenuItem,
             this.SummeryOfMembersReportFormMenuItem});
             this.MembersMenuItem.Name = "MembersMenuItem";
@@ -254,6 +256,12 @@ namespace CalneRex.UI
             this.PeriodToMemberShipFormMenuItem.Name = "PeriodToMemberShipFormMenuItem";
             this.PeriodToMemberShipFormMenuItem.Text = "انتساب دوره به عضویت اشخاص";
             this.PeriodToMemberShipFormMenuItem.Click += new System.EventHandler(this.PeriodToMemberShipFormMenuItem_Click);
+            // 
+            // MemberShipPaymentFormMenuItem
+            // 
+            this.MemberShipPaymentFormMenuItem.Name = "MemberShipPaymentFormMenuItem";
+            this.MemberShipPaymentFormMenuItem.Text = "دریافت ها";
+            this.MemberShipPaymentFormMenuItem.Click += new System.EventHandler(this.MemberShipPaymentFormMenuItem_Click);
             // 
             // DebtorsFormMenuItem
             // 
@@ -519,6 +527,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem AccountHeaddingsToBusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodToMemberShipFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MemberShipPaymentFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DebtorsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SummeryOfMembersReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryMenuItem;

@@ -161,6 +161,11 @@ namespace CalneRex.UI
             ShowScreen("PeriodToMemberShipForm", () => new PeriodToMemberShipForm());
         }
 
+        private void MemberShipPaymentFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("MemberShipPaymentForm", () => new MemberShipPaymentForm());
+        }
+
         private void DebtorsFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("DebtorsForm", () => new DebtorsForm());

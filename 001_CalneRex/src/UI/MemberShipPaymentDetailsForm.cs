@@ -729,7 +729,7 @@ namespace CalneRex.UI
                     CommonUtile.MyStrToDecimal(DiscountPercentTextBox.Text),
                         CommonUtile.MyStrToDecimal(otherCostLabel.Text), costCenterID);
 
-                Audit.Log(operation, "MemberShipPayment", memberShipPaymentId, info, DateTime.Now, "MemberShipPaymentForm");
+                Audit.Log(operation, "MemberShipPayment", memberShipPaymentId, info, DateTime.Now, nameof(MemberShipPaymentForm));
             }
             else
             {
@@ -750,7 +750,7 @@ namespace CalneRex.UI
                     CommonUtile.MyStrToDecimal(otherCostLabel.Text), costCenterID);
 
                 Audit.Log(operation, "MemberShipPayment", memberShipPaymentId, info, DateTime.Now,
-                    "MemberShipPaymentForm");
+                    nameof(MemberShipPaymentForm));
             }
 
             // A zero id after adding means the header was not stored, so no items are written.
@@ -795,7 +795,7 @@ namespace CalneRex.UI
                          (int)PaymentPayForDropDownList.SelectedValue, description,
                          debt, membershipDebtIds);
 
-                    Audit.Log(operation, "MemberShipPaymentItem", itemId, info, DateTime.Now, "MemberShipPaymentForm");
+                    Audit.Log(operation, "MemberShipPaymentItem", itemId, info, DateTime.Now, nameof(MemberShipPaymentForm));
                 }
 
                 balanceDue = balanceDue - calcValue;

@@ -961,7 +961,9 @@ CREATE OR ALTER PROCEDURE [dbo].[spAllPaymentLoad]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT p.MembershipPaymentID, p.BusinessLicenseID, p.PaymentDate, p.PaymentAmount, p.DiscountAmount, p.CostAmount,
+    -- type: 1 a member's payment, 0 a free payment (no licence), as the receipts are printed
+    SELECT p.MembershipPaymentID, p.BusinessLicenseID, CASE WHEN p.BusinessLicenseID IS NULL THEN 0 ELSE 1 END AS [type],
+           p.PaymentDate, p.PaymentAmount, p.DiscountAmount, p.CostAmount,
            COALESCE(LTRIM(ISNULL(pe.Firstname, N'') + N' ' + ISNULL(pe.Lastname, N'')) + ISNULL(N' [' + bl.BusinessSignTitle + N']', N''),
                     mp.PaymentName) AS FullMemberShip,
            pe.NationalCode, bl.LicenseIdentifier, p.PaymentReasonLID, lr.Name AS PaymentReason,
