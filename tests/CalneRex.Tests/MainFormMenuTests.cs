@@ -100,35 +100,48 @@ namespace CalneRex.Tests
 
     /// <summary>
     /// The financial database (CommonDbUtilities.Db) answering every query and procedure with no
-    /// rows while it lives.
+    /// rows while it lives, or with the rows given of the type the caller reads.
     /// </summary>
     internal sealed class EmptyDatabase : ObjectContext
     {
         private const string Model = "res://*/DataModel.DBAccountingModel";
         private static readonly FieldInfo Context = typeof(DbContext).GetField("_internalContext", BindingFlags.NonPublic | BindingFlags.Instance);
+        // DbContext.Database keeps the internal context it was first asked with.
+        private static readonly FieldInfo DatabaseOfContext = typeof(DbContext).GetField("_database", BindingFlags.NonPublic | BindingFlags.Instance);
         private readonly object saved = Context.GetValue(CommonDbUtilities.Db);
+        private readonly object[] rows;
 
-        public EmptyDatabase()
+        public EmptyDatabase(params object[] rows)
             : base("metadata=" + Model + ".csdl|" + Model + ".ssdl|" + Model + ".msl;provider=System.Data.SqlClient;provider connection string=\"data source=.\"", "DBAccountingEntities")
         {
+            this.rows = rows;
             Context.SetValue(CommonDbUtilities.Db, Context.GetValue(new DbContext(this, false)));
+            DatabaseOfContext.SetValue(CommonDbUtilities.Db, null);
         }
 
         public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
-            => new NoRows<T>();
+            => new Rows<T>(rows.OfType<T>());
 
         public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters)
-            => new NoRows<T>();
+            => new Rows<T>(rows.OfType<T>());
+
+        public override int ExecuteFunction(string functionName, params ObjectParameter[] parameters) => 0;
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) Context.SetValue(CommonDbUtilities.Db, saved);
+            if (disposing)
+            {
+                Context.SetValue(CommonDbUtilities.Db, saved);
+                DatabaseOfContext.SetValue(CommonDbUtilities.Db, null);
+            }
             base.Dispose(disposing);
         }
 
-        private sealed class NoRows<T> : ObjectResult<T>
+        private sealed class Rows<T> : ObjectResult<T>
         {
-            public override IEnumerator<T> GetEnumerator() => Enumerable.Empty<T>().GetEnumerator();
+            private readonly List<T> list;
+            public Rows(IEnumerable<T> list) { this.list = list.ToList(); }
+            public override IEnumerator<T> GetEnumerator() => list.GetEnumerator();
         }
     }
 }

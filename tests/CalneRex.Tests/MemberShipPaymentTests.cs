@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
@@ -12,92 +10,112 @@ using CalneRex.UI;
 using CalneRex.UI.PcPos;
 using Telerik.WinControls.UI;
 using Xunit;
+using Form = System.Windows.Forms.Form;
 using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
     /// <summary>
-    /// Receiving a membership fee without a server: MainForm's menu opens MemberShipPaymentForm, and a
-    /// new payment for the member chosen there goes to MemberShipPaymentDetailsForm, whose first read
-    /// needs the server. PaymentMethodForm, which that form opens, sends a card payment to PcPosForm;
-    /// its terminals answer unpaid, and no payment row is added.
+    /// Receiving a payment from a member, from MainForm's menu on an empty financial database: in
+    /// MemberShipPaymentForm a new receipt for the member chosen there opens
+    /// MemberShipPaymentDetailsForm, whose rows go on to PaymentMethodForm; its card-reader button
+    /// sends the amount for that member's licence to PcPosForm, whose terminals answer unpaid, and
+    /// no payment row is added.
     /// </summary>
     public class MemberShipPaymentTests
     {
         [Fact]
-        public void NewPaymentReachesTheServerAndTheCardReaderAnswersUnpaid()
+        public void NewReceiptGoesToThePaymentMethodWhoseCardReaderAnswersUnpaid()
         {
             int savedUser = CommonBll.CurrentUserId;
             var savedList = CommonBll.AllPermissionsList;
             string savedPath = CommonBll.WorkingPath, savedIp = CommonBll.PosPcAsanPardakhtIpAddress, savedPort = CommonBll.PosPcAsanPardakhtPort;
+            DateTime savedFrom = CommonBll.FinancialFromDate, savedTo = CommonBll.FinancialToDate;
             var folder = Path.Combine(Path.GetTempPath(), "calnerex-fee-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
+            var done = new List<Form>();
+            Exception failure = null;
+            PcPosForm pos = null;
+            int rowsAfterAnswer = -1;
+            string numberAfterAnswer = null, total = null;
             try
             {
-                // The administrator's rights on the screen, as the login leaves them.
+                // The administrator's rights on the screen, and the open year, as the login leaves them.
                 CommonBll.CurrentUserId = 1;
                 CommonBll.AllPermissionsList = Enumerable.Range(1, 7).Select(a =>
                     new spLoadPermissions_Result { accessTypeId = 1, formId = 1, actionId = a, Name = "MemberShipPaymentForm" }).ToList();
                 SetField(typeof(CommonUtile), "permissionsUserId", 1);
-
-                Exception newPayment = null;
-                using (var main = new MainForm())
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        var screen = Application.OpenForms.OfType<MemberShipPaymentForm>().FirstOrDefault(f => f.Visible);
-                        if (screen == null) return;
-                        timer.Stop();
-                        // The members' licences, as PersonBll.PopulatePersons lists them from the server.
-                        var members = Find<RadDropDownList>(screen, "MembersDropDownList");
-                        members.DisplayMember = "Name";
-                        members.ValueMember = "BusinessLicenseID";
-                        members.DataSource = new List<PersonBissinessLicens> { new PersonBissinessLicens { BusinessLicenseID = 12, Name = "علی رضایی [شناسه صنفی: 1234]" } };
-                        try { Find<RadButton>(screen, "NewMemberShipButton").PerformClick(); }
-                        catch (Exception ex) { newPayment = ex; }
-                        screen.Close();
-                    };
-                    timer.Start();
-                    ((ToolStripMenuItem)typeof(MainForm).GetField("MemberShipPaymentFormMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .GetValue(main)).PerformClick();
-                }
-                Assert.NotNull(newPayment);
-                Assert.Contains(new StackTrace(newPayment).GetFrames(), f => f.GetMethod()?.DeclaringType == typeof(MemberShipPaymentDetailsForm) && f.GetMethod().IsConstructor);
-
-                // PaymentMethodForm for that member's 1,500,000, on the card reader, as its
-                // constructor leaves it after reading the licence and payment methods from the server.
+                CommonBll.FinancialFromDate = DateTime.Today.AddMonths(-6);
+                CommonBll.FinancialToDate = DateTime.Today.AddMonths(6);
                 CommonBll.WorkingPath = folder;
                 CommonBll.PosPcAsanPardakhtIpAddress = "127.0.0.1";
                 CommonBll.PosPcAsanPardakhtPort = "17000";
-                var method = (PaymentMethodForm)FormatterServices.GetUninitializedObject(typeof(PaymentMethodForm));
-                typeof(RadForm).GetConstructor(Type.EmptyTypes).Invoke(method, null);
-                SetField(method, "PosPcSavedId", new int[15]);
-                SetField(method, "businessLicenseId", 12);
-                Call(method, "InitializeComponent");
-                using (method)
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    PcPosForm pos = null;
-                    timer.Tick += (s, e) =>
-                    {
-                        pos = Application.OpenForms.OfType<PcPosForm>().FirstOrDefault(f => f.Visible);
-                        if (pos == null) return;
-                        timer.Stop();
-                        Find<ComboBox>(pos, "PcPosDropDownList").SelectedValue = 3;
-                        Find<RadButton>(pos, "SenAmountToPcPosButton").PerformClick();
-                    };
-                    method.Show();
-                    Find<RadButton>(method, "SenAmountButton").Enabled = true;
-                    Find<RadTextBox>(method, "AmountTextBox").Text = "1500000";
-                    timer.Start();
-                    Find<RadButton>(method, "SenAmountButton").PerformClick();
 
-                    Assert.NotNull(pos);
-                    Assert.Equal("1,500,000", Find<Label>(pos, "AmountLabel").Text);
-                    Assert.Equal(0, pos.isDone);
-                    Assert.Equal(0, Find<RadGridView>(method, "PaymentsGridView").RowCount);
-                    Assert.Equal("", Find<RadTextBox>(method, "PaymentNumberTextBox").Text);
+                using (new ProgramCulture())
+                // The member's licence (PersonBll.PopulatePersons), a receipt heading
+                // (AccountHeaddingBll.FillDroupDownAccountNamesList) and the payment methods
+                // (LookUpBll.LoadFromLookUp; PaymentMethodForm starts on the card reader, 2), as the
+                // server gives them.
+                using (new EmptyDatabase(new PersonBissinessLicens { BusinessLicenseID = 12, Name = "علی رضایی [شناسه صنفی: 1234]" },
+                                         new AccountHeaddingsByParent { AccountHeaddingsId = 40, Name = "آموزش" },
+                                         new spLookupLoadByType_Result { LookupID = 1, LookupType = 1, LookupValue = "فیش نقدی" },
+                                         new spLookupLoadByType_Result { LookupID = 2, LookupType = 1, LookupValue = "کارت\u200Cخوان" }))
+                using (var main = new MainForm())
+                {
+                    // Each screen is worked once, as it opens; a click that opens a dialog returns
+                    // when the dialog closes. Mono runs no timer's Tick inside itself, so the dialog
+                    // a screen opens is watched by a new timer.
+                    var timers = new List<Timer>();
+                    System.Action watch = null;
+                    watch = () =>
+                    {
+                        var timer = new Timer { Interval = 100 };
+                        timers.Add(timer);
+                        timer.Tick += (s, e) =>
+                        {
+                            var screen = Application.OpenForms.OfType<Form>().LastOrDefault(f => f.Visible && !done.Contains(f));
+                            if (screen == null) return;
+                            timer.Stop();
+                            done.Add(screen);
+                            watch();
+                            try
+                            {
+                                if (screen is PcPosForm terminal)
+                                {
+                                    pos = terminal;
+                                    Find<ComboBox>(terminal, "PcPosDropDownList").SelectedValue = 3;
+                                    Find<RadButton>(terminal, "SenAmountToPcPosButton").PerformClick();
+                                    return;
+                                }
+                                if (screen is PaymentMethodForm method)
+                                {
+                                    total = Find<Label>(method, "TotalPaymentMoneyLabel").Text;
+                                    Find<RadTextBox>(method, "AmountTextBox").Text = "1500000";
+                                    Find<RadButton>(method, "SenAmountButton").PerformClick();
+                                    rowsAfterAnswer = Find<RadGridView>(method, "PaymentsGridView").RowCount;
+                                    numberAfterAnswer = Find<RadTextBox>(method, "PaymentNumberTextBox").Text;
+                                }
+                                else if (screen is MemberShipPaymentDetailsForm details)
+                                {
+                                    Find<RadTextBox>(details, "PaymentAmountTextBox").Text = "1500000";
+                                    Find<RadButton>(details, "AddPaymentButton").PerformClick();
+                                    Find<RadButton>(details, "SubmitButton").PerformClick();
+                                }
+                                else if (screen is MemberShipPaymentForm list)
+                                    Find<RadButton>(list, "NewPaymentButton").PerformClick();
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = failure ?? ex;
+                            }
+                            screen.Close();
+                        };
+                        timer.Start();
+                    };
+                    watch();
+                    ((ToolStripMenuItem)main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                        .Single(i => i.Name == "MemberShipPaymentFormMenuItem")).PerformClick();
+                    timers.ForEach(t => t.Dispose());
                 }
             }
             finally
@@ -108,8 +126,20 @@ namespace CalneRex.Tests
                 CommonBll.WorkingPath = savedPath;
                 CommonBll.PosPcAsanPardakhtIpAddress = savedIp;
                 CommonBll.PosPcAsanPardakhtPort = savedPort;
+                CommonBll.FinancialFromDate = savedFrom;
+                CommonBll.FinancialToDate = savedTo;
                 Directory.Delete(folder, true);
             }
+
+            Assert.Null(failure);
+            Assert.Equal(new[] { "MemberShipPaymentForm", "MemberShipPaymentDetailsForm", "PaymentMethodForm", "PcPosForm" },
+                done.Select(f => f.GetType().Name));
+            Assert.Equal("1,500,000", total);
+            Assert.Equal(12, (int)typeof(PcPosForm).GetField("bussinessId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(pos));
+            Assert.Equal("1,500,000", Find<Label>(pos, "AmountLabel").Text);
+            Assert.Equal(0, pos.isDone);
+            Assert.Equal(0, rowsAfterAnswer);
+            Assert.Equal("", numberAfterAnswer);
         }
     }
 }
