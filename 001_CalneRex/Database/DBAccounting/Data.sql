@@ -96,6 +96,7 @@ FROM (VALUES
     (N'NotesForm', N'یادداشت'),
     (N'OfficeSealsForm', N'گردش حساب دفاتر'),
     (N'OfflineLockActivationForm', N'فعال سازی قفل'),
+    (N'OperationLetterListForm', N'نامه ها و عملیات نامه'),
     (N'PayChequeForm', N'پرداخت چک'),
     (N'PayChequeReportForm', N'PayChequeReportForm'),
     (N'PaymentMethodForm', N'نحوه پرداخت وجه'),

@@ -76,6 +76,7 @@ namespace CalneRex.UI
             this.FinancialGuildBalanceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SMSResultFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SecretariatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.OperationLetterListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendQueueHistoryFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ListFinancialYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -451,9 +452,16 @@ namespace CalneRex.UI
             // SecretariatMenuItem
             // 
             this.SecretariatMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.OperationLetterListFormMenuItem,
             this.SendQueueHistoryFormMenuItem});
             this.SecretariatMenuItem.Name = "SecretariatMenuItem";
             this.SecretariatMenuItem.Text = "دبیرخانه";
+            // 
+            // OperationLetterListFormMenuItem
+            // 
+            this.OperationLetterListFormMenuItem.Name = "OperationLetterListFormMenuItem";
+            this.OperationLetterListFormMenuItem.Text = "نامه ها و عملیات نامه";
+            this.OperationLetterListFormMenuItem.Click += new System.EventHandler(this.OperationLetterListFormMenuItem_Click);
             // 
             // SendQueueHistoryFormMenuItem
             // 
@@ -619,6 +627,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem FinancialGuildBalanceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SMSResultFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SecretariatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OperationLetterListFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendQueueHistoryFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ToolsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListFinancialYearFormMenuItem;

@@ -19,11 +19,13 @@ using CalneRex.UI.LockUtils;
 using CalneRex.UI.Notes;
 using CalneRex.UI.PaymentDifferent;
 using CalneRex.UI.Salary;
+using CalneRex.UI.Secretariat.Operation;
 using CalneRex.UI.Secretariat.RegLetterReport;
 using CalneRex.UI.SendAndRecieve;
 using CalneRex.UI.TwentyPercentVoucher;
 using CalneRex.UI.Vouchers;
 using CalneRex.UI.WebServiceLog;
+using CalneRex.UI.WelnotixApi;
 using Telerik.WinControls.UI;
 
 namespace CalneRex.UI
@@ -31,13 +33,15 @@ namespace CalneRex.UI
     /// <summary>
     /// The program's main window, opened by LoginForm: a menu of the screens that no other screen
     /// opens, and the background jobs of the session (queued SMS and their status, the electronic
-    /// payment links and their status, queued backups). Closing it ends the program.
+    /// payment links and their status, queued backups, the letters exchanged with the union portal).
+    /// Closing it ends the program.
     /// </summary>
     public partial class MainForm : RadForm
     {
         private readonly SmsThread smsThread = new SmsThread();
         private readonly PaymentThread paymentThread = new PaymentThread();
         private readonly BackUpThread backUpThread = new BackUpThread();
+        private int exchangingLetters;
 
         public MainForm()
         {
@@ -287,6 +291,11 @@ namespace CalneRex.UI
             ShowScreen("SMSResultForm", () => new SMSResultForm());
         }
 
+        private void OperationLetterListFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("OperationLetterListForm", () => new OperationLetterListForm());
+        }
+
         private void SendQueueHistoryFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("SendQueueHistoryForm", () => new SendQueueHistoryForm());
@@ -370,7 +379,8 @@ namespace CalneRex.UI
         /// <summary>
         /// SMS only when the SMS panel is set (CommonUtile.CheckSmsValidity), payment links only
         /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment) or IdPay is
-        /// the gateway (its jobs check its key themselves); the queued backups always.
+        /// the gateway (its jobs check its key themselves); the letters exchanged with the union
+        /// portal only when its keys are set (CommonUtile.CanSendLettersByApi); the queued backups always.
         /// </summary>
         private void RunJobs()
         {
@@ -389,7 +399,29 @@ namespace CalneRex.UI
                 StartThread(ElectronicPaymentutils.CreateLinksByIdPay);
                 StartThread(ElectronicPaymentutils.GetPaymentStatus);
             }
+            if (CommonUtile.CanSendLettersByApi())
+                StartThread(ExchangeLettersWithSite);
             StartThread(backUpThread.GetBackUpByThread);
+        }
+
+        /// <summary>
+        /// Sends the letters queued for the portal and takes those it holds for this union, then
+        /// the receive and seen states both ways; one pass at a time.
+        /// </summary>
+        private void ExchangeLettersWithSite()
+        {
+            if (Interlocked.Exchange(ref exchangingLetters, 1) == 1) return;
+            try
+            {
+                SendToSiteUnionSecretariat.SendUnionsLetterToSite().Wait();
+                SendToSiteUnionSecretariat.GetUnionsLetterFromSite().Wait();
+                SendToSiteUnionSecretariat.SendLetterStatus().Wait();
+                SendToSiteUnionSecretariat.GetLetterStatus().Wait();
+            }
+            finally
+            {
+                exchangingLetters = 0;
+            }
         }
 
         private static void StartThread(ThreadStart job)

@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CalneRex.Bll;
+using CalneRex.Common;
+using CalneRex.DataModel;
+using CalneRex.UI.Secretariat.Operation;
+using DocumentFormat.OpenXml.Packaging;
+using Telerik.WinControls.UI;
+using Xunit;
+using static CalneRex.Tests.ProgramScreens;
+
+namespace CalneRex.Tests
+{
+    /// <summary>
+    /// The secretariat's letter list behind the lock, for a user who may print on it: the print
+    /// button of a letter's row writes the letter as a Word file beside the program.
+    /// </summary>
+    public class SecretariatTests
+    {
+        [Fact]
+        public void PrintingALetterWritesItsDocxWithTheLettersText()
+        {
+            int savedUser = CommonBll.CurrentUserId;
+            var savedList = CommonBll.AllPermissionsList;
+            var docx = Path.Combine(Application.StartupPath, "LettersFiles", "LetterTemplate1403ص25.docx");
+            File.Delete(docx);
+            using (new ProgramCulture())
+            using (var screen = new OperationLetterListForm())
+            {
+                try
+                {
+                    CommonBll.CurrentUserId = 7;
+                    CommonBll.AllPermissionsList = new[] { new spLoadPermissions_Result { accessTypeId = 5, formId = 1, actionId = (int)CommonBll.Actions.AcPrint, Name = "OperationLetterListForm" } }.ToList();
+                    SetField(typeof(CommonUtile), "permissionsUserId", 7);
+
+                    // A row as spLoadLetters returns it.
+                    var letters = new DataTable();
+                    foreach (var column in new[] { "LetterNumber", "LetterSubject", "Sender", "ForeignRecieverName", "RecieverName", "LetterPriorityName", "MainText", "LetterCopy" })
+                        letters.Columns.Add(column);
+                    letters.Columns.Add("id", typeof(int));
+                    letters.Columns.Add("AttachmentCount", typeof(int));
+                    letters.Columns.Add("LetterDate", typeof(DateTime));
+                    letters.Rows.Add("1403/ص/25", "دعوت به جلسه هیئت مدیره", "دبیرخانه اتحادیه", "", "رئیس اتاق اصناف", "فوری",
+                        "جلسه هیئت مدیره روز شنبه برگزار می شود.", "بازرس,خزانه دار", 12, 2, new DateTime(2024, 5, 20));
+                    var grid = Find<RadGridView>(screen, "LetterListGridView");
+                    grid.DataSource = letters;
+
+                    Call(screen, "LetterListGridView_CommandCellClick", grid, new GridViewCellEventArgs(grid.Rows[0], grid.Columns["PrintColumn"], null));
+                }
+                finally
+                {
+                    CommonBll.CurrentUserId = savedUser;
+                    CommonBll.AllPermissionsList = savedList;
+                    SetField(typeof(CommonUtile), "permissionsUserId", savedUser);
+                }
+            }
+
+            Assert.True(File.Exists(docx), docx);
+            string text;
+            using (var document = WordprocessingDocument.Open(docx, false))
+                text = string.Join("\n", document.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Text>().Select(t => t.Text));
+            foreach (var part in new[] { "1403/ص/25", "1403/02/31", "از: دبیرخانه اتحادیه", "به: رئیس اتاق اصناف", "موضوع: دعوت به جلسه هیئت مدیره",
+                                         "جلسه هیئت مدیره روز شنبه برگزار می شود.", "فوری", "بازرس", "خزانه دار" })
+                Assert.Contains(part, text);
+            Assert.DoesNotContain("{", text);
+        }
+    }
+}
