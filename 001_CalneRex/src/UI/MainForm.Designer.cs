@@ -54,6 +54,7 @@ namespace CalneRex.UI
             this.SalaryPaymentReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BudgetFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendReportsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GuildBudgetListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -284,6 +285,7 @@ namespace CalneRex.UI
             // 
             this.BudgetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BudgetNewYearFormMenuItem,
+            this.BudgetFormMenuItem,
             this.BudgetDeviationReportFormMenuItem,
             this.SendReportsFormMenuItem,
             this.GuildBudgetListFormMenuItem});
@@ -295,6 +297,12 @@ namespace CalneRex.UI
             this.BudgetNewYearFormMenuItem.Name = "BudgetNewYearFormMenuItem";
             this.BudgetNewYearFormMenuItem.Text = "سال جدید بودجه";
             this.BudgetNewYearFormMenuItem.Click += new System.EventHandler(this.BudgetNewYearFormMenuItem_Click);
+            // 
+            // BudgetFormMenuItem
+            // 
+            this.BudgetFormMenuItem.Name = "BudgetFormMenuItem";
+            this.BudgetFormMenuItem.Text = "بودجه سالانه";
+            this.BudgetFormMenuItem.Click += new System.EventHandler(this.BudgetFormMenuItem_Click);
             // 
             // BudgetDeviationReportFormMenuItem
             // 
@@ -525,6 +533,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem SalaryPaymentReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BudgetFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendReportsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GuildBudgetListFormMenuItem;

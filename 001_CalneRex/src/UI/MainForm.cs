@@ -181,6 +181,11 @@ namespace CalneRex.UI
             ShowScreen("BudgetNewYearForm", () => new BudgetNewYearForm());
         }
 
+        private void BudgetFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("BudgetForm", () => new BudgetForm());
+        }
+
         private void BudgetDeviationReportFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("BudgetDeviationReportForm", () => new BudgetDeviationReportForm());
