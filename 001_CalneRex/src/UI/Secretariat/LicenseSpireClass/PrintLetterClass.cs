@@ -69,14 +69,14 @@ namespace CalneRex.UI.Secretariat.LicenseSpireClass
                 Paragraph paragraph_title = section.AddParagraph();
                 paragraph_title.AppendText("بسمه تعالی");
 
-                ParagraphStyle titleStyle = new ParagraphStyle(document);
-                titleStyle.Name = "titleStyle";
-                titleStyle.CharacterFormat.TextColor = Color.Black;
-                titleStyle.CharacterFormat.FontName = "Vazir FD";
-                titleStyle.CharacterFormat.FontSize = 12;
-                titleStyle.CharacterFormat.Bold = true;
+                ParagraphStyle paraStyle = new ParagraphStyle(document);
+                paraStyle.Name = "titleStyle";
+                paraStyle.CharacterFormat.TextColor = Color.Black;
+                paraStyle.CharacterFormat.FontName = "Vazir FD";
+                paraStyle.CharacterFormat.FontSize = 12;
+                paraStyle.CharacterFormat.Bold = true;
 
-                document.Styles.Add(titleStyle);
+                document.Styles.Add(paraStyle);
                 paragraph_title.ApplyStyle("titleStyle");
 
                 paragraph_title.Format.HorizontalAlignment = HorizontalAlignment.Center;
@@ -167,11 +167,11 @@ namespace CalneRex.UI.Secretariat.LicenseSpireClass
             Paragraph paragraph_para6 = document.LastParagraph;
             paragraph_para6.AppendText("رونوشت: " + Environment.NewLine + "{copytext}" + Environment.NewLine);
 
-            ParagraphStyle paraStyle = new ParagraphStyle(document);
-            paraStyle.Name = "paraStyle";
-            paraStyle.CharacterFormat.FontName = "Vazir FD";
-            paraStyle.CharacterFormat.FontSize = 10;
-            document.Styles.Add(paraStyle);
+            ParagraphStyle paraStyle2 = new ParagraphStyle(document);
+            paraStyle2.Name = "paraStyle";
+            paraStyle2.CharacterFormat.FontName = "Vazir FD";
+            paraStyle2.CharacterFormat.FontSize = 10;
+            document.Styles.Add(paraStyle2);
 
             paragraph_para1.ApplyStyle("paraStyle");
             paragraph_para3.ApplyStyle("paraStyle");
