@@ -713,18 +713,17 @@ namespace CalneRex.UI
                 }
             }
 
-            //release com objects to fully kill excel process from running in the background
+            //collect unused objects
             GC.Collect();
             GC.WaitForPendingFinalizers();
 
-
-            //close and release
+            //close
             oWB.Close();
 
-            //quit and release
+            //quit
             oXL.Quit();
 
-            // This reads column 0 after the Excel objects are released, so the sheet must have at
+            // This reads column 0 after the Excel objects are closed, so the sheet must have at
             // least one column.
             if (dgv.Columns[0].Name.Equals("ردیف"))
                 dgv.Columns[0].AutoSizeMode = BestFitColumnMode.AllCells;
