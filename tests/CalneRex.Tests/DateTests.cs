@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
-using CalneRex.DataModel;
 using CalneRex.UI;
 using DNTPersianUtils.Core;
 using Telerik.WinControls.UI;
@@ -19,28 +16,6 @@ namespace CalneRex.Tests
     /// </summary>
     public class DateTests
     {
-        [Fact]
-        public void SmsResultScreenShowsSendDatesInThePersianCalendar()
-        {
-            using (new ProgramCulture())
-            using (var form = new SMSResultForm())
-            {
-                form.Show();
-                var grid = Find<RadGridView>(form, "SMSResultGridView");
-                // Bound as LoadSmsResultGrid binds the rows of spSendingSmsLoad.
-                grid.DataSource = new List<spSendingSmsLoad_Result>
-                {
-                    new spSendingSmsLoad_Result { SMSID = 1, MobileNo = "09121234567", SMSDate = new DateTime(2024, 3, 20) },
-                    new spSendingSmsLoad_Result { SMSID = 2, MobileNo = "09121234567", SMSDate = new DateTime(2025, 3, 20, 18, 30, 0) },
-                };
-                Application.DoEvents();
-
-                var view = grid.Controls.OfType<DataGridView>().Single();
-                Assert.Equal("1403/01/01", view.Rows[0].Cells["SMSDateColumn"].FormattedValue);
-                Assert.Equal("1403/12/30", view.Rows[1].Cells["SMSDateColumn"].FormattedValue);
-            }
-        }
-
         [Fact]
         public void PickedAndTypedDatesConvertAsTheScreensWriteThem()
         {

@@ -1,10 +1,8 @@
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CalneRex.Bll;
-using CalneRex.Common;
 using CalneRex.UI;
 using Xunit;
+using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
@@ -16,20 +14,6 @@ namespace CalneRex.Tests
     /// </summary>
     public class LoginTests
     {
-        private static T Find<T>(Form form, string name) where T : Control =>
-            (T)form.Controls.Find(name, true).Single();
-
-        /// <summary>The balloon CommonUtile.ShowBallon showed last, and the text it shows.</summary>
-        private static ToolTip LastBallon() =>
-            (ToolTip)typeof(CommonUtile).GetField("ballon", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-
-        private static string BallonText(ToolTip ballon)
-        {
-            FieldInfo window = typeof(ToolTip).GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.True(window != null, "Mono's ToolTip window is needed to read the balloon text");
-            return ((Control)window.GetValue(ballon)).Text;
-        }
-
         [Fact]
         public void EmptyUserNameIsRefusedWithTheNeedValueMessage()
         {

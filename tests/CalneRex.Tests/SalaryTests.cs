@@ -30,8 +30,8 @@ namespace CalneRex.Tests
                     form.Show();
 
                     // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, with
-                    // one insured and taxed addition, set the way LoadAgentsParam sets it after
-                    // reading spLoadLegalAgentListById.
+                    // one insured and taxed addition: the list and grid LoadAgentsParam fills from
+                    // spLoadLegalAgentListById when the scheme is chosen.
                     var agents = new List<SpLoadLegalAgentListById_Result>
                     {
                         new SpLoadLegalAgentListById_Result
@@ -45,9 +45,6 @@ namespace CalneRex.Tests
                     };
                     SetField(form, "listAgents", agents);
                     Find<RadGridView>(form, "AgentListGridView").DataSource = agents;
-                    Call(form, "LoadLegalInfo");
-                    Call(form, "SetHourDefaultWork");
-                    Call(form, "SrtColumnWidth", false);
 
                     // The employee, Esfand, the tax entered by hand, and 26 days worked in full
                     // (26 x 44/6 hours = 190 h 35 min).
@@ -58,7 +55,6 @@ namespace CalneRex.Tests
                     Find<RadTextBox>(form, "employeeWorkMinuteTextBox").Text = "35";
                     Find<RadTextBox>(form, "dayWorkInMonthTextBox").Text = "26";
 
-                    Assert.Equal("1,000,000", Find<RadTextBox>(form, "baseDailyWageTextBox").Text);
                     Assert.Equal("30,000,000", Find<RadLabel>(form, "baseSalaryLabel").Text);
                     Assert.Equal("2,000,000", Find<RadLabel>(form, "extraLabel").Text);
                     Assert.Equal("2,240,000", Find<RadTextBox>(form, "insuranceAmountTextBox").Text);

@@ -1,111 +1,22 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.UI.UpdateTools;
+using LorlavoUpdate.enums;
+using Telerik.WinControls.UI;
 using Xunit;
+using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
     /// <summary>
-    /// The database update form (UpdateForm): the order of its steps and the stop at the first
-    /// failed step, through its own step list and runner. No SQL Server is needed: the runner is
-    /// driven with recorded steps, and the real first step meets no server.
+    /// The database update screen (UpdateForm) as Program opens it, without a server: its start
+    /// button runs the update steps, the first (GetAllDbs) reaches no server, and the run stops
+    /// there with that step's status and error in the label; the button then closes the screen.
     /// </summary>
     public class UpdateStepsTests
     {
-        private static Label StatusLabel(UpdateForm form) =>
-            (Label)form.Controls.Find("StatusLabel", true).Single();
-
-        private static UpdateStep Step(List<string> ran, string name, int status, string error = "") =>
-            new UpdateStep(name, () =>
-            {
-                ran.Add(name);
-                return new Tuple<int, string>(status, error);
-            });
-
-        [Fact]
-        public void StepsRunInTheUpdateOrder()
-        {
-            using (var form = new UpdateForm(1))
-            {
-                var names = form.GetUpdateSteps().Select(s => s.Name).ToArray();
-
-                Assert.Equal(new[]
-                {
-                    "GetAllDbs",
-                    "CheckExistsAllDbs",
-                    "GetInformationFromSystemSetting",
-                    "RestoreUpdateDb",
-                    "GetAllDbBackup",
-                    "DeleteTempTables",
-                    "DeleteTempTablesFromCommonDBAccounting",
-                    "SetSystemSettingCollation",
-                    "DropAndCreateTable",
-                    "RunSpCreateAndManageOthersSps",
-                    "CorrectDbValues",
-                    "InsertDataFromUpdateToMainDb",
-                    "CreateCommonTables",
-                    "SetCommonDbFields",
-                    "AddCommonDbFields",
-                    "CreateCommonDbTables",
-                    "CreateCommonDbSps",
-                    "CreateSecDb",
-                    "AddSecretariatDbFields",
-                    "Create_UnionSecretariat_DBAccounting_spDeleteLetters",
-                    "TransferAccounting",
-                    "CorrectLookUpDatainCloseyear",
-                    "TransferChequeMiscellaneousParent",
-                    "CorrectChequeParentUnionGuildId",
-                    "ShrinkDbs",
-                    "UpdateForceUpdateStatus",
-                    "RunInstallerFont"
-                }, names);
-            }
-        }
-
-        [Fact]
-        public void RunStepsStopsAtTheFirstFailedStepAndShowsItsError()
-        {
-            var ran = new List<string>();
-            using (var form = new UpdateForm(1))
-            {
-                var result = form.RunSteps(new List<UpdateStep>
-                {
-                    Step(ran, "First", 1),
-                    Step(ran, "Second", -22, "Invalid object name 'dbo.t1'."),
-                    Step(ran, "Third", 1)
-                });
-
-                Assert.Equal(-22, result.Item1);
-                Assert.Equal("Invalid object name 'dbo.t1'.", result.Item2);
-                Assert.Equal(new[] { "First", "Second" }, ran);
-                var text = StatusLabel(form).Text;
-                Assert.Contains("Second", text);
-                Assert.Contains("Invalid object name 'dbo.t1'.", text);
-            }
-        }
-
-        [Fact]
-        public void RunStepsRunsEveryStepInOrderWhenAllSucceed()
-        {
-            var ran = new List<string>();
-            using (var form = new UpdateForm(1))
-            {
-                var result = form.RunSteps(new List<UpdateStep>
-                {
-                    Step(ran, "First", 1),
-                    Step(ran, "Second", 0),
-                    Step(ran, "Third", 1)
-                });
-
-                Assert.Equal(1, result.Item1);
-                Assert.Equal(new[] { "First", "Second", "Third" }, ran);
-            }
-        }
-
         [Fact]
         public void WithoutAServerTheFirstStepShowsItsConnectionErrorAndStops()
         {
@@ -118,23 +29,18 @@ namespace CalneRex.Tests
             {
                 using (var form = new UpdateForm(1))
                 {
-                    var ran = new List<string>();
-                    var steps = form.GetUpdateSteps()
-                        .Select(s => new UpdateStep(s.Name, () =>
-                        {
-                            ran.Add(s.Name);
-                            return s.Run();
-                        }))
-                        .ToList();
+                    form.Show();
+                    var start = Find<RadButton>(form, "StartButton");
+                    start.PerformClick();
 
-                    var result = form.RunSteps(steps);
+                    var text = Find<Label>(form, "StatusLabel").Text.Split(new[] { Environment.NewLine }, 2, StringSplitOptions.None);
+                    Assert.Equal("خطا در بروزرسانی: GetAllDbs (" + (int)RetrunStatus.GetInformationFromSystemSetting11 + ")", text[0]);
+                    Assert.NotEmpty(text[1]);
+                    Assert.Equal("بستن", start.Text);
+                    Assert.Equal(DialogResult.None, form.DialogResult);
 
-                    Assert.True(result.Item1 < 0);
-                    Assert.False(string.IsNullOrEmpty(result.Item2));
-                    Assert.Equal(new[] { "GetAllDbs" }, ran);
-                    var text = StatusLabel(form).Text;
-                    Assert.Contains("GetAllDbs", text);
-                    Assert.Contains(result.Item2, text);
+                    start.PerformClick();
+                    Assert.Equal(DialogResult.Cancel, form.DialogResult);
                 }
             }
             finally

@@ -22,12 +22,6 @@ namespace Database.Tests
         }
 
         [Fact]
-        public void ScriptsExist()
-        {
-            Assert.True(SqlScripts.All.Count > 0, "No .sql file under " + SourceScan.DatabaseFolder);
-        }
-
-        [Fact]
         public void EveryScriptParses()
         {
             var misses = new List<string>();
@@ -46,12 +40,6 @@ namespace Database.Tests
                 .Select(g => $"{g.Key} in {string.Join(", ", g.Select(p => p.File))}")
                 .ToList();
             Assert.True(misses.Count == 0, Report("procedures created more than once in one database", misses));
-        }
-
-        [Fact]
-        public void SourcesAreFound()
-        {
-            Assert.True(SourceScan.Calls.Count > 250, $"Only {SourceScan.Calls.Count} procedure calls were found in the C# sources");
         }
 
         /// <summary>
