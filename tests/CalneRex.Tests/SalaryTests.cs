@@ -12,36 +12,37 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// SalaryPaymentForm's pay slip worked out on screen from the chosen scheme (no database):
-    /// days of the month, base wage, additions, insurance and the net amount.
+    /// days of the month, base wage, additions, insurance, hand-entered overtime and the net amount.
     /// </summary>
     public class SalaryTests
     {
         [Fact]
-        public void DailyWageSchemeIsPaidForTheDaysOfEsfandInALeapYear()
+        public void DailyWageSchemeIsPaidForTheDaysOfEsfandInALeapYearAndHandEnteredOvertime()
         {
             string savedYear = CommonBll.FinancialYearName;
-            int savedHours = CommonBll.HourMonthWork;
             using (new ProgramCulture())
             using (var form = new SalaryPaymentForm(0))
             {
                 try
                 {
                     CommonBll.FinancialYearName = "1403";
-                    CommonBll.HourMonthWork = 220;
+                    // The settings of a database with no HourMonthWork row (220 hours a month).
+                    CommonUtile.ApplySystemSettings(new List<spSystemSettingLoad_Result>());
                     form.Show();
 
-                    // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, with
-                    // one insured and taxed addition: the list and grid LoadAgentsParam fills from
-                    // spLoadLegalAgentListById when the scheme is chosen.
+                    // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, overtime
+                    // at 1.4 times the hourly rate, with one insured and taxed addition to the base wage:
+                    // the list and grid LoadAgentsParam fills from spLoadLegalAgentListById when the
+                    // scheme is chosen.
                     var agents = new List<SpLoadLegalAgentListById_Result>
                     {
                         new SpLoadLegalAgentListById_Result
                         {
                             LegalAgentHeaderId = 3, CalcWageLkpType = 1001, DailyWage = 1000000m, BaseDailyWage = 1000000m,
                             BaseHourWage = 136364m, WorkDayInWeek = 6, InsurencePercentage = 7m, TaxExempt = 0m,
-                            OverTimeWork = 0m, AbsenceTimeWok = 0m, VacationWithoutPay = 0m, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
+                            OverTimeWork = 1.4m, OverTimeWorkType = (int)SalaryBll.EffectiveType.Percent, AbsenceTimeWok = 0m, VacationWithoutPay = 0m, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
                             LegalAgentDetailId = 9, LookupType = CommonBll.LKP_ADDITIONS, LookupValue = "بن کارگری",
-                            Amount = 2000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 0
+                            Amount = 2000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 1
                         }
                     };
                     SetField(form, "listAgents", agents);
@@ -64,36 +65,17 @@ namespace CalneRex.Tests
                     Find<RadTextBox>(form, "taxAmountTextBox").Text = "500000";
                     Assert.Equal("500,000", Find<RadTextBox>(form, "taxAmountTextBox").Text);
                     Assert.Equal("29,260,000", Find<RadLabel>(form, "FinalAmountLabel").Text);
+
+                    // Overtime by hand: 10 hours at (30,000,000 + 2,000,000) / 220 an hour, times 1.4.
+                    Find<RadCheckBox>(form, "overWorkCheckBox").Checked = true;
+                    Find<RadTextBox>(form, "overWorkHourTextBox").Text = "10";
+                    Assert.Equal("2,036,363", Find<RadTextBox>(form, "overWorkAmountTextBox").Text);
+                    Assert.Equal("31,296,363", Find<RadLabel>(form, "FinalAmountLabel").Text);
                 }
                 finally
                 {
                     CommonBll.FinancialYearName = savedYear;
-                    CommonBll.HourMonthWork = savedHours;
                 }
-            }
-        }
-
-        /// <summary>
-        /// Hand-entered overtime of a percent scheme, with the settings of a database that has no
-        /// HourMonthWork row: the hourly rate is the month's base and additions over 220 hours.
-        /// </summary>
-        [Fact]
-        public void PercentOvertimeWithNoMonthHoursRowCountsTwoHundredTwentyHours()
-        {
-            using (new ProgramCulture())
-            using (var form = new SalaryPaymentForm(0))
-            {
-                CommonUtile.ApplySystemSettings(new List<spSystemSettingLoad_Result>());
-                SetField(form, "listAgents", new List<SpLoadLegalAgentListById_Result>
-                {
-                    new SpLoadLegalAgentListById_Result { OverTimeWork = 1.4m, OverTimeWorkType = (int)SalaryBll.EffectiveType.Percent }
-                });
-                SetField(form, "monthBaseSalaryInLaw", 20000000m);
-                SetField(form, "extraAmount", new ExtarAmount { BaseAmount = 2000000m });
-                Find<RadTextBox>(form, "overWorkHourTextBox").Text = "10";
-                Call(form, "CalculateOverWork");
-
-                Assert.Equal("1,400,000", Find<RadTextBox>(form, "overWorkAmountTextBox").Text);
             }
         }
     }
