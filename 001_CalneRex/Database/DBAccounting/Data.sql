@@ -120,6 +120,7 @@ FROM (VALUES
     (N'SendSmsToGuildsForm', N'ارسال پیامک به روسای اتحادیه ها'),
     (N'ServerNameForm', N'نام سرور'),
     (N'SummeryOfMembersReportForm', N'خلاصه وضعیت بدهی اعضا'),
+    (N'SystemSettingForm', N'تنظیمات سیستم'),
     (N'TaxMoreInfoForm', N'جزئیات محاسبه مالیات پلکانی'),
     (N'TwentyPercentVoucherForm', N'سند 20 درصد سهم اتحادیه'),
     (N'UpdateForm', N'بروزرسانی دیتابیس'),

@@ -20,7 +20,7 @@ namespace CalneRex.Common
         #region Settings of the logged-in user
 
         /// <summary>Settings kept as text, as stored.</summary>
-        private static readonly string[] TextSettings =
+        internal static readonly string[] TextSettings =
         {
             nameof(CommonBll.CostCenterTitle), nameof(CommonBll.MainTitle),
             nameof(CommonBll.BossNameInBudget), nameof(CommonBll.BossMobileInBudget),
@@ -43,7 +43,7 @@ namespace CalneRex.Common
         /// Whole-number settings (MyStrToInt). The salary account ids hold the AccountHeaddingsID
         /// that spIdentityVoucherInsertInSalaryPayment reads from the same rows.
         /// </summary>
-        private static readonly string[] NumberSettings =
+        internal static readonly string[] NumberSettings =
         {
             nameof(CommonBll.ElectronicExpireTime), nameof(CommonBll.DefaultEblaghCostId), nameof(CommonBll.DateNotInPrint),
             nameof(CommonBll.SendReportToSyrovelSite), nameof(CommonBll.AccountingBookRowsCount),
@@ -55,7 +55,7 @@ namespace CalneRex.Common
         };
 
         /// <summary>Yes/no settings: "1" or "true" is yes.</summary>
-        private static readonly string[] FlagSettings =
+        internal static readonly string[] FlagSettings =
         {
             nameof(CommonBll.HasCostCenter), nameof(CommonBll.CalculateEblaghCostType), nameof(CommonBll.UseDirectAmountInCostForBudget),
             nameof(CommonBll.CloseFinancialYearWithOutVoucher), nameof(CommonBll.NoAggregationEnrollItemVoucher)
@@ -66,7 +66,7 @@ namespace CalneRex.Common
         /// logo's row is LogoImage (CommonBll.BinaryValueLogoImage), and a signature is kept in the
         /// row of the signer's name (BinaryValueAccountantName, ...), whose value is the name.
         /// </summary>
-        private static readonly Dictionary<string, string> ImageSettings = new Dictionary<string, string>
+        internal static readonly Dictionary<string, string> ImageSettings = new Dictionary<string, string>
         {
             { nameof(CommonBll.Logo), "LogoImage" },
             { nameof(CommonBll.AccountingSignImage), nameof(CommonBll.AccountantName) },
@@ -163,7 +163,7 @@ namespace CalneRex.Common
         }
 
         /// <summary>A picture saved as its bytes (ImageToByteArray), kept apart from the stream it came from.</summary>
-        private static Image BytesToImage(byte[] data)
+        internal static Image BytesToImage(byte[] data)
         {
             using (var stream = new MemoryStream(data))
             using (var image = Image.FromStream(stream))

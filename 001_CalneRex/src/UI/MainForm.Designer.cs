@@ -76,6 +76,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExcellColumnFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LoadFromBankExcellSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SystemSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotesFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LockInformationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WhyActivationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -399,6 +400,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem,
             this.ExcellColumnFormMenuItem,
             this.LoadFromBankExcellSettingFormMenuItem,
+            this.SystemSettingFormMenuItem,
             this.NotesFormMenuItem,
             this.LockInformationFormMenuItem,
             this.WhyActivationFormMenuItem});
@@ -446,6 +448,12 @@ namespace CalneRex.UI
             this.LoadFromBankExcellSettingFormMenuItem.Name = "LoadFromBankExcellSettingFormMenuItem";
             this.LoadFromBankExcellSettingFormMenuItem.Text = "تنظیمات برای بخش خواندن از اکسل";
             this.LoadFromBankExcellSettingFormMenuItem.Click += new System.EventHandler(this.LoadFromBankExcellSettingFormMenuItem_Click);
+            // 
+            // SystemSettingFormMenuItem
+            // 
+            this.SystemSettingFormMenuItem.Name = "SystemSettingFormMenuItem";
+            this.SystemSettingFormMenuItem.Text = "تنظیمات سیستم";
+            this.SystemSettingFormMenuItem.Click += new System.EventHandler(this.SystemSettingFormMenuItem_Click);
             // 
             // NotesFormMenuItem
             // 
@@ -547,6 +555,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem WebServiceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExcellColumnFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LoadFromBankExcellSettingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SystemSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NotesFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LockInformationFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem WhyActivationFormMenuItem;

@@ -276,6 +276,11 @@ namespace CalneRex.UI
             ShowScreen("LoadFromBankExcellSettingForm", () => new LoadFromBankExcellSettingForm());
         }
 
+        private void SystemSettingFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("SystemSettingForm", () => new SystemSettingForm());
+        }
+
         private void NotesFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("NotesForm", () => new NotesForm(0));
