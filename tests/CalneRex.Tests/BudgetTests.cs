@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using CalneRex.Bll;
 using CalneRex.DataModel;
 using CalneRex.UI.Budget;
 using Telerik.WinControls.UI;
@@ -10,16 +11,23 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// BudgetForm's totals, the ones it saves as the budget's income and cost (InsertBudget,
-    /// UpdateBudget), kept up as the lists are edited (no database).
+    /// UpdateBudget), kept up as the lists are edited on screen.
     /// </summary>
     public class BudgetTests
     {
         [Fact]
         public void IncomeRowIsItsAmountTimesItsCountAndTheTotalsFollowTheEdits()
         {
+            bool savedDirect = CommonBll.UseDirectAmountInCostForBudget;
+            // Costs budgeted by direct amount (the union's setting), so they are typed in the list.
+            CommonBll.UseDirectAmountInCostForBudget = true;
             using (new ProgramCulture())
+            using (new EmptyDatabase())
             using (var form = new BudgetForm())
+            try
             {
+                form.Show();
+
                 // The lists as LoadBudget binds them from spLoadIncomeInBudget and spLoadCostinBudget.
                 var income = Find<RadGridView>(form, "IncomeListGridView");
                 income.DataSource = new List<spLoadIncomeInBudget_Result>
@@ -35,22 +43,29 @@ namespace CalneRex.Tests
                 };
 
                 // 130 members of the first degree; 50,000,000 of an income that has no count.
-                Edit(form, income, 0, "CountColumn", 130);
-                Edit(form, income, 1, "AmountColumn", 50000000);
+                Edit(income, 0, "CountColumn", "130");
+                Edit(income, 1, "AmountColumn", "50000000");
                 Assert.Equal(195000000m, income.Rows[0].Cells["SumAmountColumn"].Value);
                 Assert.Equal(50000000m, income.Rows[1].Cells["SumAmountColumn"].Value);
                 Assert.Equal("245,000,000", Find<Label>(form, "IncomeSumLabel").Text);
 
-                Edit(form, cost, 1, "AmountColumn", 40000000);
+                Edit(cost, 1, "AmountColumn", "40000000");
                 Assert.Equal("400,000,000", Find<Label>(form, "CostSumLabel").Text);
+            }
+            finally
+            {
+                CommonBll.UseDirectAmountInCostForBudget = savedDirect;
             }
         }
 
-        /// <summary>A value typed into a cell, and the grid's end of the edit.</summary>
-        private static void Edit(BudgetForm form, RadGridView grid, int row, string column, decimal value)
+        /// <summary>A value typed into a cell of the grid, and the edit ended.</summary>
+        private static void Edit(RadGridView grid, int row, string column, string text)
         {
-            grid.Rows[row].Cells[column].Value = value;
-            Call(form, grid.Name + "_CellEndEdit", grid, new GridViewCellEventArgs(grid.Rows[row], grid.Columns[column], null));
+            grid.CurrentRow = grid.Rows[row];
+            grid.CurrentColumn = grid.Columns[column];
+            grid.BeginEdit();
+            grid.ActiveEditor.Value = text;
+            grid.EndEdit();
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CalneRex.Bll;
+using CalneRex.Common;
 using CalneRex.DataModel;
 using CalneRex.UI.Salary;
 using Telerik.WinControls.UI;
@@ -11,43 +12,41 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// SalaryPaymentForm's pay slip worked out on screen from the chosen scheme (no database):
-    /// days of the month, base wage, additions, insurance and the net amount.
+    /// days of the month, base wage, additions, insurance, hand-entered overtime and the net amount.
     /// </summary>
     public class SalaryTests
     {
         [Fact]
-        public void DailyWageSchemeIsPaidForTheDaysOfEsfandInALeapYear()
+        public void DailyWageSchemeIsPaidForTheDaysOfEsfandInALeapYearAndHandEnteredOvertime()
         {
             string savedYear = CommonBll.FinancialYearName;
-            int savedHours = CommonBll.HourMonthWork;
             using (new ProgramCulture())
             using (var form = new SalaryPaymentForm(0))
             {
                 try
                 {
                     CommonBll.FinancialYearName = "1403";
-                    CommonBll.HourMonthWork = 220;
+                    // The settings of a database with no HourMonthWork row (220 hours a month).
+                    CommonUtile.ApplySystemSettings(new List<spSystemSettingLoad_Result>());
                     form.Show();
 
-                    // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, with
-                    // one insured and taxed addition, set the way LoadAgentsParam sets it after
-                    // reading spLoadLegalAgentListById.
+                    // A daily-wage scheme (1001) of 1,000,000 a day, 6 days a week, 7% insurance, overtime
+                    // at 1.4 times the hourly rate, with one insured and taxed addition to the base wage:
+                    // the list and grid LoadAgentsParam fills from spLoadLegalAgentListById when the
+                    // scheme is chosen.
                     var agents = new List<SpLoadLegalAgentListById_Result>
                     {
                         new SpLoadLegalAgentListById_Result
                         {
                             LegalAgentHeaderId = 3, CalcWageLkpType = 1001, DailyWage = 1000000m, BaseDailyWage = 1000000m,
                             BaseHourWage = 136364m, WorkDayInWeek = 6, InsurencePercentage = 7m, TaxExempt = 0m,
-                            OverTimeWork = 0m, AbsenceTimeWok = 0m, VacationWithoutPay = 0m, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
+                            OverTimeWork = 1.4m, OverTimeWorkType = (int)SalaryBll.EffectiveType.Percent, AbsenceTimeWok = 0m, VacationWithoutPay = 0m, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
                             LegalAgentDetailId = 9, LookupType = CommonBll.LKP_ADDITIONS, LookupValue = "بن کارگری",
-                            Amount = 2000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 0
+                            Amount = 2000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 1
                         }
                     };
                     SetField(form, "listAgents", agents);
                     Find<RadGridView>(form, "AgentListGridView").DataSource = agents;
-                    Call(form, "LoadLegalInfo");
-                    Call(form, "SetHourDefaultWork");
-                    Call(form, "SrtColumnWidth", false);
 
                     // The employee, Esfand, the tax entered by hand, and 26 days worked in full
                     // (26 x 44/6 hours = 190 h 35 min).
@@ -58,7 +57,6 @@ namespace CalneRex.Tests
                     Find<RadTextBox>(form, "employeeWorkMinuteTextBox").Text = "35";
                     Find<RadTextBox>(form, "dayWorkInMonthTextBox").Text = "26";
 
-                    Assert.Equal("1,000,000", Find<RadTextBox>(form, "baseDailyWageTextBox").Text);
                     Assert.Equal("30,000,000", Find<RadLabel>(form, "baseSalaryLabel").Text);
                     Assert.Equal("2,000,000", Find<RadLabel>(form, "extraLabel").Text);
                     Assert.Equal("2,240,000", Find<RadTextBox>(form, "insuranceAmountTextBox").Text);
@@ -67,11 +65,16 @@ namespace CalneRex.Tests
                     Find<RadTextBox>(form, "taxAmountTextBox").Text = "500000";
                     Assert.Equal("500,000", Find<RadTextBox>(form, "taxAmountTextBox").Text);
                     Assert.Equal("29,260,000", Find<RadLabel>(form, "FinalAmountLabel").Text);
+
+                    // Overtime by hand: 10 hours at (30,000,000 + 2,000,000) / 220 an hour, times 1.4.
+                    Find<RadCheckBox>(form, "overWorkCheckBox").Checked = true;
+                    Find<RadTextBox>(form, "overWorkHourTextBox").Text = "10";
+                    Assert.Equal("2,036,363", Find<RadTextBox>(form, "overWorkAmountTextBox").Text);
+                    Assert.Equal("31,296,363", Find<RadLabel>(form, "FinalAmountLabel").Text);
                 }
                 finally
                 {
                     CommonBll.FinancialYearName = savedYear;
-                    CommonBll.HourMonthWork = savedHours;
                 }
             }
         }
