@@ -63,6 +63,7 @@ namespace CalneRex.UI
             this.SalaryTaxSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BudgetFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendReportsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GuildBudgetListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,6 +87,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExcellColumnFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LoadFromBankExcellSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SystemSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotesFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LockInformationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WhyActivationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -357,6 +359,7 @@ namespace CalneRex.UI
             // 
             this.BudgetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BudgetNewYearFormMenuItem,
+            this.BudgetFormMenuItem,
             this.BudgetDeviationReportFormMenuItem,
             this.SendReportsFormMenuItem,
             this.GuildBudgetListFormMenuItem});
@@ -368,6 +371,12 @@ namespace CalneRex.UI
             this.BudgetNewYearFormMenuItem.Name = "BudgetNewYearFormMenuItem";
             this.BudgetNewYearFormMenuItem.Text = "سال جدید بودجه";
             this.BudgetNewYearFormMenuItem.Click += new System.EventHandler(this.BudgetNewYearFormMenuItem_Click);
+            // 
+            // BudgetFormMenuItem
+            // 
+            this.BudgetFormMenuItem.Name = "BudgetFormMenuItem";
+            this.BudgetFormMenuItem.Text = "بودجه سالانه";
+            this.BudgetFormMenuItem.Click += new System.EventHandler(this.BudgetFormMenuItem_Click);
             // 
             // BudgetDeviationReportFormMenuItem
             // 
@@ -479,6 +488,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem,
             this.ExcellColumnFormMenuItem,
             this.LoadFromBankExcellSettingFormMenuItem,
+            this.SystemSettingFormMenuItem,
             this.NotesFormMenuItem,
             this.LockInformationFormMenuItem,
             this.WhyActivationFormMenuItem});
@@ -526,6 +536,12 @@ namespace CalneRex.UI
             this.LoadFromBankExcellSettingFormMenuItem.Name = "LoadFromBankExcellSettingFormMenuItem";
             this.LoadFromBankExcellSettingFormMenuItem.Text = "تنظیمات برای بخش خواندن از اکسل";
             this.LoadFromBankExcellSettingFormMenuItem.Click += new System.EventHandler(this.LoadFromBankExcellSettingFormMenuItem_Click);
+            // 
+            // SystemSettingFormMenuItem
+            // 
+            this.SystemSettingFormMenuItem.Name = "SystemSettingFormMenuItem";
+            this.SystemSettingFormMenuItem.Text = "تنظیمات سیستم";
+            this.SystemSettingFormMenuItem.Click += new System.EventHandler(this.SystemSettingFormMenuItem_Click);
             // 
             // NotesFormMenuItem
             // 
@@ -614,6 +630,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem SalaryTaxSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BudgetFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendReportsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GuildBudgetListFormMenuItem;
@@ -637,6 +654,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem WebServiceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExcellColumnFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LoadFromBankExcellSettingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SystemSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NotesFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LockInformationFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem WhyActivationFormMenuItem;

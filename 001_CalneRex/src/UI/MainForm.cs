@@ -236,6 +236,11 @@ namespace CalneRex.UI
             ShowScreen("BudgetNewYearForm", () => new BudgetNewYearForm());
         }
 
+        private void BudgetFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("BudgetForm", () => new BudgetForm());
+        }
+
         private void BudgetDeviationReportFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("BudgetDeviationReportForm", () => new BudgetDeviationReportForm());
@@ -334,6 +339,11 @@ namespace CalneRex.UI
         private void LoadFromBankExcellSettingFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("LoadFromBankExcellSettingForm", () => new LoadFromBankExcellSettingForm());
+        }
+
+        private void SystemSettingFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("SystemSettingForm", () => new SystemSettingForm());
         }
 
         private void NotesFormMenuItem_Click(object sender, EventArgs e)
