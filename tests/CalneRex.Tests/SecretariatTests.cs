@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,8 +27,11 @@ namespace CalneRex.Tests
         {
             int savedUser = CommonBll.CurrentUserId;
             var savedList = CommonBll.AllPermissionsList;
-            var docx = Path.Combine(Application.StartupPath, "LettersFiles", "LetterTemplate1403ص25.docx");
-            File.Delete(docx);
+            // PrintLetterClass writes beside the running program (here the test host).
+            var folder = Path.Combine(Application.StartupPath, "LettersFiles");
+            bool hadFolder = Directory.Exists(folder);
+            var docx = Path.Combine(folder, "LetterTemplate1403ص25.docx");
+            if (hadFolder) File.Delete(docx);
             using (new ProgramCulture())
             using (var screen = new OperationLetterListForm())
             {
@@ -35,8 +40,12 @@ namespace CalneRex.Tests
                     CommonBll.CurrentUserId = 7;
                     CommonBll.AllPermissionsList = new[] { new spLoadPermissions_Result { accessTypeId = 5, formId = 1, actionId = (int)CommonBll.Actions.AcPrint, Name = "OperationLetterListForm" } }.ToList();
                     SetField(typeof(CommonUtile), "permissionsUserId", 7);
+                    screen.WindowState = FormWindowState.Normal;
+                    screen.StartPosition = FormStartPosition.Manual;
+                    screen.Bounds = new Rectangle(0, 0, 1000, 700);
+                    screen.Show();
 
-                    // A row as spLoadLetters returns it.
+                    // A row as spLoadLetters returns it (there is no server to search).
                     var letters = new DataTable();
                     foreach (var column in new[] { "LetterNumber", "LetterSubject", "Sender", "ForeignRecieverName", "RecieverName", "LetterPriorityName", "MainText", "LetterCopy" })
                         letters.Columns.Add(column);
@@ -45,10 +54,16 @@ namespace CalneRex.Tests
                     letters.Columns.Add("LetterDate", typeof(DateTime));
                     letters.Rows.Add("1403/ص/25", "دعوت به جلسه هیئت مدیره", "دبیرخانه اتحادیه", "", "رئیس اتاق اصناف", "فوری",
                         "جلسه هیئت مدیره روز شنبه برگزار می شود.", "بازرس,خزانه دار", 12, 2, new DateTime(2024, 5, 20));
-                    var grid = Find<RadGridView>(screen, "LetterListGridView");
-                    grid.DataSource = letters;
+                    Find<RadGridView>(screen, "LetterListGridView").DataSource = letters;
+                    Pump(() => false, 500);
 
-                    Call(screen, "LetterListGridView_CommandCellClick", grid, new GridViewCellEventArgs(grid.Rows[0], grid.Columns["PrintColumn"], null));
+                    // The print button of the row, clicked with the mouse.
+                    var cells = Find<RadGridView>(screen, "LetterListGridView").Controls.OfType<DataGridView>().Single();
+                    var button = cells.GetCellDisplayRectangle(cells.Columns["PrintColumn"].Index, 0, false);
+                    var point = cells.PointToScreen(new Point(button.X + button.Width / 2, button.Y + button.Height / 2));
+                    using (var click = Process.Start(new ProcessStartInfo("xdotool", "mousemove " + point.X + " " + point.Y + " click 1") { UseShellExecute = false }))
+                        click.WaitForExit();
+                    Pump(() => File.Exists(docx), 15000);
                 }
                 finally
                 {
@@ -62,6 +77,10 @@ namespace CalneRex.Tests
             string text;
             using (var document = WordprocessingDocument.Open(docx, false))
                 text = string.Join("\n", document.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Text>().Select(t => t.Text));
+            if (hadFolder)
+                File.Delete(docx);
+            else
+                Directory.Delete(folder, true);
             foreach (var part in new[] { "1403/ص/25", "1403/02/31", "از: دبیرخانه اتحادیه", "به: رئیس اتاق اصناف", "موضوع: دعوت به جلسه هیئت مدیره",
                                          "جلسه هیئت مدیره روز شنبه برگزار می شود.", "فوری", "بازرس", "خزانه دار" })
                 Assert.Contains(part, text);
