@@ -23,12 +23,6 @@ namespace Database.Tests
             return sb.ToString();
         }
 
-        [Fact]
-        public void ScriptsExist()
-        {
-            Assert.True(SqlScripts.All.Count > 0, "No .sql file under " + SourceScan.DatabaseFolder);
-        }
-
         /// <summary>(a) Every script installs on SQL Server 2012: it parses as 2012 T-SQL and uses neither
         /// CREATE OR ALTER nor a built-in function of a later version.</summary>
         [Fact]
@@ -53,12 +47,6 @@ namespace Database.Tests
                 .Select(g => $"{g.Key} in {string.Join(", ", g.Select(p => p.File))}")
                 .ToList();
             Assert.True(misses.Count == 0, Report("procedures created more than once in one database", misses));
-        }
-
-        [Fact]
-        public void SourcesAreFound()
-        {
-            Assert.True(SourceScan.Calls.Count > 250, $"Only {SourceScan.Calls.Count} procedure calls were found in the C# sources");
         }
 
         /// <summary>

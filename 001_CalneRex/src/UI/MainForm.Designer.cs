@@ -54,6 +54,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodToMemberShipFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MemberShipPaymentFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DebtorsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SummeryOfMembersReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -63,6 +64,7 @@ namespace CalneRex.UI
             this.SalaryTaxSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BudgetFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendReportsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GuildBudgetListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -76,6 +78,7 @@ namespace CalneRex.UI
             this.FinancialGuildBalanceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SMSResultFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SecretariatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.OperationLetterListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendQueueHistoryFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ListFinancialYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -85,6 +88,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExcellColumnFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LoadFromBankExcellSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SystemSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotesFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LockInformationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WhyActivationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -277,6 +281,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem,
             this.PeriodFormMenuItem,
             this.PeriodToMemberShipFormMenuItem,
+            this.MemberShipPaymentFormMenuItem,
             this.DebtorsFormMenuItem,
             this.SummeryOfMembersReportFormMenuItem});
             this.MembersMenuItem.Name = "MembersMenuItem";
@@ -305,6 +310,12 @@ namespace CalneRex.UI
             this.PeriodToMemberShipFormMenuItem.Name = "PeriodToMemberShipFormMenuItem";
             this.PeriodToMemberShipFormMenuItem.Text = "انتساب دوره به عضویت اشخاص";
             this.PeriodToMemberShipFormMenuItem.Click += new System.EventHandler(this.PeriodToMemberShipFormMenuItem_Click);
+            // 
+            // MemberShipPaymentFormMenuItem
+            // 
+            this.MemberShipPaymentFormMenuItem.Name = "MemberShipPaymentFormMenuItem";
+            this.MemberShipPaymentFormMenuItem.Text = "دریافت ها";
+            this.MemberShipPaymentFormMenuItem.Click += new System.EventHandler(this.MemberShipPaymentFormMenuItem_Click);
             // 
             // DebtorsFormMenuItem
             // 
@@ -356,6 +367,7 @@ namespace CalneRex.UI
             // 
             this.BudgetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BudgetNewYearFormMenuItem,
+            this.BudgetFormMenuItem,
             this.BudgetDeviationReportFormMenuItem,
             this.SendReportsFormMenuItem,
             this.GuildBudgetListFormMenuItem});
@@ -367,6 +379,12 @@ namespace CalneRex.UI
             this.BudgetNewYearFormMenuItem.Name = "BudgetNewYearFormMenuItem";
             this.BudgetNewYearFormMenuItem.Text = "سال جدید بودجه";
             this.BudgetNewYearFormMenuItem.Click += new System.EventHandler(this.BudgetNewYearFormMenuItem_Click);
+            // 
+            // BudgetFormMenuItem
+            // 
+            this.BudgetFormMenuItem.Name = "BudgetFormMenuItem";
+            this.BudgetFormMenuItem.Text = "بودجه سالانه";
+            this.BudgetFormMenuItem.Click += new System.EventHandler(this.BudgetFormMenuItem_Click);
             // 
             // BudgetDeviationReportFormMenuItem
             // 
@@ -451,9 +469,16 @@ namespace CalneRex.UI
             // SecretariatMenuItem
             // 
             this.SecretariatMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.OperationLetterListFormMenuItem,
             this.SendQueueHistoryFormMenuItem});
             this.SecretariatMenuItem.Name = "SecretariatMenuItem";
             this.SecretariatMenuItem.Text = "دبیرخانه";
+            // 
+            // OperationLetterListFormMenuItem
+            // 
+            this.OperationLetterListFormMenuItem.Name = "OperationLetterListFormMenuItem";
+            this.OperationLetterListFormMenuItem.Text = "نامه ها و عملیات نامه";
+            this.OperationLetterListFormMenuItem.Click += new System.EventHandler(this.OperationLetterListFormMenuItem_Click);
             // 
             // SendQueueHistoryFormMenuItem
             // 
@@ -471,6 +496,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem,
             this.ExcellColumnFormMenuItem,
             this.LoadFromBankExcellSettingFormMenuItem,
+            this.SystemSettingFormMenuItem,
             this.NotesFormMenuItem,
             this.LockInformationFormMenuItem,
             this.WhyActivationFormMenuItem});
@@ -518,6 +544,12 @@ namespace CalneRex.UI
             this.LoadFromBankExcellSettingFormMenuItem.Name = "LoadFromBankExcellSettingFormMenuItem";
             this.LoadFromBankExcellSettingFormMenuItem.Text = "تنظیمات برای بخش خواندن از اکسل";
             this.LoadFromBankExcellSettingFormMenuItem.Click += new System.EventHandler(this.LoadFromBankExcellSettingFormMenuItem_Click);
+            // 
+            // SystemSettingFormMenuItem
+            // 
+            this.SystemSettingFormMenuItem.Name = "SystemSettingFormMenuItem";
+            this.SystemSettingFormMenuItem.Text = "تنظیمات سیستم";
+            this.SystemSettingFormMenuItem.Click += new System.EventHandler(this.SystemSettingFormMenuItem_Click);
             // 
             // NotesFormMenuItem
             // 
@@ -597,6 +629,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem AccountHeaddingsToBusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodToMemberShipFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MemberShipPaymentFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DebtorsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SummeryOfMembersReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryMenuItem;
@@ -606,6 +639,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem SalaryTaxSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BudgetFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendReportsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GuildBudgetListFormMenuItem;
@@ -619,6 +653,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem FinancialGuildBalanceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SMSResultFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SecretariatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OperationLetterListFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendQueueHistoryFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ToolsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListFinancialYearFormMenuItem;
@@ -628,6 +663,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem WebServiceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExcellColumnFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LoadFromBankExcellSettingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SystemSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NotesFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LockInformationFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem WhyActivationFormMenuItem;
