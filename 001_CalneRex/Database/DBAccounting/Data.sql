@@ -1,7 +1,7 @@
 -- Starting rows of a financial database that the program reads and cannot make itself: the
 -- access-level actions (CommonBll.Actions), the forms whose rights are checked by form name
 -- (CommonUtile.HavePermission; Name is the form's class name, Description its title), a system
--- administrator group holding every right on every form (the first users go in it), the
+-- administrator group holding every right on every form, the first user in it, the
 -- lookups the program and the procedures find by fixed type and text or id and that no screen
 -- adds, and the version of the schema these scripts make (DatabaseVersion, compared with the
 -- program's Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
@@ -36,15 +36,19 @@ FROM (VALUES
     (N'BankDetailsForm', N'بانک'),
     (N'BankForm', N'بانک'),
     (N'BranchGuildForm', N'رسته ها'),
+    (N'BudgetConfirmationForm', N'ثبت شماره تایید بودجه'),
     (N'BudgetCostDetailForm', N'ریز هزینه های بودجه'),
     (N'BudgetDeviationReportDetailForm', N'ریز انحراف بودجه'),
     (N'BudgetDeviationReportForm', N'گزارش انحراف بودجه'),
+    (N'BudgetForm', N'بودجه سالانه'),
     (N'BudgetNewYearForm', N'سال جدید بودجه'),
+    (N'BusinessLicenseDetailsForm', N'پروانه کسب'),
     (N'BusinessLicenseForm', N'پروانه کسب اعضا'),
     (N'CalculateSalaryInfoForm', N'CalculateSalaryInfoForm'),
     (N'CalculatorForm', N'ماشین حساب'),
     (N'ChangeAcccountingCodeForm', N'تغییر کد حساب'),
     (N'ChangePasswordForm', N'تغییر رمز عبور'),
+    (N'ChequeBookForm', N'دفتر چک'),
     (N'ChequeConfigForm', N'قالب چاپ چک'),
     (N'ChequeForm', N'ثبت مشخصات چک'),
     (N'ChequeGroupDetailForm', N'دسته چک'),
@@ -72,11 +76,13 @@ FROM (VALUES
     (N'FinancialGuildBalanceReportForm', N'صورت وضعیت مالی'),
     (N'FinancialYearForm', N'سال مالی'),
     (N'GetChequeSerialForm', N'انتخاب چک'),
+    (N'GraphicChartForm', N'نمودار گرافیکی درآمد و هزینه'),
     (N'GuildBudgetListForm', N'بودجه ی بسته 4'),
     (N'GuildBudgetReportForm', N'بودجه اتحادیه'),
     (N'GuildDetailsForm', N'اتحادیه'),
     (N'GuildForm', N'اتحادیه'),
     (N'IncomeListForm', N'درآمدهای مشمول سهم اتحادیه'),
+    (N'LearnAccountingBookForm', N'دفتر تفصیلی آموزش'),
     (N'ListAttachedFileForm', N'فایل های پیوست'),
     (N'ListBankInPassChequeForm', N'انتخاب حساب بانکی وصول چک'),
     (N'ListFinancialYearForm', N'انتخاب سال مالی'),
@@ -84,11 +90,14 @@ FROM (VALUES
     (N'LoadDetailAccountForm', N'جزئیات ریز حساب'),
     (N'LoadFromBankExcellSettingForm', N'تنظیمات  برای بخش خواندن از اکسل'),
     (N'LoadFromExcelFileForm', N'بارگذاری اطلاعات اعضا از فایل اکسل'),
+    (N'LockInformationForm', N'اطلاعات قفل'),
     (N'LookUpForm', N'شرح سند حسابداری'),
     (N'MemberShipBookForm', N'دفتر حق عضویت'),
     (N'MemberShipFeeDetailsByListForm', N'مبلغ حق عضویت رسته ها'),
+    (N'MemberShipFeeDetailsForm', N'اطلاعات مبلغ حق عضویت'),
     (N'MemberShipFeeForm', N'MemberShipFeeForm'),
     (N'MemberShipPaymentDetailsForm', N'دریافت حق عضویت'),
+    (N'MemberShipPaymentForm', N'دریافت ها'),
     (N'MonthTradingDetailReprotForm', N'ریز گردش ماهانه حساب'),
     (N'MoreSalaryAddtionalForm', N'اضافات و کسورات بیشتر'),
     (N'NewAccountHeaddingForm', N'سرفصل حسابداری'),
@@ -96,8 +105,9 @@ FROM (VALUES
     (N'NotesForm', N'یادداشت'),
     (N'OfficeSealsForm', N'گردش حساب دفاتر'),
     (N'OfflineLockActivationForm', N'فعال سازی قفل'),
+    (N'OperationLetterListForm', N'نامه ها و عملیات نامه'),
     (N'PayChequeForm', N'پرداخت چک'),
-    (N'PayChequeReportForm', N'PayChequeReportForm'),
+    (N'PayChequeReportForm', N'اسناد پرداخت چک'),
     (N'PaymentMethodForm', N'نحوه پرداخت وجه'),
     (N'PaymentOtherTypeForm', N'دریافت و پرداخت متفرقه'),
     (N'PaymentOtherTypeReportForm', N'دریافت و پرداخت های متفرقه'),
@@ -106,7 +116,10 @@ FROM (VALUES
     (N'PeriodToMemberShipForm', N'انتساب دوره به عضویت اشخاص'),
     (N'PersonDetailsForm', N'اطلاعات شخص'),
     (N'PersonForm', N'اشخاص'),
+    (N'PersonPhoneForm', N'دفترچه تلفن'),
     (N'PrintVoucherForm', N'چاپ اسناد'),
+    (N'ProfitLessForm', N'گزارش سود و زیان'),
+    (N'RecieveChequeForm', N'دریافت چک'),
     (N'RecieveCostIncomeForm', N'اتحادیه در یک نگاه'),
     (N'ReturnChequeForm', N'عودت / تعویض چک'),
     (N'SMSResultForm', N'گزارش پیامک های ارسالی'),
@@ -120,6 +133,7 @@ FROM (VALUES
     (N'SendSmsToGuildsForm', N'ارسال پیامک به روسای اتحادیه ها'),
     (N'ServerNameForm', N'نام سرور'),
     (N'SummeryOfMembersReportForm', N'خلاصه وضعیت بدهی اعضا'),
+    (N'SystemSettingForm', N'تنظیمات سیستم'),
     (N'TaxMoreInfoForm', N'جزئیات محاسبه مالیات پلکانی'),
     (N'TwentyPercentVoucherForm', N'سند 20 درصد سهم اتحادیه'),
     (N'UpdateForm', N'بروزرسانی دیتابیس'),
@@ -127,7 +141,8 @@ FROM (VALUES
     (N'VoucherDetailsForm', N'سند حسابداری'),
     (N'VoucherForm', N'اسناد حسابداری'),
     (N'VoucherRetailForm', N'سند جزء'),
-    (N'WebServiceReportForm', N'گزارش وب سرویس ها')
+    (N'WebServiceReportForm', N'گزارش وب سرویس ها'),
+    (N'WhyActivationForm', N'چرا فعال سازی')
 ) AS f (Name, Description)
 WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Forms] x WHERE x.Name = f.Name AND ISNULL(x.IsDeleted, 0) = 0);
 GO
@@ -148,6 +163,20 @@ SELECT @AccessTypeID, a.id, f.FormID
 FROM [dbo].[Forms] f CROSS JOIN [dbo].[Actions] a
 WHERE ISNULL(f.IsDeleted, 0) = 0
   AND NOT EXISTS (SELECT 1 FROM [dbo].[AccessLevels] x WHERE x.accessTypeId = @AccessTypeID AND x.actionId = a.id AND x.formId = f.FormID);
+GO
+
+-- The first user (README), admin with the password admin, which the first login changes
+-- (ChangePasswordForm): active, in the administrator group and in the union the first start
+-- creates, the first Guilds row (GuildID 1). Password is what the login compares,
+-- CommonUtile.ConvertToMd5WithSalt("admin") over Constant.Salt as the code holds it; another salt
+-- gives another hash.
+IF NOT EXISTS (SELECT 1 FROM [dbo].[Users] WHERE [UserName] = N'admin' AND ISNULL([IsDeleted], 0) = 0)
+BEGIN
+    INSERT INTO [dbo].[Users] ([Name], [Family], [IsActve], [IsDeleted], [GuildID], [UserName], [Password])
+    VALUES (N'مدیر', N'سیستم', 1, 0, 1, N'admin', N'1d638dd407fa0b2612e65999d6fd368e');
+    INSERT INTO [dbo].[UsersUserGroups] ([UserID], [UserGroupID], [GuildID], [IsActive], [IsDeleted])
+    SELECT SCOPE_IDENTITY(), MIN([UserGroupID]), 1, 1, 0 FROM [dbo].[UserGroups] WHERE [Name] = N'مدیر سیستم' AND ISNULL([IsDeleted], 0) = 0;
+END
 GO
 
 -- Lookups (CommonBll.LKP_*), LookupName the group's title. The ids are fixed where the code uses

@@ -39,21 +39,32 @@ namespace CalneRex.UI
             this.EnrollAccountingBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChangeAcccountingCodeFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AccountMatchingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TotalBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CertainBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DetailBookMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DefaultAccountHeaddingsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DocumentDescriptionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.VoucherDescMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeBookFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeGroupFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.PayChequeFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PayChequeReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MembersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AccountHeaddingsToBusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodToMemberShipFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MemberShipPaymentFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DebtorsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SummeryOfMembersReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryPaymentReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.AdditionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DeductionsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SalaryTaxSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BudgetFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendReportsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GuildBudgetListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -67,6 +78,7 @@ namespace CalneRex.UI
             this.FinancialGuildBalanceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SMSResultFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SecretariatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.OperationLetterListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendQueueHistoryFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ListFinancialYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -76,6 +88,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExcellColumnFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LoadFromBankExcellSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SystemSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotesFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LockInformationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WhyActivationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -146,7 +159,13 @@ namespace CalneRex.UI
             this.EnrollReportFormMenuItem,
             this.EnrollAccountingBookMenuItem,
             this.ChangeAcccountingCodeFormMenuItem,
-            this.AccountMatchingFormMenuItem});
+            this.AccountMatchingFormMenuItem,
+            this.TotalBookMenuItem,
+            this.CertainBookMenuItem,
+            this.DetailBookMenuItem,
+            this.DefaultAccountHeaddingsFormMenuItem,
+            this.DocumentDescriptionMenuItem,
+            this.VoucherDescMenuItem});
             this.VouchersMenuItem.Name = "VouchersMenuItem";
             this.VouchersMenuItem.Text = "اسناد و حساب ها";
             // 
@@ -192,12 +211,48 @@ namespace CalneRex.UI
             this.AccountMatchingFormMenuItem.Text = "تطابق حساب های مالی";
             this.AccountMatchingFormMenuItem.Click += new System.EventHandler(this.AccountMatchingFormMenuItem_Click);
             // 
+            // TotalBookMenuItem
+            // 
+            this.TotalBookMenuItem.Name = "TotalBookMenuItem";
+            this.TotalBookMenuItem.Text = "دفتر کل";
+            this.TotalBookMenuItem.Click += new System.EventHandler(this.TotalBookMenuItem_Click);
+            // 
+            // CertainBookMenuItem
+            // 
+            this.CertainBookMenuItem.Name = "CertainBookMenuItem";
+            this.CertainBookMenuItem.Text = "دفتر معین";
+            this.CertainBookMenuItem.Click += new System.EventHandler(this.CertainBookMenuItem_Click);
+            // 
+            // DetailBookMenuItem
+            // 
+            this.DetailBookMenuItem.Name = "DetailBookMenuItem";
+            this.DetailBookMenuItem.Text = "دفتر تفصیلی";
+            this.DetailBookMenuItem.Click += new System.EventHandler(this.DetailBookMenuItem_Click);
+            // 
+            // DefaultAccountHeaddingsFormMenuItem
+            // 
+            this.DefaultAccountHeaddingsFormMenuItem.Name = "DefaultAccountHeaddingsFormMenuItem";
+            this.DefaultAccountHeaddingsFormMenuItem.Text = "حساب های پیش فرض";
+            this.DefaultAccountHeaddingsFormMenuItem.Click += new System.EventHandler(this.DefaultAccountHeaddingsFormMenuItem_Click);
+            // 
+            // DocumentDescriptionMenuItem
+            // 
+            this.DocumentDescriptionMenuItem.Name = "DocumentDescriptionMenuItem";
+            this.DocumentDescriptionMenuItem.Text = "شرح سند حسابداری";
+            this.DocumentDescriptionMenuItem.Click += new System.EventHandler(this.DocumentDescriptionMenuItem_Click);
+            // 
+            // VoucherDescMenuItem
+            // 
+            this.VoucherDescMenuItem.Name = "VoucherDescMenuItem";
+            this.VoucherDescMenuItem.Text = "شرح سند ها";
+            this.VoucherDescMenuItem.Click += new System.EventHandler(this.VoucherDescMenuItem_Click);
+            // 
             // ChequesMenuItem
             // 
             this.ChequesMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ChequeBookFormMenuItem,
             this.ChequeGroupFormMenuItem,
-            this.PayChequeFormMenuItem});
+            this.PayChequeReportFormMenuItem});
             this.ChequesMenuItem.Name = "ChequesMenuItem";
             this.ChequesMenuItem.Text = "چک";
             // 
@@ -213,11 +268,11 @@ namespace CalneRex.UI
             this.ChequeGroupFormMenuItem.Text = "دسته چک";
             this.ChequeGroupFormMenuItem.Click += new System.EventHandler(this.ChequeGroupFormMenuItem_Click);
             // 
-            // PayChequeFormMenuItem
+            // PayChequeReportFormMenuItem
             // 
-            this.PayChequeFormMenuItem.Name = "PayChequeFormMenuItem";
-            this.PayChequeFormMenuItem.Text = "پرداخت چک";
-            this.PayChequeFormMenuItem.Click += new System.EventHandler(this.PayChequeFormMenuItem_Click);
+            this.PayChequeReportFormMenuItem.Name = "PayChequeReportFormMenuItem";
+            this.PayChequeReportFormMenuItem.Text = "اسناد پرداخت چک";
+            this.PayChequeReportFormMenuItem.Click += new System.EventHandler(this.PayChequeReportFormMenuItem_Click);
             // 
             // MembersMenuItem
             // 
@@ -226,6 +281,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem,
             this.PeriodFormMenuItem,
             this.PeriodToMemberShipFormMenuItem,
+            this.MemberShipPaymentFormMenuItem,
             this.DebtorsFormMenuItem,
             this.SummeryOfMembersReportFormMenuItem});
             this.MembersMenuItem.Name = "MembersMenuItem";
@@ -255,6 +311,12 @@ namespace CalneRex.UI
             this.PeriodToMemberShipFormMenuItem.Text = "انتساب دوره به عضویت اشخاص";
             this.PeriodToMemberShipFormMenuItem.Click += new System.EventHandler(this.PeriodToMemberShipFormMenuItem_Click);
             // 
+            // MemberShipPaymentFormMenuItem
+            // 
+            this.MemberShipPaymentFormMenuItem.Name = "MemberShipPaymentFormMenuItem";
+            this.MemberShipPaymentFormMenuItem.Text = "دریافت ها";
+            this.MemberShipPaymentFormMenuItem.Click += new System.EventHandler(this.MemberShipPaymentFormMenuItem_Click);
+            // 
             // DebtorsFormMenuItem
             // 
             this.DebtorsFormMenuItem.Name = "DebtorsFormMenuItem";
@@ -270,7 +332,10 @@ namespace CalneRex.UI
             // SalaryMenuItem
             // 
             this.SalaryMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.SalaryPaymentReportFormMenuItem});
+            this.SalaryPaymentReportFormMenuItem,
+            this.AdditionsMenuItem,
+            this.DeductionsMenuItem,
+            this.SalaryTaxSettingFormMenuItem});
             this.SalaryMenuItem.Name = "SalaryMenuItem";
             this.SalaryMenuItem.Text = "حقوق";
             // 
@@ -280,10 +345,29 @@ namespace CalneRex.UI
             this.SalaryPaymentReportFormMenuItem.Text = "لیست حقوق";
             this.SalaryPaymentReportFormMenuItem.Click += new System.EventHandler(this.SalaryPaymentReportFormMenuItem_Click);
             // 
+            // AdditionsMenuItem
+            // 
+            this.AdditionsMenuItem.Name = "AdditionsMenuItem";
+            this.AdditionsMenuItem.Text = "اضافات";
+            this.AdditionsMenuItem.Click += new System.EventHandler(this.AdditionsMenuItem_Click);
+            // 
+            // DeductionsMenuItem
+            // 
+            this.DeductionsMenuItem.Name = "DeductionsMenuItem";
+            this.DeductionsMenuItem.Text = "کسورات";
+            this.DeductionsMenuItem.Click += new System.EventHandler(this.DeductionsMenuItem_Click);
+            // 
+            // SalaryTaxSettingFormMenuItem
+            // 
+            this.SalaryTaxSettingFormMenuItem.Name = "SalaryTaxSettingFormMenuItem";
+            this.SalaryTaxSettingFormMenuItem.Text = "جدول معافیت و نرخ مالیات حقوق";
+            this.SalaryTaxSettingFormMenuItem.Click += new System.EventHandler(this.SalaryTaxSettingFormMenuItem_Click);
+            // 
             // BudgetMenuItem
             // 
             this.BudgetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BudgetNewYearFormMenuItem,
+            this.BudgetFormMenuItem,
             this.BudgetDeviationReportFormMenuItem,
             this.SendReportsFormMenuItem,
             this.GuildBudgetListFormMenuItem});
@@ -295,6 +379,12 @@ namespace CalneRex.UI
             this.BudgetNewYearFormMenuItem.Name = "BudgetNewYearFormMenuItem";
             this.BudgetNewYearFormMenuItem.Text = "سال جدید بودجه";
             this.BudgetNewYearFormMenuItem.Click += new System.EventHandler(this.BudgetNewYearFormMenuItem_Click);
+            // 
+            // BudgetFormMenuItem
+            // 
+            this.BudgetFormMenuItem.Name = "BudgetFormMenuItem";
+            this.BudgetFormMenuItem.Text = "بودجه سالانه";
+            this.BudgetFormMenuItem.Click += new System.EventHandler(this.BudgetFormMenuItem_Click);
             // 
             // BudgetDeviationReportFormMenuItem
             // 
@@ -379,9 +469,16 @@ namespace CalneRex.UI
             // SecretariatMenuItem
             // 
             this.SecretariatMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.OperationLetterListFormMenuItem,
             this.SendQueueHistoryFormMenuItem});
             this.SecretariatMenuItem.Name = "SecretariatMenuItem";
             this.SecretariatMenuItem.Text = "دبیرخانه";
+            // 
+            // OperationLetterListFormMenuItem
+            // 
+            this.OperationLetterListFormMenuItem.Name = "OperationLetterListFormMenuItem";
+            this.OperationLetterListFormMenuItem.Text = "نامه ها و عملیات نامه";
+            this.OperationLetterListFormMenuItem.Click += new System.EventHandler(this.OperationLetterListFormMenuItem_Click);
             // 
             // SendQueueHistoryFormMenuItem
             // 
@@ -399,6 +496,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem,
             this.ExcellColumnFormMenuItem,
             this.LoadFromBankExcellSettingFormMenuItem,
+            this.SystemSettingFormMenuItem,
             this.NotesFormMenuItem,
             this.LockInformationFormMenuItem,
             this.WhyActivationFormMenuItem});
@@ -446,6 +544,12 @@ namespace CalneRex.UI
             this.LoadFromBankExcellSettingFormMenuItem.Name = "LoadFromBankExcellSettingFormMenuItem";
             this.LoadFromBankExcellSettingFormMenuItem.Text = "تنظیمات برای بخش خواندن از اکسل";
             this.LoadFromBankExcellSettingFormMenuItem.Click += new System.EventHandler(this.LoadFromBankExcellSettingFormMenuItem_Click);
+            // 
+            // SystemSettingFormMenuItem
+            // 
+            this.SystemSettingFormMenuItem.Name = "SystemSettingFormMenuItem";
+            this.SystemSettingFormMenuItem.Text = "تنظیمات سیستم";
+            this.SystemSettingFormMenuItem.Click += new System.EventHandler(this.SystemSettingFormMenuItem_Click);
             // 
             // NotesFormMenuItem
             // 
@@ -510,21 +614,32 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem EnrollAccountingBookMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChangeAcccountingCodeFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AccountMatchingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TotalBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CertainBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DetailBookMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DefaultAccountHeaddingsFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DocumentDescriptionMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem VoucherDescMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeBookFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeGroupFormMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem PayChequeFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem PayChequeReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MembersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AccountHeaddingsToBusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodToMemberShipFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MemberShipPaymentFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DebtorsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SummeryOfMembersReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryPaymentReportFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AdditionsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem DeductionsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SalaryTaxSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BudgetFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendReportsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GuildBudgetListFormMenuItem;
@@ -538,6 +653,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem FinancialGuildBalanceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SMSResultFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SecretariatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OperationLetterListFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendQueueHistoryFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ToolsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListFinancialYearFormMenuItem;
@@ -547,6 +663,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem WebServiceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExcellColumnFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LoadFromBankExcellSettingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SystemSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NotesFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LockInformationFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem WhyActivationFormMenuItem;

@@ -4,9 +4,11 @@ using System.Threading;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.UI.AccountHeadding;
 using CalneRex.UI.Budget;
 using CalneRex.UI.ChangeAccountCode;
 using CalneRex.UI.Cheque;
+using CalneRex.UI.ElectronicPayment;
 using CalneRex.UI.ElectronicPaymentBySms;
 using CalneRex.UI.Enroll;
 using CalneRex.UI.FinancialBalance;
@@ -17,11 +19,13 @@ using CalneRex.UI.LockUtils;
 using CalneRex.UI.Notes;
 using CalneRex.UI.PaymentDifferent;
 using CalneRex.UI.Salary;
+using CalneRex.UI.Secretariat.Operation;
 using CalneRex.UI.Secretariat.RegLetterReport;
 using CalneRex.UI.SendAndRecieve;
 using CalneRex.UI.TwentyPercentVoucher;
 using CalneRex.UI.Vouchers;
 using CalneRex.UI.WebServiceLog;
+using CalneRex.UI.WelnotixApi;
 using Telerik.WinControls.UI;
 
 namespace CalneRex.UI
@@ -29,13 +33,15 @@ namespace CalneRex.UI
     /// <summary>
     /// The program's main window, opened by LoginForm: a menu of the screens that no other screen
     /// opens, and the background jobs of the session (queued SMS and their status, the electronic
-    /// payment links and their status, queued backups). Closing it ends the program.
+    /// payment links and their status, queued backups, the letters exchanged with the union portal).
+    /// Closing it ends the program.
     /// </summary>
     public partial class MainForm : RadForm
     {
         private readonly SmsThread smsThread = new SmsThread();
         private readonly PaymentThread paymentThread = new PaymentThread();
         private readonly BackUpThread backUpThread = new BackUpThread();
+        private int exchangingLetters;
 
         public MainForm()
         {
@@ -126,6 +132,40 @@ namespace CalneRex.UI
             ShowScreen("AccountMatchingForm", () => new AccountMatchingForm());
         }
 
+        // The account books open without an account (the form's own picker); each item's text is
+        // the title AccountingBookForm gives its book type.
+        private void TotalBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.تفصیلی));
+        }
+
+        private void CertainBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.کل));
+        }
+
+        private void DetailBookMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("AccountingBookForm", () => new AccountingBookForm(Enums.CalneRexBookType.معین));
+        }
+
+        private void DefaultAccountHeaddingsFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("DefaultAccountHeaddingsForm", () => new DefaultAccountHeaddingsForm(0));
+        }
+
+        // The lookup lists users keep open in LookUpForm's main-window mode (1), titled as
+        // VoucherDetailsForm opens them.
+        private void DocumentDescriptionMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_DocumentDescription, "توضیح سند حسابداری", 1));
+        }
+
+        private void VoucherDescMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_VoucherDesc, "شرح سند", 1));
+        }
+
         private void ChequeBookFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("ChequeBookForm", () => new ChequeBookForm());
@@ -136,9 +176,9 @@ namespace CalneRex.UI
             ShowScreen("ChequeGroupForm", () => new ChequeGroupForm());
         }
 
-        private void PayChequeFormMenuItem_Click(object sender, EventArgs e)
+        private void PayChequeReportFormMenuItem_Click(object sender, EventArgs e)
         {
-            ShowScreen("PayChequeForm", () => new PayChequeForm());
+            ShowScreen("PayChequeReportForm", () => new PayChequeReportForm());
         }
 
         private void BusinessLicenseFormMenuItem_Click(object sender, EventArgs e)
@@ -161,6 +201,11 @@ namespace CalneRex.UI
             ShowScreen("PeriodToMemberShipForm", () => new PeriodToMemberShipForm());
         }
 
+        private void MemberShipPaymentFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("MemberShipPaymentForm", () => new MemberShipPaymentForm());
+        }
+
         private void DebtorsFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("DebtorsForm", () => new DebtorsForm());
@@ -176,9 +221,29 @@ namespace CalneRex.UI
             ShowScreen("SalaryPaymentReportForm", () => new SalaryPaymentReportForm());
         }
 
+        private void AdditionsMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_ADDITIONS, "اضافات", 1));
+        }
+
+        private void DeductionsMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("LookUpForm", () => new LookUpForm(CommonBll.LKP_DEDUNCTIONS, "کسورات", 1));
+        }
+
+        private void SalaryTaxSettingFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("SalaryTaxSettingForm", () => new SalaryTaxSettingForm());
+        }
+
         private void BudgetNewYearFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("BudgetNewYearForm", () => new BudgetNewYearForm());
+        }
+
+        private void BudgetFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("BudgetForm", () => new BudgetForm());
         }
 
         private void BudgetDeviationReportFormMenuItem_Click(object sender, EventArgs e)
@@ -236,6 +301,11 @@ namespace CalneRex.UI
             ShowScreen("SMSResultForm", () => new SMSResultForm());
         }
 
+        private void OperationLetterListFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("OperationLetterListForm", () => new OperationLetterListForm());
+        }
+
         private void SendQueueHistoryFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("SendQueueHistoryForm", () => new SendQueueHistoryForm());
@@ -276,6 +346,11 @@ namespace CalneRex.UI
             ShowScreen("LoadFromBankExcellSettingForm", () => new LoadFromBankExcellSettingForm());
         }
 
+        private void SystemSettingFormMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowScreen("SystemSettingForm", () => new SystemSettingForm());
+        }
+
         private void NotesFormMenuItem_Click(object sender, EventArgs e)
         {
             ShowScreen("NotesForm", () => new NotesForm(0));
@@ -295,7 +370,8 @@ namespace CalneRex.UI
         #region Background jobs
 
         /// <summary>
-        /// The payment status check runs once on the form's BackgroundWorker; the other jobs run
+        /// The payment status check runs once on the form's BackgroundWorker and the session's
+        /// automatic backup is queued once (BackUpUltilities.InsertBackupList); the other jobs run
         /// now and then on every tick of JobsTimer, each pass on its own thread (the jobs keep
         /// their own busy flags, so a pass still running is not doubled).
         /// </summary>
@@ -304,6 +380,7 @@ namespace CalneRex.UI
             CommonUtile.CheckNetConnection();
             if (CommonUtile.CanUseParsianElectronicPayment())
                 new CheckPaymentStatusByBgWorker().BgWorder(PaymentBackgroundWorker);
+            BackUpUltilities.InsertBackupList();
             RunJobs();
             JobsTimer.Start();
         }
@@ -316,8 +393,9 @@ namespace CalneRex.UI
 
         /// <summary>
         /// SMS only when the SMS panel is set (CommonUtile.CheckSmsValidity), payment links only
-        /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment); the queued
-        /// backups always.
+        /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment) or IdPay is
+        /// the gateway (its jobs check its key themselves); the letters exchanged with the union
+        /// portal only when its keys are set (CommonUtile.CanSendLettersByApi); the queued backups always.
         /// </summary>
         private void RunJobs()
         {
@@ -331,7 +409,34 @@ namespace CalneRex.UI
                 StartThread(paymentThread.CreateLinkByThread);
                 StartThread(paymentThread.CheckPaymentStatusByThread);
             }
+            if (CommonBll.ElectronicPaymentType == Constant.ElectronicTypeIdPay)
+            {
+                StartThread(ElectronicPaymentutils.CreateLinksByIdPay);
+                StartThread(ElectronicPaymentutils.GetPaymentStatus);
+            }
+            if (CommonUtile.CanSendLettersByApi())
+                StartThread(ExchangeLettersWithSite);
             StartThread(backUpThread.GetBackUpByThread);
+        }
+
+        /// <summary>
+        /// Sends the letters queued for the portal and takes those it holds for this union, then
+        /// the receive and seen states both ways; one pass at a time.
+        /// </summary>
+        private void ExchangeLettersWithSite()
+        {
+            if (Interlocked.Exchange(ref exchangingLetters, 1) == 1) return;
+            try
+            {
+                SendToSiteUnionSecretariat.SendUnionsLetterToSite().Wait();
+                SendToSiteUnionSecretariat.GetUnionsLetterFromSite().Wait();
+                SendToSiteUnionSecretariat.SendLetterStatus().Wait();
+                SendToSiteUnionSecretariat.GetLetterStatus().Wait();
+            }
+            finally
+            {
+                exchangingLetters = 0;
+            }
         }
 
         private static void StartThread(ThreadStart job)
