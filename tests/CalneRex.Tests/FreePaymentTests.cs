@@ -62,7 +62,14 @@ namespace CalneRex.Tests
                 : query.Contains("اینترنتی") ? new object[] { 9 }
                 : query.Contains("LicenseIdentifier = ") ? new object[] { query.Contains("= 1234567890") ? 41 : 0 }
                 : query.Contains("@meliCode") ? new object[] { value == "0087654321" ? 2 : 0 }
-                : query == "spBankAccountLoad" ? new object[] { Gateway } : null);
+                : query == "spBankAccountLoad" ? new object[] { Gateway }
+                : query == "spSystemSettingLoad" ? new object[]
+                {
+                    Setting("NovinPaymentNumberExcellFile", "کدرهگیری نوین"), Setting("PaymentNumberExcellFile", "کدپیگیری تراکنش"),
+                    Setting("IdentifierExcellFile", "کد صنفی"), Setting("NationalCodeExcellFile", "کدملی"), Setting("NameExcellFile", "نام"),
+                    Setting("LastNameExcellFile", "نام خانوادگی"), Setting("PayReasonExcellFile", "بابت"), Setting("DateExcellFile", "تاریخ ایجاد"),
+                    Setting("BedehiDateExcellFile", "تاریخ واریز"), Setting("AmountExcellFile", "مبلغ(ریال)")
+                } : null);
             var answers = new MessageBoxAnswers("OkButton");
             try
             {
@@ -71,13 +78,8 @@ namespace CalneRex.Tests
                 using (database)
                 using (var form = new FreePaymentReportForm())
                 {
-                    CommonUtile.ApplySystemSettings(new[]
-                    {
-                        Setting("NovinPaymentNumberExcellFile", "کدرهگیری نوین"), Setting("PaymentNumberExcellFile", "کدپیگیری تراکنش"),
-                        Setting("IdentifierExcellFile", "کد صنفی"), Setting("NationalCodeExcellFile", "کدملی"), Setting("NameExcellFile", "نام"),
-                        Setting("LastNameExcellFile", "نام خانوادگی"), Setting("PayReasonExcellFile", "بابت"), Setting("DateExcellFile", "تاریخ ایجاد"),
-                        Setting("BedehiDateExcellFile", "تاریخ واریز"), Setting("AmountExcellFile", "مبلغ(ریال)")
-                    });
+                    // As the login reads them (LoadUserSettings).
+                    CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                     CommonBll.LookUpConfirmationExpectInt = 61;
                     Call(form, "ImportFromExcell", file);
                     Pump(() => false, 300);
@@ -86,7 +88,8 @@ namespace CalneRex.Tests
             finally
             {
                 File.Delete(file);
-                CommonUtile.ApplySystemSettings(new spSystemSettingLoad_Result[0]);
+                using (new EmptyDatabase())
+                    CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                 CommonBll.LookUpConfirmationExpectInt = savedExpect;
             }
 

@@ -20,7 +20,7 @@ namespace CalneRex.Common
         #region Settings of the logged-in user
 
         /// <summary>Settings kept as text, as stored.</summary>
-        private static readonly string[] TextSettings =
+        internal static readonly string[] TextSettings =
         {
             nameof(CommonBll.CostCenterTitle), nameof(CommonBll.MainTitle),
             nameof(CommonBll.BossNameInBudget), nameof(CommonBll.BossMobileInBudget),
@@ -36,29 +36,26 @@ namespace CalneRex.Common
             nameof(CommonBll.PrintSignsInLastpage), nameof(CommonBll.WarningText), nameof(CommonBll.SmsMainText),
             nameof(CommonBll.ShowFileNumber), nameof(CommonBll.IdPayTokenKey),
             nameof(CommonBll.SendPaymentLinkByOwnPanel), nameof(CommonBll.SendPaymentLinkMainText),
-            nameof(CommonBll.ParsianUserName), nameof(CommonBll.ParsianPassword), nameof(CommonBll.EtehadiePercent),
-            nameof(CommonBll.NovinPaymentNumberExcellFile), nameof(CommonBll.PaymentNumberExcellFile), nameof(CommonBll.IdentifierExcellFile),
-            nameof(CommonBll.NationalCodeExcellFile), nameof(CommonBll.NameExcellFile), nameof(CommonBll.LastNameExcellFile),
-            nameof(CommonBll.PayReasonExcellFile), nameof(CommonBll.DateExcellFile), nameof(CommonBll.BedehiDateExcellFile), nameof(CommonBll.AmountExcellFile)
+            nameof(CommonBll.ParsianUserName), nameof(CommonBll.ParsianPassword), nameof(CommonBll.EtehadiePercent)
         };
 
         /// <summary>
         /// Whole-number settings (MyStrToInt). The salary account ids hold the AccountHeaddingsID
         /// that spIdentityVoucherInsertInSalaryPayment reads from the same rows.
         /// </summary>
-        private static readonly string[] NumberSettings =
+        internal static readonly string[] NumberSettings =
         {
             nameof(CommonBll.ElectronicExpireTime), nameof(CommonBll.DefaultEblaghCostId), nameof(CommonBll.DateNotInPrint),
             nameof(CommonBll.SendReportToSyrovelSite), nameof(CommonBll.AccountingBookRowsCount),
             nameof(CommonBll.InsurenceCreditAccountId), nameof(CommonBll.InsurenceCostAccountId), nameof(CommonBll.BaseWageCostAccountId),
             nameof(CommonBll.OverWorkCostAccountId), nameof(CommonBll.TaxCostAccountId),
-            nameof(CommonBll.ExcemptInsurenceUpNumber), nameof(CommonBll.ExcemptInsurenceDownNumber), nameof(CommonBll.IdentitySalaryVoucherType),
+            nameof(CommonBll.ExcemptInsurenceUpNumber), nameof(CommonBll.ExcemptInsurenceDownNumber), nameof(CommonBll.HourMonthWork), nameof(CommonBll.IdentitySalaryVoucherType),
             nameof(CommonBll.TopMarginA4), nameof(CommonBll.BottomMarginA4), nameof(CommonBll.LeftMarginA4), nameof(CommonBll.RightMarginA4),
             nameof(CommonBll.CalculatePaymentType), nameof(CommonBll.ElectronicPaymentType), nameof(CommonBll.EblaghPercent)
         };
 
         /// <summary>Yes/no settings: "1" or "true" is yes.</summary>
-        private static readonly string[] FlagSettings =
+        internal static readonly string[] FlagSettings =
         {
             nameof(CommonBll.HasCostCenter), nameof(CommonBll.CalculateEblaghCostType), nameof(CommonBll.UseDirectAmountInCostForBudget),
             nameof(CommonBll.CloseFinancialYearWithOutVoucher), nameof(CommonBll.NoAggregationEnrollItemVoucher)
@@ -69,7 +66,7 @@ namespace CalneRex.Common
         /// logo's row is LogoImage (CommonBll.BinaryValueLogoImage), and a signature is kept in the
         /// row of the signer's name (BinaryValueAccountantName, ...), whose value is the name.
         /// </summary>
-        private static readonly Dictionary<string, string> ImageSettings = new Dictionary<string, string>
+        internal static readonly Dictionary<string, string> ImageSettings = new Dictionary<string, string>
         {
             { nameof(CommonBll.Logo), "LogoImage" },
             { nameof(CommonBll.AccountingSignImage), nameof(CommonBll.AccountantName) },
@@ -92,6 +89,7 @@ namespace CalneRex.Common
         {
             var systemSettingDal = new SystemSettingDal();
             ApplySystemSettings(systemSettingDal.ReturnSystemSettingData());
+            LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
 
             var lookUpBll = new LookUpBll();
             CommonBll.ChequeStatus = lookUpBll.GetLookUpByType(CommonBll.LKP_ChequeStatus);
@@ -166,7 +164,7 @@ namespace CalneRex.Common
         }
 
         /// <summary>A picture saved as its bytes (ImageToByteArray), kept apart from the stream it came from.</summary>
-        private static Image BytesToImage(byte[] data)
+        internal static Image BytesToImage(byte[] data)
         {
             using (var stream = new MemoryStream(data))
             using (var image = Image.FromStream(stream))

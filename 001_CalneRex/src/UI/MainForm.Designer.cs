@@ -49,12 +49,13 @@ namespace CalneRex.UI
             this.ChequesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeBookFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ChequeGroupFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.PayChequeFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PayChequeReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MembersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AccountHeaddingsToBusinessLicenseFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PeriodToMemberShipFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MemberShipPaymentFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DebtorsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SummeryOfMembersReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SalaryMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -64,6 +65,7 @@ namespace CalneRex.UI
             this.SalaryTaxSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetNewYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BudgetFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.BudgetDeviationReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendReportsFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GuildBudgetListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -77,6 +79,7 @@ namespace CalneRex.UI
             this.FinancialGuildBalanceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SMSResultFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SecretariatMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.OperationLetterListFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SendQueueHistoryFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ListFinancialYearFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -86,6 +89,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExcellColumnFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LoadFromBankExcellSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.SystemSettingFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NotesFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.LockInformationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WhyActivationFormMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -256,7 +260,7 @@ namespace CalneRex.UI
             this.ChequesMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ChequeBookFormMenuItem,
             this.ChequeGroupFormMenuItem,
-            this.PayChequeFormMenuItem});
+            this.PayChequeReportFormMenuItem});
             this.ChequesMenuItem.Name = "ChequesMenuItem";
             this.ChequesMenuItem.Text = "چک";
             // 
@@ -272,11 +276,11 @@ namespace CalneRex.UI
             this.ChequeGroupFormMenuItem.Text = "دسته چک";
             this.ChequeGroupFormMenuItem.Click += new System.EventHandler(this.ChequeGroupFormMenuItem_Click);
             // 
-            // PayChequeFormMenuItem
+            // PayChequeReportFormMenuItem
             // 
-            this.PayChequeFormMenuItem.Name = "PayChequeFormMenuItem";
-            this.PayChequeFormMenuItem.Text = "پرداخت چک";
-            this.PayChequeFormMenuItem.Click += new System.EventHandler(this.PayChequeFormMenuItem_Click);
+            this.PayChequeReportFormMenuItem.Name = "PayChequeReportFormMenuItem";
+            this.PayChequeReportFormMenuItem.Text = "اسناد پرداخت چک";
+            this.PayChequeReportFormMenuItem.Click += new System.EventHandler(this.PayChequeReportFormMenuItem_Click);
             // 
             // MembersMenuItem
             // 
@@ -285,6 +289,7 @@ namespace CalneRex.UI
             this.AccountHeaddingsToBusinessLicenseFormMenuItem,
             this.PeriodFormMenuItem,
             this.PeriodToMemberShipFormMenuItem,
+            this.MemberShipPaymentFormMenuItem,
             this.DebtorsFormMenuItem,
             this.SummeryOfMembersReportFormMenuItem});
             this.MembersMenuItem.Name = "MembersMenuItem";
@@ -313,6 +318,12 @@ namespace CalneRex.UI
             this.PeriodToMemberShipFormMenuItem.Name = "PeriodToMemberShipFormMenuItem";
             this.PeriodToMemberShipFormMenuItem.Text = "انتساب دوره به عضویت اشخاص";
             this.PeriodToMemberShipFormMenuItem.Click += new System.EventHandler(this.PeriodToMemberShipFormMenuItem_Click);
+            // 
+            // MemberShipPaymentFormMenuItem
+            // 
+            this.MemberShipPaymentFormMenuItem.Name = "MemberShipPaymentFormMenuItem";
+            this.MemberShipPaymentFormMenuItem.Text = "دریافت ها";
+            this.MemberShipPaymentFormMenuItem.Click += new System.EventHandler(this.MemberShipPaymentFormMenuItem_Click);
             // 
             // DebtorsFormMenuItem
             // 
@@ -364,6 +375,7 @@ namespace CalneRex.UI
             // 
             this.BudgetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.BudgetNewYearFormMenuItem,
+            this.BudgetFormMenuItem,
             this.BudgetDeviationReportFormMenuItem,
             this.SendReportsFormMenuItem,
             this.GuildBudgetListFormMenuItem});
@@ -375,6 +387,12 @@ namespace CalneRex.UI
             this.BudgetNewYearFormMenuItem.Name = "BudgetNewYearFormMenuItem";
             this.BudgetNewYearFormMenuItem.Text = "سال جدید بودجه";
             this.BudgetNewYearFormMenuItem.Click += new System.EventHandler(this.BudgetNewYearFormMenuItem_Click);
+            // 
+            // BudgetFormMenuItem
+            // 
+            this.BudgetFormMenuItem.Name = "BudgetFormMenuItem";
+            this.BudgetFormMenuItem.Text = "بودجه سالانه";
+            this.BudgetFormMenuItem.Click += new System.EventHandler(this.BudgetFormMenuItem_Click);
             // 
             // BudgetDeviationReportFormMenuItem
             // 
@@ -459,9 +477,16 @@ namespace CalneRex.UI
             // SecretariatMenuItem
             // 
             this.SecretariatMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.OperationLetterListFormMenuItem,
             this.SendQueueHistoryFormMenuItem});
             this.SecretariatMenuItem.Name = "SecretariatMenuItem";
             this.SecretariatMenuItem.Text = "دبیرخانه";
+            // 
+            // OperationLetterListFormMenuItem
+            // 
+            this.OperationLetterListFormMenuItem.Name = "OperationLetterListFormMenuItem";
+            this.OperationLetterListFormMenuItem.Text = "نامه ها و عملیات نامه";
+            this.OperationLetterListFormMenuItem.Click += new System.EventHandler(this.OperationLetterListFormMenuItem_Click);
             // 
             // SendQueueHistoryFormMenuItem
             // 
@@ -479,6 +504,7 @@ namespace CalneRex.UI
             this.WebServiceReportFormMenuItem,
             this.ExcellColumnFormMenuItem,
             this.LoadFromBankExcellSettingFormMenuItem,
+            this.SystemSettingFormMenuItem,
             this.NotesFormMenuItem,
             this.LockInformationFormMenuItem,
             this.WhyActivationFormMenuItem});
@@ -526,6 +552,12 @@ namespace CalneRex.UI
             this.LoadFromBankExcellSettingFormMenuItem.Name = "LoadFromBankExcellSettingFormMenuItem";
             this.LoadFromBankExcellSettingFormMenuItem.Text = "تنظیمات برای بخش خواندن از اکسل";
             this.LoadFromBankExcellSettingFormMenuItem.Click += new System.EventHandler(this.LoadFromBankExcellSettingFormMenuItem_Click);
+            // 
+            // SystemSettingFormMenuItem
+            // 
+            this.SystemSettingFormMenuItem.Name = "SystemSettingFormMenuItem";
+            this.SystemSettingFormMenuItem.Text = "تنظیمات سیستم";
+            this.SystemSettingFormMenuItem.Click += new System.EventHandler(this.SystemSettingFormMenuItem_Click);
             // 
             // NotesFormMenuItem
             // 
@@ -600,12 +632,13 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem ChequesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeBookFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ChequeGroupFormMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem PayChequeFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem PayChequeReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MembersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AccountHeaddingsToBusinessLicenseFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PeriodToMemberShipFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem MemberShipPaymentFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DebtorsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SummeryOfMembersReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SalaryMenuItem;
@@ -615,6 +648,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem SalaryTaxSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetNewYearFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem BudgetFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem BudgetDeviationReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendReportsFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem GuildBudgetListFormMenuItem;
@@ -628,6 +662,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem FinancialGuildBalanceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SMSResultFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SecretariatMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OperationLetterListFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem SendQueueHistoryFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ToolsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListFinancialYearFormMenuItem;
@@ -637,6 +672,7 @@ namespace CalneRex.UI
         private System.Windows.Forms.ToolStripMenuItem WebServiceReportFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ExcellColumnFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LoadFromBankExcellSettingFormMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SystemSettingFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NotesFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem LockInformationFormMenuItem;
         private System.Windows.Forms.ToolStripMenuItem WhyActivationFormMenuItem;
