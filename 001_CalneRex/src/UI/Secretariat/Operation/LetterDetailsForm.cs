@@ -68,13 +68,8 @@ namespace CalneRex.UI.Secretariat.Operation
             };
             foreach (var list in lists)
             {
-                var items = new List<SeLookupList> { new SeLookupList { LookupID = 0, LookupValue = "" } };
-                items.AddRange(lookups.Where(l => l.LookupType == list.Value));
-                list.Key.DisplayMember = "LookupValue";
-                list.Key.ValueMember = "LookupID";
-                list.Key.DataSource = items;
-                SeLookupList byDefault = items.FirstOrDefault(l => l.IsDefault == 1);
-                list.Key.SelectedValue = byDefault != null ? byDefault.LookupID : 0;
+                SeLookupList byDefault = lookups.FirstOrDefault(l => l.LookupType == list.Value && l.IsDefault == 1);
+                LetterOperationDetailsForm.FillLookup(list.Key, lookups, list.Value, byDefault != null ? byDefault.LookupID : 0);
             }
         }
 

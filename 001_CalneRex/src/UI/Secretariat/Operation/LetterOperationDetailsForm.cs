@@ -54,7 +54,8 @@ namespace CalneRex.UI.Secretariat.Operation
             OperationTypeDropDownList_SelectedIndexChanged(null, null);
         }
 
-        private static void FillLookup(RadDropDownList list, List<SeLookupList> lookups, int type, int selected)
+        /// <summary>The lookups of one type after a blank first item, the given one chosen.</summary>
+        internal static void FillLookup(RadDropDownList list, List<SeLookupList> lookups, int type, int selected)
         {
             var items = new List<SeLookupList> { new SeLookupList { LookupID = 0, LookupValue = "" } };
             items.AddRange(lookups.Where(l => l.LookupType == type));

@@ -41,8 +41,7 @@ namespace CalneRex.UI.Secretariat.Operation
         {
             Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
             OperationTypeDropDownList.SelectedIndex = 0;
-            var search = new LetterOperationDal().SetValuesOpSearch();
-            ToDateTimePicker.Value = search.DateTo ?? DateTime.Now;
+            ToDateTimePicker.Value = DateTime.Now;
             FromDateTimePicker.SetToNullValue();
             try
             {
