@@ -18,6 +18,7 @@ using OfficeOpenXml;
 using Telerik.WinControls.UI;
 using Xunit;
 using static CalneRex.Tests.ProgramScreens;
+using static CalneRex.Tests.SettingsTests;
 
 namespace CalneRex.Tests
 {
@@ -27,9 +28,6 @@ namespace CalneRex.Tests
     /// </summary>
     public class FreePaymentTests
     {
-        private static spSystemSettingLoad_Result Setting(string title, string value) =>
-            new spSystemSettingLoad_Result { SystemSettingTitle = title, SystemSettingValue = value };
-
         /// <summary>
         /// A two-row .xlsx whose columns carry the names ExcellColumnForm saves (SystemSetting
         /// rows, read at login) is read through Excel and each row becomes a free payment or is
@@ -65,10 +63,10 @@ namespace CalneRex.Tests
                 : query == "spBankAccountLoad" ? new object[] { Gateway }
                 : query == "spSystemSettingLoad" ? new object[]
                 {
-                    Setting("NovinPaymentNumberExcellFile", "کدرهگیری نوین"), Setting("PaymentNumberExcellFile", "کدپیگیری تراکنش"),
-                    Setting("IdentifierExcellFile", "کد صنفی"), Setting("NationalCodeExcellFile", "کدملی"), Setting("NameExcellFile", "نام"),
-                    Setting("LastNameExcellFile", "نام خانوادگی"), Setting("PayReasonExcellFile", "بابت"), Setting("DateExcellFile", "تاریخ ایجاد"),
-                    Setting("BedehiDateExcellFile", "تاریخ واریز"), Setting("AmountExcellFile", "مبلغ(ریال)")
+                    Row("NovinPaymentNumberExcellFile", "کدرهگیری نوین"), Row("PaymentNumberExcellFile", "کدپیگیری تراکنش"),
+                    Row("IdentifierExcellFile", "کد صنفی"), Row("NationalCodeExcellFile", "کدملی"), Row("NameExcellFile", "نام"),
+                    Row("LastNameExcellFile", "نام خانوادگی"), Row("PayReasonExcellFile", "بابت"), Row("DateExcellFile", "تاریخ ایجاد"),
+                    Row("BedehiDateExcellFile", "تاریخ واریز"), Row("AmountExcellFile", "مبلغ(ریال)")
                 } : null);
             var answers = new MessageBoxAnswers("OkButton");
             try
@@ -82,7 +80,6 @@ namespace CalneRex.Tests
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                     CommonBll.LookUpConfirmationExpectInt = 61;
                     Call(form, "ImportFromExcell", file);
-                    Pump(() => false, 300);
                 }
             }
             finally
@@ -245,13 +242,6 @@ namespace CalneRex.Tests
             {
                 Writes.Add(Regex.Replace(commandText, @"\s+", " ").Trim());
                 return 1;
-            }
-
-            private sealed class Rows<T> : ObjectResult<T>
-            {
-                private readonly List<T> rows;
-                public Rows(IEnumerable<T> rows) { this.rows = rows.ToList(); }
-                public override IEnumerator<T> GetEnumerator() => rows.GetEnumerator();
             }
         }
     }

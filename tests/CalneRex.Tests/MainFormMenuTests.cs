@@ -137,7 +137,7 @@ namespace CalneRex.Tests
             base.Dispose(disposing);
         }
 
-        private sealed class Rows<T> : ObjectResult<T>
+        protected sealed class Rows<T> : ObjectResult<T>
         {
             private readonly List<T> list;
             public Rows(IEnumerable<T> list) { this.list = list.ToList(); }

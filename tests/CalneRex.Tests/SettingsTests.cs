@@ -14,7 +14,7 @@ namespace CalneRex.Tests
     /// </summary>
     public class SettingsTests
     {
-        private static spSystemSettingLoad_Result Row(string title, string value, byte[] binary = null) =>
+        internal static spSystemSettingLoad_Result Row(string title, string value, byte[] binary = null) =>
             new spSystemSettingLoad_Result { SystemSettingTitle = title, SystemSettingValue = value, SystemSettingBinaryData = binary };
 
         [Fact]

@@ -12,6 +12,7 @@ using CalneRex.UI;
 using Telerik.WinControls.UI;
 using Xunit;
 using static CalneRex.Tests.ProgramScreens;
+using static CalneRex.Tests.SettingsTests;
 
 namespace CalneRex.Tests
 {
@@ -25,9 +26,6 @@ namespace CalneRex.Tests
     /// </summary>
     public class SystemSettingFormTests
     {
-        private static spSystemSettingLoad_Result Row(string title, string value) =>
-            new spSystemSettingLoad_Result { SystemSettingTitle = title, SystemSettingValue = value };
-
         [Fact]
         public void ChangedValueIsSavedThroughTheSettingsTableAndLicenceRowsStayOut()
         {
