@@ -1,7 +1,13 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data.Common;
 using System.Data.Entity;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -112,7 +118,13 @@ namespace CalneRex.Tests
         private readonly object[] rows;
 
         public EmptyDatabase(params object[] rows)
-            : base("metadata=" + Model + ".csdl|" + Model + ".ssdl|" + Model + ".msl;provider=System.Data.SqlClient;provider connection string=\"data source=.\"", "DBAccountingEntities")
+            : this(new SqlConnection("data source=."), rows)
+        {
+        }
+
+        /// <summary>The same over the store connection given (one that opens without a server, for a transaction).</summary>
+        protected EmptyDatabase(DbConnection connection, params object[] rows)
+            : base(new EntityConnection(new MetadataWorkspace(new[] { Model + ".csdl", Model + ".ssdl", Model + ".msl" }, new[] { typeof(CommonBll).Assembly }), connection, true), "DBAccountingEntities")
         {
             this.rows = rows;
             Context.SetValue(CommonDbUtilities.Db, Context.GetValue(new DbContext(this, false)));
@@ -137,11 +149,14 @@ namespace CalneRex.Tests
             base.Dispose(disposing);
         }
 
-        private sealed class Rows<T> : ObjectResult<T>
+        /// <summary>Rows read as a list, or bound as a list source (a list's DataSource).</summary>
+        protected sealed class Rows<T> : ObjectResult<T>, IListSource
         {
             private readonly List<T> list;
             public Rows(IEnumerable<T> list) { this.list = list.ToList(); }
             public override IEnumerator<T> GetEnumerator() => list.GetEnumerator();
+            IList IListSource.GetList() => list;
+            bool IListSource.ContainsListCollection => false;
         }
     }
 }

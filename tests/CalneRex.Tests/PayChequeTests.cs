@@ -1,19 +1,12 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
-using System.Data.Entity;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
-using CalneRex.Dal;
 using CalneRex.DataModel;
 using CalneRex.UI;
 using Telerik.WinControls.UI;
@@ -85,34 +78,26 @@ namespace CalneRex.Tests
         /// account; the new document 5, cheque 77, item 9 and voucher 12; no rows otherwise. The
         /// procedures run and the transaction's steps are kept with their telling values.
         /// </summary>
-        private sealed class PayingDatabase : ObjectContext
+        private sealed class PayingDatabase : EmptyDatabase
         {
-            private const string Model = "res://*/DataModel.DBAccountingModel";
-            private static readonly FieldInfo Context = typeof(DbContext).GetField("_internalContext", BindingFlags.NonPublic | BindingFlags.Instance);
-            // DbContext.Database keeps the context it was first made on; it is made again on this one.
-            private static readonly FieldInfo Database = typeof(DbContext).GetField("_database", BindingFlags.NonPublic | BindingFlags.Instance);
             private static readonly string[] Telling = { "PayChequePassOrPay", "TotalAmount", "TotalDescription", "ChequeGroupID", "Amount", "DraweeID", "PayChequeID", "ChequeID", "AccountHeaddingsID", "InputVoucherType" };
-            private readonly object saved = Context.GetValue(CommonDbUtilities.Db);
-            public readonly List<string> Calls = new List<string>();
+            public readonly List<string> Calls;
 
-            public PayingDatabase()
-                : base(new EntityConnection(new MetadataWorkspace(new[] { Model + ".csdl", Model + ".ssdl", Model + ".msl" }, new[] { typeof(CommonBll).Assembly }), new Connection(), true))
+            public PayingDatabase() : this(new Connection()) { }
+
+            private PayingDatabase(Connection connection)
+                : base(connection, new AccountingDetail { AccountHeaddingsID = 501, Name = "هزینه اجاره" },
+                       new spLoadChequeGroupSerials_Result { ChequeGroupID = 101, ChequeGroupNumber = "100201", BankID = 2 })
             {
-                DefaultContainerName = "DBAccountingEntities";
-                ((Connection)((EntityConnection)Connection).StoreConnection).Calls = Calls;
-                Context.SetValue(CommonDbUtilities.Db, Context.GetValue(new DbContext(this, false)));
-                Database.SetValue(CommonDbUtilities.Db, null);
+                Calls = connection.Calls;
             }
-
-            public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters) =>
-                new Rows<T>(typeof(T) == typeof(AccountingDetail) ? new[] { new AccountingDetail { AccountHeaddingsID = 501, Name = "هزینه اجاره" } } : null);
 
             public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters)
             {
                 if (functionName == "spLoadChequeGroupSerials")
-                    return new Rows<T>(new[] { new spLoadChequeGroupSerials_Result { ChequeGroupID = 101, ChequeGroupNumber = "100201", BankID = 2 } });
+                    return base.ExecuteFunction<T>(functionName, executionOptions, parameters);
                 Keep(functionName, parameters);
-                return new Rows<T>(functionName == "spChequeInsert" ? new int?[] { 77 } : null);
+                return new Rows<T>(functionName == "spChequeInsert" ? new[] { (T)(object)77 } : new T[0]);
             }
 
             public override int ExecuteFunction(string functionName, params ObjectParameter[] parameters)
@@ -129,32 +114,13 @@ namespace CalneRex.Tests
                 if (functionName != "spAuditLogInsert")
                     Calls.Add(string.Join(" ", new[] { functionName }.Concat(parameters.Where(p => Telling.Contains(p.Name)).Select(p => p.Name + "=" + p.Value))));
             }
-
-            protected override void Dispose(bool disposing)
-            {
-                if (disposing)
-                {
-                    Context.SetValue(CommonDbUtilities.Db, saved);
-                    Database.SetValue(CommonDbUtilities.Db, null);
-                }
-                base.Dispose(disposing);
-            }
-        }
-
-        private sealed class Rows<T> : ObjectResult<T>, IListSource
-        {
-            private readonly List<T> rows;
-            public Rows(IEnumerable rows) { this.rows = rows?.Cast<T>().ToList() ?? new List<T>(); }
-            public override IEnumerator<T> GetEnumerator() => rows.GetEnumerator();
-            IList IListSource.GetList() => rows;
-            bool IListSource.ContainsListCollection => false;
         }
 
         /// <summary>A SQL Server connection that opens without a server and keeps its transaction's begin and end.</summary>
         private sealed class Connection : DbConnection
         {
             private ConnectionState state = ConnectionState.Closed;
-            public List<string> Calls;
+            public readonly List<string> Calls = new List<string>();
             public override string ConnectionString { get; set; } = "data source=.";
             public override string Database => "Union001_DBAccounting";
             public override string DataSource => ".";
