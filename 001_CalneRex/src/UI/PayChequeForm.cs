@@ -153,7 +153,7 @@ namespace CalneRex.UI
 				try
 				{
 					int id = this.payChequeId == 0
-						? chequeBll.AddChequeHeader(CommonBll.GuildId, CommonBll.CurrentUserId, passOrPay, this.Total(), description, this.regDate ?? voucherDate, costCenterId)
+						? chequeBll.AddChequeHeader(CommonBll.GuildId, CommonBll.CurrentUserId, passOrPay, this.Total(), description, voucherDate, costCenterId)
 						: chequeBll.EditChequeHeader(this.payChequeId, CommonBll.CurrentUserId, passOrPay, this.Total(), description, this.regDate, costCenterId) > 0 ? this.payChequeId : -1;
 					bool saved = id > 0;
 					if (saved && this.deletedItemIds != "")

@@ -122,7 +122,8 @@ namespace CalneRex.UI.Cheque
 
             bool deleted = new ChequeDal().DeletePayCheque(payChequeId);
             CommonUtile.ShowBallon(DeleteButton, deleted ? CommonBll.SuccessfulMessage : CommonBll.UnSuccessfulMessage, deleted ? ToolTipIcon.Info : ToolTipIcon.Error);
-            Audit.Log("حذف", "PayCheque", payChequeId, payChequeId.ToString(), DateTime.Now, "PayChequeReportForm");
+            if (deleted)
+                Audit.Log("حذف", "PayCheque", payChequeId, payChequeId.ToString(), DateTime.Now, "PayChequeReportForm");
             LoadData();
         }
 
