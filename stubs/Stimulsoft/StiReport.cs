@@ -86,12 +86,9 @@ namespace Stimulsoft.Report
             var root = XDocument.Load(path).Root;
             var dictionary = root.Element("Dictionary");
             Dictionary = new StiDictionary();
-            // A variable is "Category,Name,Alias,Type,Value,ReadOnly,InitBy" (the oldest form: "Name").
+            // A variable is "Category,Name,Alias,Type,Value,ReadOnly,InitBy".
             foreach (var value in StiComponent.Items(dictionary, "Variables"))
-            {
-                var fields = value.Value.Split(',');
-                Dictionary.Variables.Add(new StiVariable(fields.Length > 2 ? fields[1] : fields[0]));
-            }
+                Dictionary.Variables.Add(new StiVariable(value.Value.Split(',')[1]));
             foreach (var data in StiComponent.Items(dictionary, "BusinessObjects"))
                 Dictionary.DataNames[(string)data.Element("Guid") ?? ""] = (string)data.Element("Name");
 

@@ -204,7 +204,7 @@ namespace Database.Tests
 
         /// <summary>
         /// Every form name the code passes to CommonUtile.HavePermission, with where it is checked: string
-        /// literals, the Name a screen's designer gives it where the screen passes (this.)Name, the
+        /// literals and nameof, the Name a screen's designer gives it where the screen passes (this.)Name, the
         /// literals and Names a field passed there is set to, and the names the callers of a method that
         /// hands its own string parameter on (MainForm.ShowScreen, CommonUtile.OpenBranchGuildForm) pass.
         /// </summary>
@@ -247,7 +247,7 @@ namespace Database.Tests
                         }
                         foreach (var x in exprs)
                         {
-                            res.AddRange(Regex.Matches(x, "\"(\\w+)\"").Cast<Match>().Select(l => (l.Groups[1].Value, where)));
+                            res.AddRange(Regex.Matches(x, "\"(\\w+)\"|nameof\\((\\w+)\\)").Cast<Match>().Select(l => (l.Groups[1].Value + l.Groups[2].Value, where)));
                             if (Regex.IsMatch(x, @"^(?:this\.)?Name$"))
                                 res.AddRange(DesignerNames(s).DefaultIfEmpty("(a screen with no designer Name)").Select(n => (n, where)));
                         }
