@@ -52,7 +52,8 @@ namespace Database.Tests
         /// <summary>
         /// (b) Every procedure a line of code calls has a CREATE PROCEDURE in the database it is
         /// reached in, declaring every parameter a caller passes (OUTPUT where the caller reads it
-        /// back), and giving a default to every parameter some caller leaves out.
+        /// back), and giving a default to every parameter some caller leaves out or may give a null
+        /// SqlParameter value (SqlClient sends that as not supplied).
         /// </summary>
         [Fact]
         public void EveryCalledProcedureIsCreatedWithTheCallersParameters()
@@ -85,8 +86,9 @@ namespace Database.Tests
                     foreach (var d in def.Params)
                     {
                         var n = d.VariableName.Value.TrimStart('@');
-                        if (d.Value == null && !call.Params.Any(p => p.Name.Equals(n, StringComparison.OrdinalIgnoreCase)))
-                            problems.Add($"@{n} has no default but {call.Where} does not pass it");
+                        var passed = call.Params.FirstOrDefault(p => p.Name.Equals(n, StringComparison.OrdinalIgnoreCase));
+                        if (d.Value == null && (passed == null || passed.MayBeNull))
+                            problems.Add($"@{n} has no default but {call.Where} {(passed == null ? "does not pass it" : "may pass it null")}");
                     }
                 }
                 if (problems.Count > 0) misses.Add($"PARAMS {def.File}: {first.Proc}: " + string.Join("; ", problems));

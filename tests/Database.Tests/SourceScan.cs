@@ -22,6 +22,7 @@ namespace Database.Tests
     {
         public string Name;
         public bool Output;
+        public bool MayBeNull;           // an ADO value that may be null, which SqlClient leaves out
     }
 
     /// <summary>
@@ -404,10 +405,69 @@ namespace Database.Tests
                 if (direction == "ReturnValue") continue;
                 var existing = ps.FirstOrDefault(p => p.Name.Equals(pn, StringComparison.OrdinalIgnoreCase));
                 if (existing != null) { existing.Output |= direction == "Output" || direction == "InputOutput"; continue; }
-                ps.Add(new CallParam { Name = pn, Output = direction == "Output" || direction == "InputOutput" });
+                var set = Regex.Match(stmt, @"\.Value\s*=\s*(.+)$", RegexOptions.Singleline);
+                var after = seg.Substring(pm.Index + pm.Length, Math.Max(0, a + stmt.Length - pm.Index - pm.Length)).TrimStart();
+                var value = set.Success ? set.Groups[1].Value : after.StartsWith(",") ? SplitArgs(after.Substring(1)).FirstOrDefault() : null;
+                ps.Add(new CallParam { Name = pn, Output = direction == "Output" || direction == "InputOutput",
+                                       MayBeNull = value != null && MayBeNull(file, pos + len + pm.Index, value) });
             }
             foreach (var n in names)
                 yield return new ProcCall { Proc = n, Database = db, Where = file + ":" + LineOf(s, pos), Params = n.StartsWith("run.", StringComparison.Ordinal) ? new List<CallParam>() : ps };
+        }
+
+        /// <summary>
+        /// Whether a value a SqlParameter is given may be null, which SqlClient sends as not supplied: it
+        /// is null or ?. gives it, it is declared a nullable value type, or it is a parameter of its
+        /// method and a caller (up to <paramref name="depth"/> calls back) passes such a value.
+        /// </summary>
+        static bool MayBeNull(string file, int at, string expr, int depth = 4)
+        {
+            if (Regex.IsMatch(expr, @"(?<![=!]=\s*)\bnull\b(?!\s*[=!]=)|\?\.")) return true;
+            var m = Regex.Match(expr.Trim(), @"^(\w+\.)?(\w+)\)*$");
+            if (!m.Success) return false;
+            var name = m.Groups[2].Value;
+            var s = Sources[file];
+            if (m.Groups[1].Success)
+            {
+                // A property: nullable in the class of the receiver (a variable's declared type, or a class name).
+                var recv = m.Groups[1].Value.TrimEnd('.');
+                var rd = new Regex(@"(\w+)\s+" + recv + @"\s*[=,);]", RegexOptions.RightToLeft).Match(s, 0, at);
+                var type = rd.Success ? rd.Groups[1].Value : recv;
+                foreach (var v in Sources.Values.Where(x => x.Contains(type)))
+                    foreach (Match c in Regex.Matches(v, @"\bclass\s+" + type + @"\b[^{;]*\{"))
+                    {
+                        int e = MatchBracket(v, c.Index + c.Length - 1, '{', '}');
+                        if (e > 0 && Regex.IsMatch(v.Substring(c.Index, e - c.Index), @"(?:\?|Nullable<\w+>)\s+" + name + @"\s*\{")) return true;
+                    }
+                return false;
+            }
+            var decl = new Regex(@"([\w.<>]+\??)\s+" + name + @"\s*([=,);])", RegexOptions.RightToLeft).Match(s, 0, at);
+            while (decl.Success && Regex.IsMatch(decl.Groups[1].Value, "^(?:return|new|out|ref|in|else|case|throw|await)$")) decl = decl.NextMatch();
+            if (!decl.Success) return false;
+            bool nullable = Regex.IsMatch(decl.Groups[1].Value, @"\?$|^Nullable<");
+            int open = decl.Index, k = 0;
+            for (int d = 0; --open >= 0;)
+            {
+                if (s[open] == ')') d++;
+                else if (s[open] == '(' && d-- == 0) break;
+                else if (s[open] == ',' && d == 0) k++;
+            }
+            Func<string, int, bool> declares = (v, close) => close > 0 && Regex.IsMatch(v.Substring(close + 1, Math.Min(20, v.Length - close - 1)), @"^\s*(?:\{|=>)");
+            if ("=;".Contains(decl.Groups[2].Value) || depth == 0 || open < 0 || !declares(s, MatchBracket(s, open, '(', ')'))) return nullable;
+            // A parameter: what the callers of its method pass.
+            var method = Regex.Match(s.Substring(0, open), @"(\w+)\s*$").Groups[1].Value;
+            bool called = false;
+            foreach (var kv in Sources.Where(x => x.Value.Contains(method)))
+                foreach (Match c in Regex.Matches(kv.Value, @"\b" + method + @"\s*\("))
+                {
+                    int e = MatchBracket(kv.Value, c.Index + c.Length - 1, '(', ')');
+                    if (e < 0 || declares(kv.Value, e)) continue;
+                    // Comparisons (a > 0 ? a : null) are no generic brackets here.
+                    var args = SplitArgs(Regex.Replace(kv.Value.Substring(c.Index + c.Length, e - c.Index - c.Length), @"\s[<>]=?\s", " ~ "));
+                    called = true;
+                    if (k < args.Count && MayBeNull(kv.Key, c.Index, Regex.Replace(args[k], @"^(?:out|ref)\s+", ""), depth - 1)) return true;
+                }
+            return !called && nullable;
         }
     }
 }

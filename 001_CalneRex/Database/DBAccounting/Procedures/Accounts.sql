@@ -13,8 +13,8 @@ CREATE PROCEDURE [dbo].[spAccountHeaddingsInsert]
     @FullCode nvarchar(50),
     @Name nvarchar(500),
     @AccountHeaddingTypeID int,
-    @TotalAccountType int,
-    @TotalaccountNature int,
+    @TotalAccountType int = NULL,
+    @TotalaccountNature int = NULL,
     @ParentID int,
     @GuildID int,
     @IsActive bit,
@@ -37,8 +37,8 @@ CREATE PROCEDURE [dbo].[spAccountHeaddingsUpdate]
     @FullCode nvarchar(50),
     @Name nvarchar(500),
     @AccountHeaddingTypeID int,
-    @TotalAccountType int,
-    @TotalAccountNature int,
+    @TotalAccountType int = NULL,
+    @TotalAccountNature int = NULL,
     @ParentID int,
     @GuildID int,
     @IsActive bit,
@@ -98,7 +98,7 @@ CREATE PROCEDURE [dbo].[spAccountHeaddingsInsertByBusinessLicense]
     @GuildID int,
     @BusinessLicenseID int,
     @LookupIDs nvarchar(max),
-    @InputName nvarchar(max)
+    @InputName nvarchar(max) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

@@ -486,8 +486,8 @@ GO
 -- Records one web-service call.
 CREATE PROCEDURE [dbo].[spWebServiceLogInsert]
     @WSL_CallerFunction nvarchar(500),
-    @WSL_FunctionInput nvarchar(max),
-    @WSL_FunctionOutPut nvarchar(max),
+    @WSL_FunctionInput nvarchar(max) = NULL,
+    @WSL_FunctionOutPut nvarchar(max) = NULL,
     @WSL_StartDate datetime,
     @WSL_StartTime nvarchar(50),
     @WSL_EndTime nvarchar(50)

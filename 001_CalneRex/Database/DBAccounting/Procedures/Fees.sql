@@ -948,13 +948,13 @@ GO
 -- @FullMemberShip), description or reason text containing @paymentReason, voucher numbers and cost
 -- centre.
 CREATE PROCEDURE [dbo].[spAllPaymentLoad]
-    @GuildID int,
-    @PaymentFromDate datetime,
-    @PaymentToDate datetime,
-    @PaymentReasonLID int,
-    @VerificationStatusLID int,
-    @FullMemberShip nvarchar(500),
-    @paymentReason nvarchar(500),
+    @GuildID int = NULL,
+    @PaymentFromDate datetime = NULL,
+    @PaymentToDate datetime = NULL,
+    @PaymentReasonLID int = NULL,
+    @VerificationStatusLID int = NULL,
+    @FullMemberShip nvarchar(500) = NULL,
+    @paymentReason nvarchar(500) = NULL,
     @VoucherNumberFrom int,
     @VoucherNumberTo int,
     @CostCenterId int

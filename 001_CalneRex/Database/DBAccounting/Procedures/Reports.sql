@@ -184,8 +184,8 @@ GO
 -- certain heading in the period, the closing vouchers left out, as the guild sends them to the
 -- union; amount is the plain number, mydate the date of the period's last voucher.
 CREATE PROCEDURE [dbo].[spAllCostIncomeInUnions]
-    @FromDate datetime,
-    @TODate datetime,
+    @FromDate datetime = NULL,
+    @TODate datetime = NULL,
     @CostCenterId int
 AS
 BEGIN

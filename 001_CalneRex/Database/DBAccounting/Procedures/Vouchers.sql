@@ -468,14 +468,14 @@ GO
 -- The journal: for every voucher in the filters, one row per total heading and side (debit rows,
 -- Detect 1, before credit rows, Detect 0). PrintJornal numbers the vouchers in journal order.
 CREATE PROCEDURE [dbo].[spVoucherGetJournal]
-    @DebitAmountFrom decimal(18, 2),
-    @DebitAmountTo decimal(18, 2),
-    @CreditAmountFrom decimal(18, 2),
-    @CreditAmountTo decimal(18, 2),
-    @VoucherNumberFrom int,
-    @VoucherNumberTo int,
-    @DateFrom datetime,
-    @DateTo datetime,
+    @DebitAmountFrom decimal(18, 2) = NULL,
+    @DebitAmountTo decimal(18, 2) = NULL,
+    @CreditAmountFrom decimal(18, 2) = NULL,
+    @CreditAmountTo decimal(18, 2) = NULL,
+    @VoucherNumberFrom int = NULL,
+    @VoucherNumberTo int = NULL,
+    @DateFrom datetime = NULL,
+    @DateTo datetime = NULL,
     @CostCenterID int
 AS
 BEGIN
@@ -571,14 +571,14 @@ GO
 -- The ledger of a total heading: its items in date order.
 CREATE PROCEDURE [dbo].[spVoucherGetLedger]
     @TotalAccountingID int,
-    @DebitAmountFrom decimal(18, 2),
-    @DebitAmountTo decimal(18, 2),
-    @CreditAmountFrom decimal(18, 2),
-    @CreditAmountTo decimal(18, 2),
-    @VoucherNumberFrom int,
-    @VoucherNumberTo int,
-    @DateFrom datetime,
-    @DateTo datetime,
+    @DebitAmountFrom decimal(18, 2) = NULL,
+    @DebitAmountTo decimal(18, 2) = NULL,
+    @CreditAmountFrom decimal(18, 2) = NULL,
+    @CreditAmountTo decimal(18, 2) = NULL,
+    @VoucherNumberFrom int = NULL,
+    @VoucherNumberTo int = NULL,
+    @DateFrom datetime = NULL,
+    @DateTo datetime = NULL,
     @Decsription nvarchar(max),
     @CostCenterID int
 AS
@@ -598,14 +598,14 @@ GO
 -- The book of a certain heading: its items in date order.
 CREATE PROCEDURE [dbo].[spVoucherGetCertainBook]
     @CertainAccountingID int,
-    @DebitAmountFrom decimal(18, 2),
-    @DebitAmountTo decimal(18, 2),
-    @CreditAmountFrom decimal(18, 2),
-    @CreditAmountTo decimal(18, 2),
-    @VoucherNumberFrom int,
-    @VoucherNumberTo int,
-    @DateFrom datetime,
-    @DateTo datetime,
+    @DebitAmountFrom decimal(18, 2) = NULL,
+    @DebitAmountTo decimal(18, 2) = NULL,
+    @CreditAmountFrom decimal(18, 2) = NULL,
+    @CreditAmountTo decimal(18, 2) = NULL,
+    @VoucherNumberFrom int = NULL,
+    @VoucherNumberTo int = NULL,
+    @DateFrom datetime = NULL,
+    @DateTo datetime = NULL,
     @Decsription nvarchar(max),
     @CostCenterID int
 AS
@@ -626,14 +626,14 @@ GO
 -- The book of one or more details headings ('12,15'): their items in date order.
 CREATE PROCEDURE [dbo].[spVoucherGetDetailedBook]
     @DetailsAccountingID nvarchar(max),
-    @DebitAmountFrom decimal(18, 2),
-    @DebitAmountTo decimal(18, 2),
-    @CreditAmountFrom decimal(18, 2),
-    @CreditAmountTo decimal(18, 2),
-    @VoucherNumberFrom int,
-    @VoucherNumberTo int,
-    @DateFrom datetime,
-    @DateTo datetime,
+    @DebitAmountFrom decimal(18, 2) = NULL,
+    @DebitAmountTo decimal(18, 2) = NULL,
+    @CreditAmountFrom decimal(18, 2) = NULL,
+    @CreditAmountTo decimal(18, 2) = NULL,
+    @VoucherNumberFrom int = NULL,
+    @VoucherNumberTo int = NULL,
+    @DateFrom datetime = NULL,
+    @DateTo datetime = NULL,
     @Decsription nvarchar(max),
     @CostCenterID int
 AS
