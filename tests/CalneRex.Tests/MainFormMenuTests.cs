@@ -106,7 +106,8 @@ namespace CalneRex.Tests
 
     /// <summary>
     /// The financial database (CommonDbUtilities.Db) answering every query and procedure with no
-    /// rows while it lives, or with the rows given of the type the caller reads.
+    /// rows while it lives, or with the rows given of the type the caller reads (less the account
+    /// headings a query leaves out by name, Name<>N'...').
     /// </summary>
     internal class EmptyDatabase : ObjectContext
     {
@@ -132,7 +133,7 @@ namespace CalneRex.Tests
         }
 
         public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
-            => new Rows<T>(rows.OfType<T>());
+            => new Rows<T>(rows.OfType<T>().Where(r => !(r is AccountHeaddingsByParent a && commandText.Contains("Name<>N'" + a.Name + "'"))));
 
         public override ObjectResult<T> ExecuteFunction<T>(string functionName, ExecutionOptions executionOptions, params ObjectParameter[] parameters)
             => new Rows<T>(rows.OfType<T>());

@@ -141,5 +141,19 @@ namespace CalneRex.Tests
             Assert.Equal(0, rowsAfterAnswer);
             Assert.Equal("", numberAfterAnswer);
         }
+
+        /// <summary>The list of every payment filters by any payment reason, membership fees among them.</summary>
+        [Fact]
+        public void ReasonFilterOffersMembershipFees()
+        {
+            using (new ProgramCulture())
+            using (new EmptyDatabase(new AccountHeaddingsByParent { AccountHeaddingsId = 31, Name = "حق عضویت" },
+                                     new AccountHeaddingsByParent { AccountHeaddingsId = 40, Name = "آموزش" }))
+            using (var list = new MemberShipPaymentForm())
+            {
+                list.Show();
+                Assert.Equal(new[] { "حق عضویت", "آموزش" }, Find<RadDropDownList>(list, "PaymentReasonDropDownList").Items.Select(i => i.Text));
+            }
+        }
     }
 }

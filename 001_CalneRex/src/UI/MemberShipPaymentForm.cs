@@ -53,7 +53,7 @@ namespace CalneRex.UI
                 // The members' licences a new payment is for, the payment reasons and the
                 // verification statuses; no reason or status chosen is no filter.
                 PersonBll.PopulatePersons(MembersDropDownList);
-                AccountHeaddingBll.FillDroupDownAccountNamesList(PaymentReasonDropDownList);
+                AccountHeaddingBll.FillDroupDownAccountNamesList(PaymentReasonDropDownList, 1);
                 LookUpBll.LoadFromLookUp(VerificationStatusDropDownList, CommonBll.LKP_Confirmation);
                 PaymentReasonDropDownList.SelectedIndex = -1;
                 VerificationStatusDropDownList.SelectedIndex = -1;
