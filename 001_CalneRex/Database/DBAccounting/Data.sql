@@ -242,26 +242,3 @@ IF NOT EXISTS (SELECT 1 FROM [dbo].[SystemSetting] WHERE [SystemSettingTitle] = 
     INSERT INTO [dbo].[SystemSetting] ([SystemSettingTitle], [SystemSettingValue], [ModifiedBy], [ModifiedDate])
     VALUES (N'DatabaseVersion', N'7.05', 1, GETDATE());
 GO
-
--- The status lookups the program finds by their text (CommonBll's status texts, read into the
--- CommonBll.*StatusInt / LookUpConfirmation*Int ids at login, and by the procedures through
--- fnChequeStatusID / fnLookupID): type 6 the accountant's confirmation of a document, type 7 the
--- cheque statuses. The two pass statuses hold a no-break space (NCHAR(160)), as CommonBll's do.
-INSERT INTO [dbo].[Lookup] ([GuildID], [LookupType], [LookupName], [LookupValue], [IsDeleted], [ModifiedDate])
-SELECT NULL, l.LookupType, l.LookupName, l.LookupValue, 0, GETDATE()
-FROM (VALUES
-    (6, N'وضعیت تایید', N'تایید شده حسابداری'),
-    (6, N'وضعیت تایید', N'عدم تایید حسابداری'),
-    (6, N'وضعیت تایید', N'منتظر تایید حسابداری'),
-    (6, N'وضعیت تایید', N'سند موقت'),
-    (7, N'وضعیت چک', N'دریافت شده'),
-    (7, N'وضعیت چک', N'صادر شده'),
-    (7, N'وضعیت چک', N'پاس' + NCHAR(160) + N'شده'),
-    (7, N'وضعیت چک', N'پاس' + NCHAR(160) + N'نشده'),
-    (7, N'وضعیت چک', N'خارج شده'),
-    (7, N'وضعیت چک', N'باطل شده')
-) AS l (LookupType, LookupName, LookupValue)
-WHERE NOT EXISTS (SELECT 1 FROM [dbo].[Lookup] x
-                  WHERE x.LookupType = l.LookupType AND ISNULL(x.IsDeleted, 0) = 0
-                    AND REPLACE([dbo].[fnCorrectYeKe](x.LookupValue), NCHAR(160), N' ') = REPLACE([dbo].[fnCorrectYeKe](l.LookupValue), NCHAR(160), N' '));
-GO
