@@ -136,5 +136,32 @@ namespace Database.Tests
                 .GroupBy(c => c.Name).Select(g => $"{g.Key}  <- {string.Join(", ", g.Select(c => c.Where).Distinct())}").ToList();
             Assert.True(misses.Count == 0, Report("checked form names without a Forms row in DBAccounting/Data.sql", misses));
         }
+
+        /// <summary>
+        /// (e) A fresh database holds the rows the code and the procedures name by fixed id: the income
+        /// (12) and cost (13) total headings under a seeded group, the membership fee heading حق عضویت
+        /// (31) under 12, and the provinces with their cities, of which BusinessLicenseForm selects the first.
+        /// </summary>
+        [Fact]
+        public void DataSeedsTheRowsNamedByFixedId()
+        {
+            var data = File.ReadAllText(Path.Combine(SourceScan.DatabaseFolder, "DBAccounting", "Data.sql"));
+            // The rows of the VALUES list an INSERT INTO the table selects from, by the list's column names.
+            List<Dictionary<string, string>> Rows(string table)
+            {
+                var insert = Regex.Match(data, @"INSERT\s+INTO\s+\[dbo\]\.\[" + table + @"\][\s\S]*?\n\s*GO\b").Value;
+                var values = Regex.Match(insert, @"\(\s*VALUES\s*([\s\S]*?)\)\s*AS\s+\w+\s*\(([^)]*)\)");
+                var names = values.Groups[2].Value.Split(',').Select(n => n.Trim()).ToList();
+                return Regex.Matches(values.Groups[1].Value, @"\(([^()]*)\)").Cast<Match>()
+                    .Select(r => r.Groups[1].Value.Split(',').Select((v, i) => (names[i], v.Trim())).ToDictionary(x => x.Item1, x => x.Item2)).ToList();
+            }
+            var headings = Rows("AccountHeaddings").ToDictionary(r => r["id"]);
+            string Place(string id) => "level " + headings[id]["TypeID"] + " under " + headings[id]["ParentID"];
+            var group = headings["12"]["ParentID"];
+            Assert.Equal(new[] { "level 1 under -1", "level 2 under " + group, "level 2 under " + group, "level 3 under 12" },
+                         new[] { group, "12", "13", "31" }.Select(Place));
+            Assert.Equal("N'حق عضویت'", headings["31"]["Name"]);
+            Assert.NotEmpty(Rows("ProvinceCity"));
+        }
     }
 }

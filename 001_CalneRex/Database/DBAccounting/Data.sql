@@ -3,7 +3,7 @@
 -- (CommonUtile.HavePermission; Name is the form's class name, Description its title), a system
 -- administrator group holding every right on every form, the first user in it, the
 -- lookups the program and the procedures find by fixed type and text or id and that no screen
--- adds, and the version of the schema these scripts make (DatabaseVersion, compared with the
+-- adds, the provinces with their centre cities, the account headings named by id, and the version of the schema these scripts make (DatabaseVersion, compared with the
 -- program's Constant.SoftwareVersion and raised by the updater). Every statement only adds what is
 -- missing, so the script can be run again. Run it after Tables.sql, Functions.sql and
 -- Procedures/*.sql.
@@ -236,6 +236,45 @@ SELECT NULL, s.LookupType, s.LookupName, s.LookupValue, 0, GETDATE()
 FROM @Lookups s
 WHERE EXISTS (SELECT 1 FROM [dbo].[Lookup] l WHERE l.LookupID = s.LookupID AND (l.LookupType <> s.LookupType OR l.LookupValue <> s.LookupValue))
 ORDER BY s.LookupID;
+GO
+
+-- The provinces of Iran, each with its centre city (a ProvinceCity row is a city with its province;
+-- the centre's CityId is its province's id), which the licence screens list (BusinessLicenseForm
+-- selects the first province) and the licence import finds by name.
+INSERT INTO [dbo].[ProvinceCity] ([ProvinceId], [ProvinceName], [CityId], [CityName])
+SELECT p.Id, p.ProvinceName, p.Id, p.CityName
+FROM (VALUES
+    (1, N'آذربایجان شرقی', N'تبریز'), (2, N'آذربایجان غربی', N'ارومیه'), (3, N'اردبیل', N'اردبیل'), (4, N'اصفهان', N'اصفهان'),
+    (5, N'البرز', N'کرج'), (6, N'ایلام', N'ایلام'), (7, N'بوشهر', N'بوشهر'), (8, N'تهران', N'تهران'),
+    (9, N'چهارمحال و بختیاری', N'شهرکرد'), (10, N'خراسان جنوبی', N'بیرجند'), (11, N'خراسان رضوی', N'مشهد'),
+    (12, N'خراسان شمالی', N'بجنورد'), (13, N'خوزستان', N'اهواز'), (14, N'زنجان', N'زنجان'), (15, N'سمنان', N'سمنان'),
+    (16, N'سیستان و بلوچستان', N'زاهدان'), (17, N'فارس', N'شیراز'), (18, N'قزوین', N'قزوین'), (19, N'قم', N'قم'),
+    (20, N'کردستان', N'سنندج'), (21, N'کرمان', N'کرمان'), (22, N'کرمانشاه', N'کرمانشاه'), (23, N'کهگیلویه و بویراحمد', N'یاسوج'),
+    (24, N'گلستان', N'گرگان'), (25, N'گیلان', N'رشت'), (26, N'لرستان', N'خرم آباد'), (27, N'مازندران', N'ساری'),
+    (28, N'مرکزی', N'اراک'), (29, N'هرمزگان', N'بندرعباس'), (30, N'همدان', N'همدان'), (31, N'یزد', N'یزد')
+) AS p (Id, ProvinceName, CityName)
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[ProvinceCity] x WHERE x.ProvinceId = p.Id OR x.ProvinceName = p.ProvinceName);
+GO
+
+-- The headings of the chart of accounts that the code and the procedures name by id, shared by every
+-- guild (GuildID 0): the income total heading 12, whose certain headings are the payment reasons
+-- (AccountHeaddingBll.FillDroupDownAccountNamesList, IncomeListForm, GraphicChartForm), among them
+-- the membership fee حق عضویت 31 (MemberShipPaymentBll, PaymentMethodForm), and the cost total
+-- heading 13; temporary headings (TotalAccountType 2), the income creditor (nature 2) and the costs
+-- debtor (1), as the profit-and-loss and chart procedures read them (Procedures/Reports.sql). Their
+-- group (level 1, parent -1; 1 here, no code names its id), which no screen adds, lets the chart
+-- screens show them and add headings under them. Codes: group 1 digit, total 2, certain 3.
+SET IDENTITY_INSERT [dbo].[AccountHeaddings] ON;
+INSERT INTO [dbo].[AccountHeaddings] ([AccountHeaddingsID], [Code], [FullCode], [Name], [AccountHeaddingTypeID], [TotalAccountType],
+                                      [TotalAccountNature], [ParentID], [GuildID], [IsActive], [IsDeleted])
+SELECT a.id, a.Code, a.FullCode, a.Name, a.TypeID, a.AccountType, a.Nature, a.ParentID, 0, 1, 0
+FROM (VALUES (1, N'1', N'1', N'حساب های موقت', 1, NULL, NULL, -1),
+             (12, N'01', N'101', N'درآمدها', 2, 2, 2, 1),
+             (13, N'02', N'102', N'هزینه ها', 2, 2, 1, 1),
+             (31, N'001', N'101001', N'حق عضویت', 3, 2, 2, 12)) AS a (id, Code, FullCode, Name, TypeID, AccountType, Nature, ParentID)
+WHERE NOT EXISTS (SELECT 1 FROM [dbo].[AccountHeaddings] x
+                  WHERE x.AccountHeaddingsID = a.id OR (x.AccountHeaddingTypeID = a.TypeID AND x.Name = a.Name AND ISNULL(x.IsDeleted, 0) = 0));
+SET IDENTITY_INSERT [dbo].[AccountHeaddings] OFF;
 GO
 
 IF NOT EXISTS (SELECT 1 FROM [dbo].[SystemSetting] WHERE [SystemSettingTitle] = N'DatabaseVersion')
