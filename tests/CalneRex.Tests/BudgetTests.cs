@@ -1,7 +1,15 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
+using System.Linq;
+using System.Reflection;
+using System.Transactions;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.DataModel;
+using CalneRex.UI;
 using CalneRex.UI.Budget;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -11,7 +19,8 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// BudgetForm's totals, the ones it saves as the budget's income and cost (InsertBudget,
-    /// UpdateBudget), kept up as the lists are edited on screen.
+    /// UpdateBudget), kept up as the lists are edited on screen; a cost's details typed and saved
+    /// in CostDetailBudgetForm.
     /// </summary>
     public class BudgetTests
     {
@@ -58,6 +67,69 @@ namespace CalneRex.Tests
             }
         }
 
+        /// <summary>
+        /// A cost budgeted by its details: the user clicks the yearly amount of a detail in
+        /// CostDetailBudgetForm (from the cost's detail button), types it and saves; the details are
+        /// stored with it and their total becomes the cost's amount.
+        /// </summary>
+        [Fact]
+        public void CostDetailAmountTypedIntoItsCellIsSavedAndBecomesTheCostsAmount()
+        {
+            bool savedDirect = CommonBll.UseDirectAmountInCostForBudget;
+            CommonBll.UseDirectAmountInCostForBudget = false;
+            var details = new DataTable();
+            details.Columns.Add("AccountHeaddingsID", typeof(int));
+            details.Columns.Add("Name");
+            details.Columns.Add("YearlyAmount", typeof(decimal));
+            details.Columns.Add("Count", typeof(int));
+            details.Columns.Add("MonthlyAmount", typeof(decimal));
+            details.Rows.Add(901, "اجاره دفتر", 0m, 0, 0m);
+            details.Rows.Add(902, "اجاره انبار", 12000000m, 0, 0m);
+            using (new ProgramCulture())
+            using (new EmptyDatabase())
+            using (var common = new CommonDatabase(details))
+            using (var form = new BudgetForm())
+            using (var typing = new Timer { Interval = 100 })
+            try
+            {
+                form.Show();
+                var cost = Find<RadGridView>(form, "CostListGridView");
+                cost.DataSource = new List<spLoadCostinBudget_Result>
+                {
+                    new spLoadCostinBudget_Result { AccountHeaddingsID = 802, RandomID = -802, Name = "هزینه اجاره", Amount = 0 }
+                };
+                typing.Tick += (s, e) =>
+                {
+                    var screen = Application.OpenForms.OfType<CostDetailBudgetForm>().SingleOrDefault(f => f.Visible);
+                    if (screen == null) return;
+                    typing.Stop();
+                    Pump(() => false, 300);
+                    ClickCell(Find<RadGridView>(screen, "CostDetailListGridView"), "AmountYearColumn", 0);
+                    XdoTool("type --delay 50 48000000");
+                    Pump(() => false, 500);
+                    Find<RadButton>(screen, "OkButton").PerformClick();
+                    if (screen.Visible) Find<RadButton>(screen, "CancelButton").PerformClick();
+                };
+                typing.Start();
+                Pump(() => false, 300);
+                ClickCell(cost, "DetailCostColumn", 0);
+                Pump(() => !typing.Enabled && !Application.OpenForms.OfType<CostDetailBudgetForm>().Any(), 15000);
+
+                Assert.Equal(new[]
+                {
+                    "spLoadCostDetailinBudget AccountHeaddingsID=802 MasterId=-802 FinancialID=0",
+                    "spInsertBudgetDetail Masterid=-802 Count=0 MonthlyAmount=0 YearlyAmount=48000000 AccountHeaddingsID=901",
+                    "spInsertBudgetDetail Masterid=-802 Count=0 MonthlyAmount=0 YearlyAmount=12000000 AccountHeaddingsID=902"
+                }, common.Calls);
+                Assert.Equal(60000000m, cost.Rows[0].Cells["AmountColumn"].Value);
+                Assert.Equal("60,000,000", Find<Label>(form, "CostSumLabel").Text);
+            }
+            finally
+            {
+                CommonBll.UseDirectAmountInCostForBudget = savedDirect;
+            }
+        }
+
         /// <summary>A value typed into a cell of the grid, and the edit ended.</summary>
         private static void Edit(RadGridView grid, int row, string column, string text)
         {
@@ -66,6 +138,89 @@ namespace CalneRex.Tests
             grid.BeginEdit();
             grid.ActiveEditor.Value = text;
             grid.EndEdit();
+        }
+
+        /// <summary>
+        /// The common database (the contexts CommonLock.LorlavoCommonDB makes) while it lives: its
+        /// connection opens without a server, spLoadCostDetailinBudget answers with the rows given,
+        /// any other procedure with none and 1 in its output parameters; each call is kept with its
+        /// input parameters (the guild's and the database name left out).
+        /// </summary>
+        private sealed class CommonDatabase : DbCommandInterceptor, IDbConnectionInterceptor, IDisposable
+        {
+            private static readonly MethodInfo OnStateChange = typeof(DbConnection).GetMethod("OnStateChange", BindingFlags.NonPublic | BindingFlags.Instance);
+            private readonly HashSet<DbConnection> open = new HashSet<DbConnection>();
+            private readonly DataTable rows;
+            private readonly TransactionScope transaction = new TransactionScope();
+            public readonly List<string> Calls = new List<string>();
+
+            public CommonDatabase(DataTable rows)
+            {
+                this.rows = rows;
+                DbInterception.Add(this);
+            }
+
+            public void Dispose()
+            {
+                transaction.Dispose();
+                DbInterception.Remove(this);
+            }
+
+            private static bool Common(DbConnection connection) => connection?.Database == "CommonDBAccounting";
+
+            public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> context)
+            {
+                if (!Common(command.Connection)) return;
+                var parameters = command.Parameters.Cast<DbParameter>();
+                Calls.Add(command.CommandText.Replace("[dbo].", "").Trim('[', ']') + " " + string.Join(" ", parameters
+                    .Where(p => p.Direction == ParameterDirection.Input && p.ParameterName != "GuildId" && p.ParameterName != "curr_DbName")
+                    .Select(p => p.ParameterName + "=" + p.Value)));
+                foreach (var output in parameters.Where(p => p.Direction != ParameterDirection.Input))
+                    output.Value = 1;
+                context.Result = (command.CommandText.Contains("spLoadCostDetailinBudget") ? rows : new DataTable()).CreateDataReader();
+            }
+
+            public void StateGetting(DbConnection connection, DbConnectionInterceptionContext<ConnectionState> context)
+            {
+                if (Common(connection)) context.Result = open.Contains(connection) ? ConnectionState.Open : ConnectionState.Closed;
+            }
+
+            public void Opening(DbConnection connection, DbConnectionInterceptionContext context) => Change(connection, context, open.Add(connection), ConnectionState.Open);
+
+            public void Closing(DbConnection connection, DbConnectionInterceptionContext context) => Change(connection, context, open.Remove(connection), ConnectionState.Closed);
+
+            private static void Change(DbConnection connection, DbConnectionInterceptionContext context, bool changed, ConnectionState to)
+            {
+                if (!Common(connection) || !changed) return;
+                context.SuppressExecution();
+                OnStateChange.Invoke(connection, new object[] { new StateChangeEventArgs(to == ConnectionState.Open ? ConnectionState.Closed : ConnectionState.Open, to) });
+            }
+
+            public void StateGot(DbConnection connection, DbConnectionInterceptionContext<ConnectionState> context) { }
+            public void BeginningTransaction(DbConnection connection, BeginTransactionInterceptionContext context) { }
+            public void BeganTransaction(DbConnection connection, BeginTransactionInterceptionContext context) { }
+            public void Closed(DbConnection connection, DbConnectionInterceptionContext context) { }
+            public void ConnectionStringGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void ConnectionStringGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void ConnectionStringSetting(DbConnection connection, DbConnectionPropertyInterceptionContext<string> context) { }
+            public void ConnectionStringSet(DbConnection connection, DbConnectionPropertyInterceptionContext<string> context) { }
+            public void ConnectionTimeoutGetting(DbConnection connection, DbConnectionInterceptionContext<int> context) { }
+            public void ConnectionTimeoutGot(DbConnection connection, DbConnectionInterceptionContext<int> context) { }
+            public void DatabaseGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void DatabaseGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void DataSourceGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void DataSourceGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void Disposing(DbConnection connection, DbConnectionInterceptionContext context) { }
+            public void Disposed(DbConnection connection, DbConnectionInterceptionContext context) { }
+            public void EnlistingTransaction(DbConnection connection, EnlistTransactionInterceptionContext context)
+            {
+                if (Common(connection)) context.SuppressExecution();
+            }
+
+            public void EnlistedTransaction(DbConnection connection, EnlistTransactionInterceptionContext context) { }
+            public void Opened(DbConnection connection, DbConnectionInterceptionContext context) { }
+            public void ServerVersionGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
+            public void ServerVersionGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
         }
     }
 }

@@ -106,7 +106,7 @@ namespace CalneRex.Tests
 
     /// <summary>
     /// The financial database (CommonDbUtilities.Db) answering every query and procedure with no
-    /// rows while it lives, or with the rows given of the type the caller reads.
+    /// rows while it lives, or with the rows given of the type the caller reads; its statements change nothing.
     /// </summary>
     internal class EmptyDatabase : ObjectContext
     {
@@ -138,6 +138,8 @@ namespace CalneRex.Tests
             => new Rows<T>(rows.OfType<T>());
 
         public override int ExecuteFunction(string functionName, params ObjectParameter[] parameters) => 0;
+
+        public override int ExecuteStoreCommand(TransactionalBehavior transactionalBehavior, string commandText, params object[] parameters) => 0;
 
         protected override void Dispose(bool disposing)
         {

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -7,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using CalneRex.Common;
 using CalneRex.UI;
+using Telerik.WinControls.UI;
 
 namespace CalneRex.Tests
 {
@@ -30,6 +33,22 @@ namespace CalneRex.Tests
 
         public static string BallonText(ToolTip ballon) =>
             ((Control)typeof(ToolTip).GetField("tooltip_window", Any).GetValue(ballon)).Text;
+
+        /// <summary>The user's mouse or keys on the X display, through xdotool.</summary>
+        public static void XdoTool(string arguments)
+        {
+            using (var xdotool = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false }))
+                xdotool.WaitForExit();
+        }
+
+        /// <summary>A mouse click on a cell of the grid as it is shown.</summary>
+        public static void ClickCell(RadGridView grid, string column, int row)
+        {
+            var cells = grid.Controls.OfType<DataGridView>().Single();
+            var cell = cells.GetCellDisplayRectangle(cells.Columns[column].Index, row, false);
+            var point = cells.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+            XdoTool("mousemove " + point.X + " " + point.Y + " click 1");
+        }
 
         public static void Pump(Func<bool> done, int milliseconds)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -58,11 +57,7 @@ namespace CalneRex.Tests
                     Pump(() => false, 500);
 
                     // The print button of the row, clicked with the mouse.
-                    var cells = Find<RadGridView>(screen, "LetterListGridView").Controls.OfType<DataGridView>().Single();
-                    var button = cells.GetCellDisplayRectangle(cells.Columns["PrintColumn"].Index, 0, false);
-                    var point = cells.PointToScreen(new Point(button.X + button.Width / 2, button.Y + button.Height / 2));
-                    using (var click = Process.Start(new ProcessStartInfo("xdotool", "mousemove " + point.X + " " + point.Y + " click 1") { UseShellExecute = false }))
-                        click.WaitForExit();
+                    ClickCell(Find<RadGridView>(screen, "LetterListGridView"), "PrintColumn", 0);
                     Pump(() => File.Exists(docx), 15000);
                 }
                 finally

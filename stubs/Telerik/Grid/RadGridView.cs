@@ -56,7 +56,7 @@ namespace Telerik.WinControls.UI
         private GridViewRowInfo currentRow;
         private GridViewColumn currentColumn;
         private int columnUpdateLevel, viewUpdateLevel;
-        private bool columnsDirty, viewDirty, syncing, readOnly, rebuildingRows;
+        private bool columnsDirty, viewDirty, syncing, readOnly, rebuildingRows, beginningEdit;
         private RadGridViewBeginEditMode beginEditMode = RadGridViewBeginEditMode.BeginEditOnKeystrokeOrF2;
         private BaseGridEditor activeEditor;
         private int rowHeight = -1, headerHeight = -1;
@@ -212,7 +212,8 @@ namespace Telerik.WinControls.UI
 
         public void BeginEdit()
         {
-            if (currentRow == null) return;
+            // Asked while an edit is being begun (from CellBeginEdit), that edit goes on.
+            if (currentRow == null || beginningEdit) return;
             SyncCurrentCellToView();
             if (dgv.CurrentCell != null && !dgv.IsCurrentCellInEditMode) dgv.BeginEdit(true);
         }
@@ -1341,7 +1342,9 @@ namespace Telerik.WinControls.UI
                 return;
             }
             var args = new GridViewCellCancelEventArgs(d.Row, c, null);
-            CellBeginEdit?.Invoke(this, args);
+            beginningEdit = true;
+            try { CellBeginEdit?.Invoke(this, args); }
+            finally { beginningEdit = false; }
             e.Cancel = args.Cancel;
         }
 
