@@ -52,13 +52,13 @@ namespace CalneRex.Tests
                 };
 
                 // 130 members of the first degree; 50,000,000 of an income that has no count.
-                Edit(income, 0, "CountColumn", "130");
-                Edit(income, 1, "AmountColumn", "50000000");
+                Edit(income, income.Rows[0], "CountColumn", "130");
+                Edit(income, income.Rows[1], "AmountColumn", "50000000");
                 Assert.Equal(195000000m, income.Rows[0].Cells["SumAmountColumn"].Value);
                 Assert.Equal(50000000m, income.Rows[1].Cells["SumAmountColumn"].Value);
                 Assert.Equal("245,000,000", Find<Label>(form, "IncomeSumLabel").Text);
 
-                Edit(cost, 1, "AmountColumn", "40000000");
+                Edit(cost, cost.Rows[1], "AmountColumn", "40000000");
                 Assert.Equal("400,000,000", Find<Label>(form, "CostSumLabel").Text);
             }
             finally
@@ -128,16 +128,6 @@ namespace CalneRex.Tests
             {
                 CommonBll.UseDirectAmountInCostForBudget = savedDirect;
             }
-        }
-
-        /// <summary>A value typed into a cell of the grid, and the edit ended.</summary>
-        private static void Edit(RadGridView grid, int row, string column, string text)
-        {
-            grid.CurrentRow = grid.Rows[row];
-            grid.CurrentColumn = grid.Columns[column];
-            grid.BeginEdit();
-            grid.ActiveEditor.Value = text;
-            grid.EndEdit();
         }
 
         /// <summary>

@@ -112,9 +112,10 @@ namespace CalneRex.Tests
 
         /// <summary>
         /// FreePaymentDetailsForm editing a cheque payment (payment 500, method 600, cheque 77 still
-        /// received, rows 701 and 702): paid instead by cash slip into bank account 3, row 702
-        /// deleted and row 701 raised, the cheque is deleted and taken off the method, header and
-        /// method carry the new way and total, row 701 is changed and row 702 deleted.
+        /// received, rows 701 and 702): paid instead by cash slip into bank account 3, row 701
+        /// raised, a row typed in and row 702 deleted, the total shown follows the rows; the cheque
+        /// is deleted and taken off the method, header and method carry the new way and total, row
+        /// 701 is changed, the new row added and row 702 deleted.
         /// </summary>
         [Fact]
         public void EditingAPaymentDropsItsChequeAndItsDeletedRow()
@@ -153,9 +154,12 @@ namespace CalneRex.Tests
                     Find<RadDropDownList>(form, "BankAccountDropDownList").SelectedValue = 3;
                     var rows = Find<RadGridView>(form, "ItemsGridView");
                     rows.Rows[0].Cells["AmountColumn"].Value = "1,200,000";
-                    // The user deletes row 702 with the Delete key.
+                    // The user types a new row, then deletes row 702 with the Delete key.
+                    rows.MasterView.TableAddNewRow.Cells["AccountColumn"].Value = 32;
+                    Edit(rows, rows.MasterView.TableAddNewRow, "AmountColumn", "250000");
                     rows.CurrentRow = rows.Rows[1];
                     typeof(RadGridView).GetMethod("PreProcessKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+                    Assert.Equal("جمع: 1,450,000 ریال", Find<Control>(form, "TotalAmountLabel").Text);
                     Find<RadButton>(form, "SubmitButton").PerformClick();
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
@@ -172,9 +176,10 @@ namespace CalneRex.Tests
             {
                 "update dbo.Cheque set IsDeleted = 1 where ChequeID = 77 update dbo.ChequeHistory set IsDeleted = 1 where ChequeID = 77 " +
                     "update dbo.[MembershipPaymentMethods] set ChequeID = null where MembershipPaymentMethodsId = 600",
-                "spMemberShipPaymentUpdate MemberShipPaymentID=500 PaymentAmount=1200000 PaymentTypeLID=5 ChequeID= BankAccountID=3 VerificationStatusLID=61",
-                "spMembershipPaymentMethodsUpdate MembershipPaymentMethodsId=600 MembershipPaymentID=500 PaymentTypeLID=5 ChequeID= BankAccountID=3 Amount=1200000",
+                "spMemberShipPaymentUpdate MemberShipPaymentID=500 PaymentAmount=1450000 PaymentTypeLID=5 ChequeID= BankAccountID=3 VerificationStatusLID=61",
+                "spMembershipPaymentMethodsUpdate MembershipPaymentMethodsId=600 MembershipPaymentID=500 PaymentTypeLID=5 ChequeID= BankAccountID=3 Amount=1450000",
                 "spUpdateMiscellaneousPayment id=701 AccountHeaddingsID=31 PaymentName=علی رضایی Amount=1200000",
+                "spInsertMiscellaneousPayment MembershipPaymentID=500 AccountHeaddingsID=32 PaymentName=علی رضایی NationalCode= Amount=250000 IsLearn=0",
                 "update dbo.MiscellaneousPayment set IsDeleted = 1 where id in (702)"
             }, database.Writes);
         }

@@ -34,6 +34,16 @@ namespace CalneRex.Tests
         public static string BallonText(ToolTip ballon) =>
             ((Control)typeof(ToolTip).GetField("tooltip_window", Any).GetValue(ballon)).Text;
 
+        /// <summary>A value typed into a cell of the grid, and the edit ended.</summary>
+        public static void Edit(RadGridView grid, GridViewRowInfo row, string column, string text)
+        {
+            grid.CurrentRow = row;
+            grid.CurrentColumn = grid.Columns[column];
+            grid.BeginEdit();
+            grid.ActiveEditor.Value = text;
+            grid.EndEdit();
+        }
+
         /// <summary>The user's mouse or keys on the X display, through xdotool.</summary>
         public static void XdoTool(string arguments)
         {

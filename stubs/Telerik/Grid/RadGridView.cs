@@ -208,6 +208,7 @@ namespace Telerik.WinControls.UI
         public event ContextMenuOpeningEventHandler ContextMenuOpening;
         public event GroupSummaryEvaluateEventHandler GroupSummaryEvaluate;
         public event GridViewCollectionChangedEventHandler SortChanged;
+        public event GridViewCollectionChangedEventHandler RowsChanged;
         public event GridViewRowCancelEventHandler UserDeletingRow;
 
         public void BeginEdit()
@@ -306,6 +307,7 @@ namespace Telerik.WinControls.UI
         {
             if (removed != null && removed == currentRow) currentRow = null;
             RefreshView();
+            RowsChanged?.Invoke(this, new GridViewCollectionChangedEventArgs());
         }
 
         internal void OnRowValueChanged(GridViewRowInfo row)
@@ -546,6 +548,7 @@ namespace Telerik.WinControls.UI
             bool wasCurrent = currentRow == newRow;
             RebuildDisplay(false);
             if (wasCurrent) SyncCurrentCellToView();
+            RowsChanged?.Invoke(this, new GridViewCollectionChangedEventArgs());
         }
 
         #endregion

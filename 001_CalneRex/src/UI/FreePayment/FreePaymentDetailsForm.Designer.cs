@@ -453,6 +453,7 @@ namespace CalneRex.UI.FreePayment
             this.ItemsGridView.ThemeName = "Office2010Silver";
             this.ItemsGridView.CellEndEdit += new Telerik.WinControls.UI.GridViewCellEventHandler(this.ItemsGridView_CellEndEdit);
             this.ItemsGridView.UserDeletingRow += new Telerik.WinControls.UI.GridViewRowCancelEventHandler(this.ItemsGridView_UserDeletingRow);
+            this.ItemsGridView.RowsChanged += new Telerik.WinControls.UI.GridViewCollectionChangedEventHandler(this.ItemsGridView_RowsChanged);
             // 
             // ButtonsPanel
             // 

@@ -365,6 +365,12 @@ namespace CalneRex.UI.FreePayment
             ShowTotal();
         }
 
+        /// <summary>The total again when a row is added (a typed row is, after its last edit ends) or removed.</summary>
+        private void ItemsGridView_RowsChanged(object sender, GridViewCollectionChangedEventArgs e)
+        {
+            ShowTotal();
+        }
+
         private void PaymentTypeDropDownList_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
             SetPaymentTypeMode();
