@@ -1,11 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
-using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
-using System.Reflection;
-using System.Transactions;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.DataModel;
@@ -128,89 +123,6 @@ namespace CalneRex.Tests
             {
                 CommonBll.UseDirectAmountInCostForBudget = savedDirect;
             }
-        }
-
-        /// <summary>
-        /// The common database (the contexts CommonLock.LorlavoCommonDB makes) while it lives: its
-        /// connection opens without a server, spLoadCostDetailinBudget answers with the rows given,
-        /// any other procedure with none and 1 in its output parameters; each call is kept with its
-        /// input parameters (the guild's and the database name left out).
-        /// </summary>
-        private sealed class CommonDatabase : DbCommandInterceptor, IDbConnectionInterceptor, IDisposable
-        {
-            private static readonly MethodInfo OnStateChange = typeof(DbConnection).GetMethod("OnStateChange", BindingFlags.NonPublic | BindingFlags.Instance);
-            private readonly HashSet<DbConnection> open = new HashSet<DbConnection>();
-            private readonly DataTable rows;
-            private readonly TransactionScope transaction = new TransactionScope();
-            public readonly List<string> Calls = new List<string>();
-
-            public CommonDatabase(DataTable rows)
-            {
-                this.rows = rows;
-                DbInterception.Add(this);
-            }
-
-            public void Dispose()
-            {
-                transaction.Dispose();
-                DbInterception.Remove(this);
-            }
-
-            private static bool Common(DbConnection connection) => connection?.Database == "CommonDBAccounting";
-
-            public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> context)
-            {
-                if (!Common(command.Connection)) return;
-                var parameters = command.Parameters.Cast<DbParameter>();
-                Calls.Add(command.CommandText.Replace("[dbo].", "").Trim('[', ']') + " " + string.Join(" ", parameters
-                    .Where(p => p.Direction == ParameterDirection.Input && p.ParameterName != "GuildId" && p.ParameterName != "curr_DbName")
-                    .Select(p => p.ParameterName + "=" + p.Value)));
-                foreach (var output in parameters.Where(p => p.Direction != ParameterDirection.Input))
-                    output.Value = 1;
-                context.Result = (command.CommandText.Contains("spLoadCostDetailinBudget") ? rows : new DataTable()).CreateDataReader();
-            }
-
-            public void StateGetting(DbConnection connection, DbConnectionInterceptionContext<ConnectionState> context)
-            {
-                if (Common(connection)) context.Result = open.Contains(connection) ? ConnectionState.Open : ConnectionState.Closed;
-            }
-
-            public void Opening(DbConnection connection, DbConnectionInterceptionContext context) => Change(connection, context, open.Add(connection), ConnectionState.Open);
-
-            public void Closing(DbConnection connection, DbConnectionInterceptionContext context) => Change(connection, context, open.Remove(connection), ConnectionState.Closed);
-
-            private static void Change(DbConnection connection, DbConnectionInterceptionContext context, bool changed, ConnectionState to)
-            {
-                if (!Common(connection) || !changed) return;
-                context.SuppressExecution();
-                OnStateChange.Invoke(connection, new object[] { new StateChangeEventArgs(to == ConnectionState.Open ? ConnectionState.Closed : ConnectionState.Open, to) });
-            }
-
-            public void StateGot(DbConnection connection, DbConnectionInterceptionContext<ConnectionState> context) { }
-            public void BeginningTransaction(DbConnection connection, BeginTransactionInterceptionContext context) { }
-            public void BeganTransaction(DbConnection connection, BeginTransactionInterceptionContext context) { }
-            public void Closed(DbConnection connection, DbConnectionInterceptionContext context) { }
-            public void ConnectionStringGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void ConnectionStringGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void ConnectionStringSetting(DbConnection connection, DbConnectionPropertyInterceptionContext<string> context) { }
-            public void ConnectionStringSet(DbConnection connection, DbConnectionPropertyInterceptionContext<string> context) { }
-            public void ConnectionTimeoutGetting(DbConnection connection, DbConnectionInterceptionContext<int> context) { }
-            public void ConnectionTimeoutGot(DbConnection connection, DbConnectionInterceptionContext<int> context) { }
-            public void DatabaseGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void DatabaseGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void DataSourceGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void DataSourceGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void Disposing(DbConnection connection, DbConnectionInterceptionContext context) { }
-            public void Disposed(DbConnection connection, DbConnectionInterceptionContext context) { }
-            public void EnlistingTransaction(DbConnection connection, EnlistTransactionInterceptionContext context)
-            {
-                if (Common(connection)) context.SuppressExecution();
-            }
-
-            public void EnlistedTransaction(DbConnection connection, EnlistTransactionInterceptionContext context) { }
-            public void Opened(DbConnection connection, DbConnectionInterceptionContext context) { }
-            public void ServerVersionGetting(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
-            public void ServerVersionGot(DbConnection connection, DbConnectionInterceptionContext<string> context) { }
         }
     }
 }

@@ -1,12 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.Common.Secretariat;
 using CalneRex.DataModel;
+using CalneRex.UI;
 using CalneRex.UI.Secretariat.Operation;
 using DocumentFormat.OpenXml.Packaging;
 using Telerik.WinControls.UI;
@@ -17,7 +23,8 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// The secretariat's letter list behind the lock, for a user who may print on it: the print
-    /// button of a letter's row writes the letter as a Word file beside the program.
+    /// button of a letter's row writes the letter as a Word file beside the program; and the
+    /// letters MainForm exchanges with the union portal.
     /// </summary>
     public class SecretariatTests
     {
@@ -80,6 +87,75 @@ namespace CalneRex.Tests
                                          "جلسه هیئت مدیره روز شنبه برگزار می شود.", "فوری", "بازرس", "خزانه دار" })
                 Assert.Contains(part, text);
             Assert.DoesNotContain("{", text);
+        }
+
+        /// <summary>
+        /// With the portal's keys set, MainForm exchanges the letters at its start and then on the
+        /// first tick of its jobs timer once the secretariat's SendLetterTimer has gone by, not on
+        /// every tick. The portal's calls (an empty database has only get-letter to make) reach a
+        /// listener that the proxy points them at.
+        /// </summary>
+        [Fact]
+        public void LettersAreExchangedWithThePortalOnceEachSendLetterTimer()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var portal = new HttpListener();
+            portal.Prefixes.Add("http://*:" + port + "/");
+            portal.Start();
+            var calls = new List<string>();
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    var context = portal.GetContext();
+                    lock (calls) calls.Add(context.Request.RawUrl);
+                    context.Response.StatusCode = 503;
+                    context.Response.Close();
+                }
+            });
+            var savedProxy = WebRequest.DefaultWebProxy;
+            int savedTimer = SeCommonBll.SendLetterTimer;
+            string[] savedKeys = { CommonBll.ExchanegKey, CommonBll.ProvinceCode, CommonBll.CityCode, CommonBll.SyrovelSiteUnionId };
+            Func<int> count = () => { lock (calls) return calls.Count; };
+            try
+            {
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+                CommonBll.ExchanegKey = "key";
+                CommonBll.ProvinceCode = "21";
+                CommonBll.CityCode = "2101";
+                CommonBll.SyrovelSiteUnionId = "77";
+                SeCommonBll.SendLetterTimer = 2000;
+                using (new ProgramCulture())
+                using (new EmptyDatabase())
+                using (new CommonDatabase())
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    Pump(() => count() == 1, 10000);
+                    Pump(() => false, 300);
+                    Call(main, "JobsTimer_Tick", main, EventArgs.Empty);
+                    Pump(() => false, 1800);
+                    Assert.Equal(1, count());
+                    Call(main, "JobsTimer_Tick", main, EventArgs.Empty);
+                    Pump(() => count() == 2, 10000);
+                    Pump(() => false, 300);
+                    main.Hide();
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = savedProxy;
+                SeCommonBll.SendLetterTimer = savedTimer;
+                CommonBll.ExchanegKey = savedKeys[0];
+                CommonBll.ProvinceCode = savedKeys[1];
+                CommonBll.CityCode = savedKeys[2];
+                CommonBll.SyrovelSiteUnionId = savedKeys[3];
+                portal.Close();
+            }
+            Assert.Equal(new[] { "http://report.unionportal.example/api/v1/get-letter", "http://report.unionportal.example/api/v1/get-letter" }, calls);
         }
     }
 }

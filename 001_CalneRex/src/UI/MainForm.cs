@@ -4,6 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.Common.Secretariat;
 using CalneRex.UI.AccountHeadding;
 using CalneRex.UI.Budget;
 using CalneRex.UI.ChangeAccountCode;
@@ -42,6 +43,7 @@ namespace CalneRex.UI
         private readonly PaymentThread paymentThread = new PaymentThread();
         private readonly BackUpThread backUpThread = new BackUpThread();
         private int exchangingLetters;
+        private DateTime lettersExchanged;
 
         public MainForm()
         {
@@ -51,9 +53,15 @@ namespace CalneRex.UI
         private void MainForm_Load(object sender, EventArgs e)
         {
             Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
-            Text = CommonBll.MainTitle + " - " + CommonBll.GuildName + " - " + CommonBll.FinancialYearName;
+            SetTitle();
             RecieveCostIncomeFormMenuItem.Text = CommonBll.IsLockUnion ? "اتاق در یک نگاه" : "اتحادیه در یک نگاه";
             StartBackgroundJobs();
+        }
+
+        /// <summary>The title names the financial year the session is in, which a screen may switch.</summary>
+        private void SetTitle()
+        {
+            Text = CommonBll.MainTitle + " - " + CommonBll.GuildName + " - " + CommonBll.FinancialYearName;
         }
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -66,15 +74,16 @@ namespace CalneRex.UI
         /// <summary>
         /// Opens a screen as the program opens its screens, as a dialog, when the user may view
         /// it (CommonBll.Actions.AcView on the form's name, as TwentyPercentVoucherForm checks it
-        /// before opening AccountingBookForm).
+        /// before opening AccountingBookForm); once it is closed the title shows the year again.
         /// </summary>
-        private static void ShowScreen(string formName, Func<Form> createScreen)
+        private void ShowScreen(string formName, Func<Form> createScreen)
         {
             if (!CommonUtile.HavePermission(formName, (int)CommonBll.Actions.AcView)) return;
             using (Form screen = createScreen())
             {
                 screen.ShowDialog();
             }
+            SetTitle();
         }
 
         private void GuildFormMenuItem_Click(object sender, EventArgs e)
@@ -400,7 +409,8 @@ namespace CalneRex.UI
         /// SMS only when the SMS panel is set (CommonUtile.CheckSmsValidity), payment links only
         /// when the Parsian gateway is set (CommonUtile.CanUseParsianElectronicPayment) or IdPay is
         /// the gateway (its jobs check its key themselves); the letters exchanged with the union
-        /// portal only when its keys are set (CommonUtile.CanSendLettersByApi); the queued backups always.
+        /// portal only when its keys are set (CommonUtile.CanSendLettersByApi), once every
+        /// SeCommonBll.SendLetterTimer; the queued backups always.
         /// </summary>
         private void RunJobs()
         {
@@ -419,8 +429,11 @@ namespace CalneRex.UI
                 StartThread(ElectronicPaymentutils.CreateLinksByIdPay);
                 StartThread(ElectronicPaymentutils.GetPaymentStatus);
             }
-            if (CommonUtile.CanSendLettersByApi())
+            if (CommonUtile.CanSendLettersByApi() && DateTime.Now >= lettersExchanged.AddMilliseconds(SeCommonBll.SendLetterTimer))
+            {
+                lettersExchanged = DateTime.Now;
                 StartThread(ExchangeLettersWithSite);
+            }
             StartThread(backUpThread.GetBackUpByThread);
         }
 
