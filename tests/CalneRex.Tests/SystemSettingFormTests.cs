@@ -18,11 +18,11 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// SystemSettingForm lists the settings the session reads with the values of their rows (as
-    /// spSystemSettingLoad gives them; without a server the screen's own load fails and says so),
-    /// never a setting that only the licence path writes, refuses a number setting that is no
-    /// number before any database is asked, and saves a changed value through
-    /// SystemSettingDal.SystemSettingInsertByDt, the save's first database call: its connection
-    /// (the financial database's ADO string, pointed here at a port of this machine) arrives.
+    /// spSystemSettingLoad gives them to the screen's own load; the secretariat's settings, read
+    /// over ADO, fail without a server and say so), never a setting that only the licence path
+    /// writes, and saves a changed value through SystemSettingDal.SystemSettingInsertByDt, the
+    /// save's first database call: its connection (the financial database's ADO string, pointed
+    /// here at a port of this machine) arrives.
     /// </summary>
     public class SystemSettingFormTests
     {
@@ -44,19 +44,16 @@ namespace CalneRex.Tests
                     new spLoadPermissions_Result { accessTypeId = 5, formId = 90, actionId = (int)CommonBll.Actions.AcEdit, Name = "SystemSettingForm" }
                 };
                 SetField(typeof(CommonUtile), "permissionsUserId", 7);
-                SetField(global, "connection_string", "Data Source=tcp:127.0.0.1," + ((IPEndPoint)listener.LocalEndpoint).Port + ";Connect Timeout=5;User ID=u;Password=p");
 
                 using (var answers = new MessageBoxAnswers("OkButton"))
+                using (new EmptyDatabase(Row("SmsNumber", "30001234"), Row("TopMarginA4", "20"), Row("GuildID", "7"), Row("DatabaseVersion", "12"),
+                           Row("ForceUpdate", "x"), Row("IsLockActive", "x"), Row("GuildHasDateLisence", "x")))
                 using (var form = new SystemSettingForm())
                 {
                     form.Show();
                     Assert.StartsWith(CommonBll.ErrLoadData, answers.Texts.Single());
+                    SetField(global, "connection_string", "Data Source=tcp:127.0.0.1," + ((IPEndPoint)listener.LocalEndpoint).Port + ";Connect Timeout=5;User ID=u;Password=p");
 
-                    Call(form, "ShowSettings", new List<spSystemSettingLoad_Result>
-                    {
-                        Row("SmsNumber", "30001234"), Row("TopMarginA4", "20"), Row("GuildID", "7"), Row("DatabaseVersion", "12"),
-                        Row("ForceUpdate", "x"), Row("IsLockActive", "x"), Row("GuildHasDateLisence", "x")
-                    });
                     var rows = Find<RadGridView>(form, "SettingsGridView").Rows
                         .ToDictionary(r => (string)r.Cells["TitleColumn"].Value, r => r.Cells["ValueColumn"]);
                     Assert.Equal("30001234", rows["SmsNumber"].Value);
@@ -65,15 +62,8 @@ namespace CalneRex.Tests
                     Assert.Empty(rows.Keys.Intersect(new[] { "GuildID", "DatabaseVersion", "ForceUpdate", "IsLockActive", "GuildHasDateLisence" }));
 
                     Task connected = listener.AcceptTcpClientAsync().ContinueWith(t => t.Result.Close());
-                    var submit = Find<RadButton>(form, "SubmitButton");
-                    rows["TopMarginA4"].Value = "بیست";
-                    submit.PerformClick();
-                    Assert.Equal("TopMarginA4: مقدار وارد شده صحیح نمی باشد", BallonText(LastBallon()));
-                    Assert.False(connected.IsCompleted);
-
-                    rows["TopMarginA4"].Value = "20";
                     rows["SmsNumber"].Value = "30009999";
-                    submit.PerformClick();
+                    Find<RadButton>(form, "SubmitButton").PerformClick();
                     Pump(() => connected.IsCompleted, 5000);
                     Assert.Equal(TaskStatus.RanToCompletion, connected.Status);
                     Assert.StartsWith(CommonBll.UnSuccessfulMessage, answers.Texts.Last());

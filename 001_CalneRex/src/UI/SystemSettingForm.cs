@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
@@ -33,8 +32,6 @@ namespace CalneRex.UI
             public string Value { get; set; }
             public Image Picture { get; set; }
             public string StoredValue;
-            public bool IsNumber;
-            public bool IsFlag;
             public bool HasPicture;
             public byte[] PictureData;
             public bool PictureChanged;
@@ -107,8 +104,7 @@ namespace CalneRex.UI
                 .Select(title =>
                 {
                     var row = rows.FirstOrDefault(r => string.Equals(r.SystemSettingTitle?.Trim(), title, StringComparison.OrdinalIgnoreCase));
-                    return NewRow(title, row?.SystemSettingValue, pictures.Contains(title), row?.SystemSettingBinaryData,
-                        CommonUtile.NumberSettings.Contains(title), CommonUtile.FlagSettings.Contains(title));
+                    return NewRow(title, row?.SystemSettingValue, pictures.Contains(title), row?.SystemSettingBinaryData);
                 }).ToList();
             SettingsGridView.DataSource = settings;
         }
@@ -120,16 +116,16 @@ namespace CalneRex.UI
             {
                 object value = s.Value();
                 string text = value is bool ? ((bool)value ? "1" : "0") : value is byte[] ? null : value?.ToString();
-                return NewRow(s.Key, text, SecretariatPictures.Contains(s.Key), value as byte[], value is int, value is bool);
+                return NewRow(s.Key, text, SecretariatPictures.Contains(s.Key), value as byte[]);
             }).ToList();
             SecretariatGridView.DataSource = secretariatSettings;
         }
 
-        private static SettingRow NewRow(string title, string value, bool hasPicture, byte[] pictureData, bool isNumber, bool isFlag)
+        private static SettingRow NewRow(string title, string value, bool hasPicture, byte[] pictureData)
         {
             var setting = new SettingRow
             {
-                Title = title, Value = value, StoredValue = value, HasPicture = hasPicture, IsNumber = isNumber, IsFlag = isFlag
+                Title = title, Value = value, StoredValue = value, HasPicture = hasPicture
             };
             SetPicture(setting, pictureData);
             setting.PictureChanged = false;
@@ -143,14 +139,6 @@ namespace CalneRex.UI
             setting.Picture = setting.PictureData == null ? null : CommonUtile.BytesToImage(setting.PictureData);
         }
 
-        /// <summary>A number setting takes a whole number, a yes/no setting 1 or 0; a blank value is no value.</summary>
-        private static bool IsValid(SettingRow setting)
-        {
-            string value = (setting.Value ?? "").Trim();
-            if (value.Length == 0 || !(setting.IsNumber || setting.IsFlag)) return true;
-            return setting.IsFlag ? value == "0" || value == "1" : Regex.IsMatch(value, "^-?[0-9\u06F0-\u06F9]{1,9}$");
-        }
-
         private void SubmitButton_Click(object sender, EventArgs e)
         {
             if (!CommonUtile.HavePermission(Name, (int)CommonBll.Actions.AcEdit, SubmitButton))
@@ -158,12 +146,6 @@ namespace CalneRex.UI
             SettingsGridView.EndEdit();
             SecretariatGridView.EndEdit();
 
-            SettingRow invalid = settings.Concat(secretariatSettings).FirstOrDefault(s => s.ValueChanged && !IsValid(s));
-            if (invalid != null)
-            {
-                CommonUtile.ShowBallon(SubmitButton, invalid.Title + ": مقدار وارد شده صحیح نمی باشد", ToolTipIcon.Error);
-                return;
-            }
             var changed = settings.Where(s => s.ValueChanged && s.Title != ServerUrlTitle).ToList();
             var systemSettingDal = new SystemSettingDal();
             // The way membership fees are calculated may change only while no fee debt was issued.
