@@ -20,9 +20,9 @@ namespace CalneRex.Tests
     /// SystemSettingForm lists the settings the session reads with the values of their rows (as
     /// spSystemSettingLoad gives them to the screen's own load; the secretariat's settings, read
     /// over ADO, fail without a server and say so), never a setting that only the licence path
-    /// writes, and saves a changed value through SystemSettingDal.SystemSettingInsertByDt, the
-    /// save's first database call: its connection (the financial database's ADO string, pointed
-    /// here at a port of this machine) arrives.
+    /// writes, and saves the changed values as typed through SystemSettingDal.SystemSettingInsertByDt,
+    /// the save's first database call: its connection (the financial database's ADO string,
+    /// pointed here at a port of this machine) arrives.
     /// </summary>
     public class SystemSettingFormTests
     {
@@ -63,6 +63,8 @@ namespace CalneRex.Tests
 
                     Task connected = listener.AcceptTcpClientAsync().ContinueWith(t => t.Result.Close());
                     rows["SmsNumber"].Value = "30009999";
+                    // A yes/no setting written as the login's read also takes it.
+                    rows["HasCostCenter"].Value = "true";
                     Find<RadButton>(form, "SubmitButton").PerformClick();
                     Pump(() => connected.IsCompleted, 5000);
                     Assert.Equal(TaskStatus.RanToCompletion, connected.Status);
