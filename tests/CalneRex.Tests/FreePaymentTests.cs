@@ -13,6 +13,7 @@ using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
+using CalneRex.UI;
 using CalneRex.UI.FreePayment;
 using OfficeOpenXml;
 using Telerik.WinControls.UI;
@@ -31,7 +32,8 @@ namespace CalneRex.Tests
         /// <summary>
         /// A two-row .xlsx whose columns carry the names ExcellColumnForm saves (SystemSetting
         /// rows, read at login) is read through Excel and each row becomes a free payment or is
-        /// told of, through the form's own import.
+        /// told of: the user clicks the import button and types the file's name into the open-file
+        /// dialog.
         /// </summary>
         [Fact]
         public void RowsOfAnExcelFileBecomeFreePaymentsOrAreToldOf()
@@ -50,7 +52,8 @@ namespace CalneRex.Tests
                 package.Save();
             }
 
-            int savedExpect = CommonBll.LookUpConfirmationExpectInt;
+            int savedExpect = CommonBll.LookUpConfirmationExpectInt, savedUser = CommonBll.CurrentUserId;
+            var savedList = CommonBll.AllPermissionsList;
             var database = new PaymentsDatabase((query, value) =>
                 query.Contains("MatchingAccountHeaddings") ? new object[]
                 {
@@ -75,11 +78,31 @@ namespace CalneRex.Tests
                 using (new ProgramCulture())
                 using (database)
                 using (var form = new FreePaymentReportForm())
+                using (var typing = new Timer { Interval = 100 })
                 {
-                    // As the login reads them (LoadUserSettings).
+                    // As the login reads them (LoadUserSettings); user 7 may add free payments.
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                     CommonBll.LookUpConfirmationExpectInt = 61;
-                    Call(form, "ImportFromExcell", file);
+                    CommonBll.CurrentUserId = 7;
+                    CommonBll.AllPermissionsList = new List<spLoadPermissions_Result> { new spLoadPermissions_Result { accessTypeId = 5, formId = 1, actionId = 2, Name = "FreePaymentReportForm" } };
+                    SetField(typeof(CommonUtile), "permissionsUserId", 7);
+                    // Mono's open-file dialog takes the typed name with Enter (what is still open 10
+                    // seconds later, the dialog or its own message, is closed, so that the test fails
+                    // rather than waits).
+                    var typed = DateTime.MinValue;
+                    typing.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Visible && f != form && !(f is MessageBoxForm));
+                        if (dialog == null || DateTime.Now < typed.AddSeconds(10)) return;
+                        if (typed != DateTime.MinValue) { dialog.Close(); return; }
+                        typed = DateTime.Now;
+                        Pump(() => false, 500);
+                        XdoTool("type --delay 20 " + file);
+                        XdoTool("key Return");
+                    };
+                    typing.Start();
+                    form.Show();
+                    Find<RadButton>(form, "ImportExcellButton").PerformClick();
                 }
             }
             finally
@@ -88,6 +111,9 @@ namespace CalneRex.Tests
                 using (new EmptyDatabase())
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                 CommonBll.LookUpConfirmationExpectInt = savedExpect;
+                CommonBll.CurrentUserId = savedUser;
+                CommonBll.AllPermissionsList = savedList;
+                SetField(typeof(CommonUtile), "permissionsUserId", savedUser);
             }
 
             // The member's row (identifier 1234567890) is one payment: received through the gateway
