@@ -86,7 +86,7 @@ namespace CalneRex.Tests
                     CommonBll.CurrentUserId = 7;
                     CommonBll.AllPermissionsList = new List<spLoadPermissions_Result> { new spLoadPermissions_Result { accessTypeId = 5, formId = 1, actionId = 2, Name = "FreePaymentReportForm" } };
                     SetField(typeof(CommonUtile), "permissionsUserId", 7);
-                    // Mono's open-file dialog takes the typed name with Enter (what is still open 10
+                    // Mono's open-file dialog takes the name typed into its name box with Enter (what is still open 10
                     // seconds later, the dialog or its own message, is closed, so that the test fails
                     // rather than waits).
                     var typed = DateTime.MinValue;
@@ -97,6 +97,11 @@ namespace CalneRex.Tests
                         if (typed != DateTime.MinValue) { dialog.Close(); return; }
                         typed = DateTime.Now;
                         Pump(() => false, 500);
+                        Func<Control, IEnumerable<Control>> all = null;
+                        all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+                        var name = all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        var point = name.PointToScreen(new System.Drawing.Point(name.Width / 2, name.Height / 2));
+                        XdoTool("mousemove " + point.X + " " + point.Y + " click 1");
                         XdoTool("type --delay 20 " + file);
                         XdoTool("key Return");
                     };
