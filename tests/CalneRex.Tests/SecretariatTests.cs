@@ -127,18 +127,20 @@ namespace CalneRex.Tests
                 CommonBll.ProvinceCode = "21";
                 CommonBll.CityCode = "2101";
                 CommonBll.SyrovelSiteUnionId = "77";
-                SeCommonBll.SendLetterTimer = 2000;
+                SeCommonBll.SendLetterTimer = 5000;
                 using (new ProgramCulture())
                 using (new EmptyDatabase())
                 using (new CommonDatabase())
                 using (var main = new MainForm())
                 {
+                    var shown = DateTime.Now;
                     main.Show();
                     Pump(() => count() == 1, 10000);
                     Pump(() => false, 300);
                     Call(main, "JobsTimer_Tick", main, EventArgs.Empty);
-                    Pump(() => false, 1800);
+                    Pump(() => count() > 1, 1500);
                     Assert.Equal(1, count());
+                    Pump(() => false, (int)Math.Max(0, (shown.AddSeconds(5.5) - DateTime.Now).TotalMilliseconds));
                     Call(main, "JobsTimer_Tick", main, EventArgs.Empty);
                     Pump(() => count() == 2, 10000);
                     Pump(() => false, 300);
