@@ -13,6 +13,7 @@ using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.Dal;
 using CalneRex.DataModel;
+using CalneRex.UI;
 using CalneRex.UI.FreePayment;
 using OfficeOpenXml;
 using Telerik.WinControls.UI;
@@ -31,7 +32,8 @@ namespace CalneRex.Tests
         /// <summary>
         /// A two-row .xlsx whose columns carry the names ExcellColumnForm saves (SystemSetting
         /// rows, read at login) is read through Excel and each row becomes a free payment or is
-        /// told of, through the form's own import.
+        /// told of: the user clicks the import button and types the file's name into the open-file
+        /// dialog.
         /// </summary>
         [Fact]
         public void RowsOfAnExcelFileBecomeFreePaymentsOrAreToldOf()
@@ -50,7 +52,8 @@ namespace CalneRex.Tests
                 package.Save();
             }
 
-            int savedExpect = CommonBll.LookUpConfirmationExpectInt;
+            int savedExpect = CommonBll.LookUpConfirmationExpectInt, savedUser = CommonBll.CurrentUserId;
+            var savedList = CommonBll.AllPermissionsList;
             var database = new PaymentsDatabase((query, value) =>
                 query.Contains("MatchingAccountHeaddings") ? new object[]
                 {
@@ -75,11 +78,36 @@ namespace CalneRex.Tests
                 using (new ProgramCulture())
                 using (database)
                 using (var form = new FreePaymentReportForm())
+                using (var typing = new Timer { Interval = 100 })
                 {
-                    // As the login reads them (LoadUserSettings).
+                    // As the login reads them (LoadUserSettings); user 7 may add free payments.
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                     CommonBll.LookUpConfirmationExpectInt = 61;
-                    Call(form, "ImportFromExcell", file);
+                    CommonBll.CurrentUserId = 7;
+                    CommonBll.AllPermissionsList = new List<spLoadPermissions_Result> { new spLoadPermissions_Result { accessTypeId = 5, formId = 1, actionId = 2, Name = "FreePaymentReportForm" } };
+                    SetField(typeof(CommonUtile), "permissionsUserId", 7);
+                    // Mono's open-file dialog takes the name typed into its name box with Enter (what is still open 10
+                    // seconds later, the dialog or its own message, is closed, so that the test fails
+                    // rather than waits).
+                    var typed = DateTime.MinValue;
+                    typing.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Visible && f != form && !(f is MessageBoxForm));
+                        if (dialog == null || DateTime.Now < typed.AddSeconds(10)) return;
+                        if (typed != DateTime.MinValue) { dialog.Close(); return; }
+                        typed = DateTime.Now;
+                        Pump(() => false, 500);
+                        Func<Control, IEnumerable<Control>> all = null;
+                        all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+                        var name = all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        var point = name.PointToScreen(new System.Drawing.Point(name.Width / 2, name.Height / 2));
+                        XdoTool("mousemove " + point.X + " " + point.Y + " click 1");
+                        XdoTool("type --delay 20 " + file);
+                        XdoTool("key Return");
+                    };
+                    typing.Start();
+                    form.Show();
+                    Find<RadButton>(form, "ImportExcellButton").PerformClick();
                 }
             }
             finally
@@ -88,6 +116,9 @@ namespace CalneRex.Tests
                 using (new EmptyDatabase())
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                 CommonBll.LookUpConfirmationExpectInt = savedExpect;
+                CommonBll.CurrentUserId = savedUser;
+                CommonBll.AllPermissionsList = savedList;
+                SetField(typeof(CommonUtile), "permissionsUserId", savedUser);
             }
 
             // The member's row (identifier 1234567890) is one payment: received through the gateway
@@ -112,9 +143,10 @@ namespace CalneRex.Tests
 
         /// <summary>
         /// FreePaymentDetailsForm editing a cheque payment (payment 500, method 600, cheque 77 still
-        /// received, rows 701 and 702): paid instead by cash slip into bank account 3, row 702
-        /// deleted and row 701 raised, the cheque is deleted and taken off the method, header and
-        /// method carry the new way and total, row 701 is changed and row 702 deleted.
+        /// received, rows 701 and 702): paid instead by cash slip into bank account 3, row 701
+        /// raised, a row typed in and row 702 deleted, the total shown follows the rows; the cheque
+        /// is deleted and taken off the method, header and method carry the new way and total, row
+        /// 701 is changed, the new row added and row 702 deleted.
         /// </summary>
         [Fact]
         public void EditingAPaymentDropsItsChequeAndItsDeletedRow()
@@ -153,9 +185,12 @@ namespace CalneRex.Tests
                     Find<RadDropDownList>(form, "BankAccountDropDownList").SelectedValue = 3;
                     var rows = Find<RadGridView>(form, "ItemsGridView");
                     rows.Rows[0].Cells["AmountColumn"].Value = "1,200,000";
-                    // The user deletes row 702 with the Delete key.
+                    // The user types a new row, then deletes row 702 with the Delete key.
+                    rows.MasterView.TableAddNewRow.Cells["AccountColumn"].Value = 32;
+                    Edit(rows, rows.MasterView.TableAddNewRow, "AmountColumn", "250000");
                     rows.CurrentRow = rows.Rows[1];
                     typeof(RadGridView).GetMethod("PreProcessKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { new KeyEventArgs(Keys.Delete) });
+                    Assert.Equal("جمع: 1,450,000 ریال", Find<Control>(form, "TotalAmountLabel").Text);
                     Find<RadButton>(form, "SubmitButton").PerformClick();
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
@@ -172,9 +207,10 @@ namespace CalneRex.Tests
             {
                 "update dbo.Cheque set IsDeleted = 1 where ChequeID = 77 update dbo.ChequeHistory set IsDeleted = 1 where ChequeID = 77 " +
                     "update dbo.[MembershipPaymentMethods] set ChequeID = null where MembershipPaymentMethodsId = 600",
-                "spMemberShipPaymentUpdate MemberShipPaymentID=500 PaymentAmount=1200000 PaymentTypeLID=5 ChequeID= BankAccountID=3 VerificationStatusLID=61",
-                "spMembershipPaymentMethodsUpdate MembershipPaymentMethodsId=600 MembershipPaymentID=500 PaymentTypeLID=5 ChequeID= BankAccountID=3 Amount=1200000",
+                "spMemberShipPaymentUpdate MemberShipPaymentID=500 PaymentAmount=1450000 PaymentTypeLID=5 ChequeID= BankAccountID=3 VerificationStatusLID=61",
+                "spMembershipPaymentMethodsUpdate MembershipPaymentMethodsId=600 MembershipPaymentID=500 PaymentTypeLID=5 ChequeID= BankAccountID=3 Amount=1450000",
                 "spUpdateMiscellaneousPayment id=701 AccountHeaddingsID=31 PaymentName=علی رضایی Amount=1200000",
+                "spInsertMiscellaneousPayment MembershipPaymentID=500 AccountHeaddingsID=32 PaymentName=علی رضایی NationalCode= Amount=250000 IsLearn=0",
                 "update dbo.MiscellaneousPayment set IsDeleted = 1 where id in (702)"
             }, database.Writes);
         }

@@ -56,7 +56,7 @@ namespace Telerik.WinControls.UI
         private GridViewRowInfo currentRow;
         private GridViewColumn currentColumn;
         private int columnUpdateLevel, viewUpdateLevel;
-        private bool columnsDirty, viewDirty, syncing, readOnly, rebuildingRows;
+        private bool columnsDirty, viewDirty, syncing, readOnly, rebuildingRows, beginningEdit;
         private RadGridViewBeginEditMode beginEditMode = RadGridViewBeginEditMode.BeginEditOnKeystrokeOrF2;
         private BaseGridEditor activeEditor;
         private int rowHeight = -1, headerHeight = -1;
@@ -208,11 +208,13 @@ namespace Telerik.WinControls.UI
         public event ContextMenuOpeningEventHandler ContextMenuOpening;
         public event GroupSummaryEvaluateEventHandler GroupSummaryEvaluate;
         public event GridViewCollectionChangedEventHandler SortChanged;
+        public event GridViewCollectionChangedEventHandler RowsChanged;
         public event GridViewRowCancelEventHandler UserDeletingRow;
 
         public void BeginEdit()
         {
-            if (currentRow == null) return;
+            // Asked while an edit is being begun (from CellBeginEdit), that edit goes on.
+            if (currentRow == null || beginningEdit) return;
             SyncCurrentCellToView();
             if (dgv.CurrentCell != null && !dgv.IsCurrentCellInEditMode) dgv.BeginEdit(true);
         }
@@ -305,6 +307,7 @@ namespace Telerik.WinControls.UI
         {
             if (removed != null && removed == currentRow) currentRow = null;
             RefreshView();
+            RowsChanged?.Invoke(this, new GridViewCollectionChangedEventArgs());
         }
 
         internal void OnRowValueChanged(GridViewRowInfo row)
@@ -545,6 +548,7 @@ namespace Telerik.WinControls.UI
             bool wasCurrent = currentRow == newRow;
             RebuildDisplay(false);
             if (wasCurrent) SyncCurrentCellToView();
+            RowsChanged?.Invoke(this, new GridViewCollectionChangedEventArgs());
         }
 
         #endregion
@@ -1341,7 +1345,9 @@ namespace Telerik.WinControls.UI
                 return;
             }
             var args = new GridViewCellCancelEventArgs(d.Row, c, null);
-            CellBeginEdit?.Invoke(this, args);
+            beginningEdit = true;
+            try { CellBeginEdit?.Invoke(this, args); }
+            finally { beginningEdit = false; }
             e.Cancel = args.Cancel;
         }
 
