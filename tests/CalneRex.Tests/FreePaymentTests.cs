@@ -38,7 +38,12 @@ namespace CalneRex.Tests
         [Fact]
         public void RowsOfAnExcelFileBecomeFreePaymentsOrAreToldOf()
         {
-            string file = Path.Combine(Path.GetTempPath(), "calnerex-payments-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            // The file is saved on the Desktop, where Mono's open-file dialog starts (and refuses a
+            // name while that folder is missing, so a machine without one gets it for the test).
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify);
+            bool madeDesktop = !Directory.Exists(desktop);
+            Directory.CreateDirectory(desktop);
+            string file = Path.Combine(desktop, "calnerex-payments-" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (var package = new ExcelPackage(new FileInfo(file)))
             {
                 var sheet = package.Workbook.Worksheets.Add("Sheet1");
@@ -102,7 +107,7 @@ namespace CalneRex.Tests
                         var name = all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                         var point = name.PointToScreen(new System.Drawing.Point(name.Width / 2, name.Height / 2));
                         XdoTool("mousemove " + point.X + " " + point.Y + " click 1");
-                        XdoTool("type --delay 20 " + file);
+                        XdoTool("type --delay 20 " + Path.GetFileName(file));
                         XdoTool("key Return");
                     };
                     typing.Start();
@@ -113,6 +118,8 @@ namespace CalneRex.Tests
             finally
             {
                 File.Delete(file);
+                if (madeDesktop)
+                    Directory.Delete(desktop);
                 using (new EmptyDatabase())
                     CommonUtile.LoadExcellFileVariables(Enums.FreePaymentType.FromExcell);
                 CommonBll.LookUpConfirmationExpectInt = savedExpect;
