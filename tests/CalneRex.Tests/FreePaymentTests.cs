@@ -38,8 +38,9 @@ namespace CalneRex.Tests
         [Fact]
         public void RowsOfAnExcelFileBecomeFreePaymentsOrAreToldOf()
         {
-            // The file is saved on the Desktop, where Mono's open-file dialog starts (and refuses a
-            // name while that folder is missing, so a machine without one gets it for the test).
+            // Mono's open-file dialog starts in the folder it last opened (kept under ~/.mono) and
+            // refuses every name while that folder is missing: the file is saved on the Desktop, made
+            // for the test where the machine has none, and its full name is typed.
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify);
             bool madeDesktop = !Directory.Exists(desktop);
             Directory.CreateDirectory(desktop);
@@ -107,7 +108,7 @@ namespace CalneRex.Tests
                         var name = all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                         var point = name.PointToScreen(new System.Drawing.Point(name.Width / 2, name.Height / 2));
                         XdoTool("mousemove " + point.X + " " + point.Y + " click 1");
-                        XdoTool("type --delay 20 " + Path.GetFileName(file));
+                        XdoTool("type --delay 20 " + file);
                         XdoTool("key Return");
                     };
                     typing.Start();
