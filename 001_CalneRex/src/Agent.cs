@@ -65,9 +65,8 @@ using Telerik.WinControls.UI; using CalneRex.Dal.SecretariatDal; namespace Calne
                 agentDetail.HasInsurence = gridView.Rows[i].Cells["HasInsurenceColumn"].Value.MyStrToInt();
                 agentDetail.HasTax = gridView.Rows[i].Cells["HasTaxColumn"].Value.MyStrToInt();
                 agentDetail.EffectiveBaseWage = gridView.Rows[i].Cells["EffectiveBaseWageColumn"].Value.MyStrToInt();
-                // ToString on an empty description cell throws when its value is null, and this
-                // loop has no catch.
-                agentDetail.Description = gridView.Rows[i].Cells["DescriptionColumn"].Value.ToString();
+                // An empty description cell with a null value is read as an empty string.
+                agentDetail.Description = Convert.ToString(gridView.Rows[i].Cells["DescriptionColumn"].Value);
 
                 returnValue = agentDetail.LegalAgentDetailId == 0 ? SaveLegalAgentDetail(agentDetail) : UpdateLegalAgentDetail(agentDetail);
                 if (returnValue.Code <= 0)
@@ -105,7 +104,7 @@ using Telerik.WinControls.UI; using CalneRex.Dal.SecretariatDal; namespace Calne
 
         /// <summary>
         /// Unlike the detail loop, this loop does not stop on a failed row. The returned code
-        /// reflects only the last row, or -1 if an exception ends the loop early.
+        /// is that of the first failed row, else the last row, or -1 if an exception ends the loop early.
         /// </summary>
         public ReturnValue SaveLegalAgentPersonByList(RadGridView gridView, int headerId)
         {
@@ -121,7 +120,9 @@ using Telerik.WinControls.UI; using CalneRex.Dal.SecretariatDal; namespace Calne
                     agentEmployee.PersonId = (long)gridView.Rows[i].Cells["PersonIDColumn"].Value.MyStrToDecimal();
                     agentEmployee.LegalAgentHeaderId = headerId;
 
-                    returnValue = agentEmployee.LegalAgentEmployeeId == 0 ? SaveLegalAgentPerson(agentEmployee) : UpdateLegalAgentPerson(agentEmployee);
+                    var rowValue = agentEmployee.LegalAgentEmployeeId == 0 ? SaveLegalAgentPerson(agentEmployee) : UpdateLegalAgentPerson(agentEmployee);
+                    if (returnValue.Code > 0)
+                        returnValue = rowValue;
                 }
             }
             catch (Exception ex)
