@@ -146,7 +146,8 @@ namespace CalneRex.Bll
         /// </summary>
         public int AddAccoutingGroup(string code, string fullCode, string name)
         {
-            var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction();
+            using (var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction())
+            {
             var accountHeaddingDal = new AccountHeaddingDal();
             var howManyRecordSaved = accountHeaddingDal.InsertAccountHeading(code, fullCode, name, 1, null, null, -1, CommonBll.GuildId, true, false);
             if (howManyRecordSaved > 0)
@@ -159,12 +160,13 @@ namespace CalneRex.Bll
                 }
             }
 
-            // Only a negative code rolls back, so a zero from either step leaves the transaction
-            // neither committed nor rolled back.
+            // Only a negative code rolls back explicitly; a zero from either step is rolled back
+            // when the uncommitted transaction is disposed.
             if (howManyRecordSaved < 0)
                 dbTransaction.Rollback();
 
             return howManyRecordSaved;
+            }
         }
 
         /// <summary>
@@ -365,7 +367,8 @@ namespace CalneRex.Bll
         /// </summary>
         public int RemoveAccountById(int accountId)
         {
-            var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction();
+            using (var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction())
+            {
             var accountHeaddingDal = new AccountHeaddingDal();
             var howManyRecordSaved = accountHeaddingDal.DeleteAccountHeadding(accountId);
             if (howManyRecordSaved > 0)
@@ -382,6 +385,7 @@ namespace CalneRex.Bll
                 dbTransaction.Rollback();
 
             return howManyRecordSaved;
+            }
         }
 
         public int GetMaxOfTotalAccountType(int parentId)
@@ -720,22 +724,29 @@ namespace CalneRex.Bll
                 }
                 var dt = ds.Tables[0];
 
-                // Both tables are emptied before the insert. The default-account links are cleared
-                // because they point at heading ids that are about to be replaced.
-                var sql = "truncate table   " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings ";
-                CommonUtile.RunQueryByAdo(sql);
-
-                sql = "truncate table   " + CommonBll.FinancialDbName + ".dbo.DefaultAccounttings ";
-                CommonUtile.RunQueryByAdo(sql);
-
                 using (var sqlBulk = new SqlConnection(Global.ConnectionStringForADOdotNet))
                 {
                     sqlBulk.Open();
+                    var bulkTransaction = sqlBulk.BeginTransaction();
+
+                    // Both tables are emptied before the insert. The default-account links are cleared
+                    // because they point at heading ids that are about to be replaced.
+                    var sql = "truncate table   " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings ";
+                    using (var c = new SqlCommand(sql, sqlBulk, bulkTransaction))
+                    {
+                        c.ExecuteNonQuery();
+                    }
+
+                    sql = "truncate table   " + CommonBll.FinancialDbName + ".dbo.DefaultAccounttings ";
+                    using (var c = new SqlCommand(sql, sqlBulk, bulkTransaction))
+                    {
+                        c.ExecuteNonQuery();
+                    }
 
                     // Identity insert keeps the ids from the file, so ParentID and other stored
                     // references still match. It is a session setting, so it must be issued on the
                     // same connection that runs the inserts.
-                    using (var c = new SqlCommand("SET IDENTITY_INSERT " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings  ON", sqlBulk))
+                    using (var c = new SqlCommand("SET IDENTITY_INSERT " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings  ON", sqlBulk, bulkTransaction))
                     {
                         c.ExecuteNonQuery();
                     }
@@ -747,7 +758,7 @@ namespace CalneRex.Bll
                             "([AccountHeaddingsID],[Code],[FullCode],[Name],[AccountHeaddingTypeID],[TotalAccountType],[TotalAccountNature],[ParentID],[GuildID],[IsActive],[IsDeleted],[IsReal]) " +
                             "VALUES  " +
                             "(@AccountHeaddingsID,@Code,@FullCode,@Name,@AccountHeaddingTypeID,@TotalAccountType,@TotalAccountNature,@ParentID,@GuildID,@IsActive,@IsDeleted,@IsReal)",
-                            sqlBulk))
+                            sqlBulk, bulkTransaction))
                         {
                             c.Parameters.AddWithValue("@AccountHeaddingsID", row["AccountHeaddingsID"]);
                             c.Parameters.AddWithValue("@Code", row["Code"]);
@@ -769,10 +780,12 @@ namespace CalneRex.Bll
                     }
 
                     // Switched off on the same connection before it closes.
-                    using (var c = new SqlCommand("SET IDENTITY_INSERT " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings  OFF", sqlBulk))
+                    using (var c = new SqlCommand("SET IDENTITY_INSERT " + CommonBll.FinancialDbName + ".dbo.AccountHeaddings  OFF", sqlBulk, bulkTransaction))
                     {
                         c.ExecuteNonQuery();
                     }
+
+                    bulkTransaction.Commit();
                 }
 
                 // First-login settings are applied after the chart is loaded and before commit.
