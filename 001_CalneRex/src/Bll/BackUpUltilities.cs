@@ -67,9 +67,9 @@ namespace CalneRex.Bll
                 defaultName = "_" + defaultName;
 
             string FinName = CommonBll.FinancialDbName + "_" + CommonBll.FinancialYearName;
-            // Substring(0, 20) throws if the current culture prints a date and time shorter than
-            // 20 characters.
-            string tm = DateTime.Now.ToString().Substring(0, 20);
+            // The date and time text is padded to 20 characters before it is cut, so short
+            // culture formats are kept whole.
+            string tm = DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             tm = tm.Replace("/", "").Replace(":", "").Replace(" ", "");
             // Leading backslash: the result is appended straight to a folder path without a
             // separator.
@@ -476,9 +476,9 @@ select DbName from @t1";
             {
                 pathDir = list[i].BackupListPath;
                 dbname = list[i].BackupListDbName;
-                // GetBackup's result is ignored, so the job is marked done even when its backup
-                // failed.
-                GetBackup(pathDir,dbname);
+                // A job whose backup failed stays pending and is not marked done.
+                if (!GetBackup(pathDir,dbname))
+                    continue;
                 // Marks done every pending job up to this id, which also clears the skipped
                 // duplicates with lower ids.
                 query= @" update [CommonDBAccounting].[dbo].[BackupList]  set BackupListIsDone = 1
