@@ -239,6 +239,7 @@ from [CommonDBAccounting].[dbo].[Institutes] where  Replace(EnglishUnionName,' '
             SqlDataAdapter db_data_adapter = new SqlDataAdapter(db_command);
             System.Data.DataSet ds = new System.Data.DataSet();
             db_data_adapter.Fill(ds);
+            db_connection.Close();
             mrGrd.DataSource = ds.Tables[0];
         }
         /// <summary>
@@ -303,8 +304,8 @@ from [CommonDBAccounting].[dbo].[Institutes] where  Replace(EnglishUnionName,' '
                 result = 0;
 
                 db_connection = new SqlConnection(Global.ConnectionStringForAdOdotNetToCommonDb);
-                // Unlike SaveInstitute, an empty English name is still checked here, so a second
-                // institute with an empty English name is refused.
+                // As in SaveInstitute, an empty English name skips the uniqueness check, so several
+                // institutes may keep an empty English name.
                 var f2String = @"if exists (select 1  from [CommonDBAccounting].[dbo].[Institutes] where  InstituteId <> " + id + "  and REPLACE(EnglishUnionName,' ','') = REPLACE(@EnglishUnionName,' ','')   ) select 1 as iExists else select -1 as  iExists ";
 
                 db_command = new SqlCommand(f2String, db_connection);
@@ -320,7 +321,7 @@ from [CommonDBAccounting].[dbo].[Institutes] where  Replace(EnglishUnionName,' '
                 }
                 db_connection.Close();
 
-                if (result == 1)
+                if (result == 1 && !string.IsNullOrEmpty(eUnionName))
                     return -3;
 
 
@@ -358,6 +359,7 @@ from [CommonDBAccounting].[dbo].[Institutes] where  Replace(EnglishUnionName,' '
             SqlDataAdapter db_data_adapter = new SqlDataAdapter(db_command);
             System.Data.DataSet ds = new System.Data.DataSet();
             db_data_adapter.Fill(ds);
+            db_connection.Close();
             mrGrd.DataSource = ds.Tables[0];
         }
 
