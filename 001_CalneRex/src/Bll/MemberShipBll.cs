@@ -21,7 +21,7 @@ namespace CalneRex.Bll
         /// </summary>
         public decimal GetMemberShipDiscountAmount(int guildId, int businessLicenseId)
         {
-            string strCommand = @"select sum(DiscountAmount) from MembershipPayment
+            string strCommand = @"select isnull(sum(DiscountAmount),0) from MembershipPayment
                             where  BusinessLicenseID = " + businessLicenseId + "  and isnull(IsDeleted,0)=0  and GuildID = " +guildId;
             var value = CommonDbUtilities.Db.Database.SqlQuery<decimal>(strCommand).FirstOrDefault();
             return value;
