@@ -251,7 +251,7 @@ namespace CalneRex.Bll
                 case 9:
                     res.Message =
                          "در زمان ارسال به علت کمبود اعتبار پیام کوتاه ، این پیامک ارسال نشده است";
-                    res.Code = 1;
+                    res.Code = 0;
                     break;
                 case 10:
                     res.Message =
