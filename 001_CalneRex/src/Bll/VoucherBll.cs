@@ -371,16 +371,16 @@ namespace CalneRex.Bll
                 voucherNumberFrom, voucherNumberTo, dateFrom, toDate, description, financialId, costCenterId);
                 // Rows are sorted by date and then by voucher id before the running balance is
                 // taken, because the balance depends on row order.
-                var myList = rs.Dt.AsEnumerable().OrderBy(led => led.Field<DateTime>("VoucherDate")).ThenBy(led => led.Field<int>("VoucherID"))
+                var myList = rs.Dt.AsEnumerable().OrderBy(led => led.Field<DateTime?>("VoucherDate")).ThenBy(led => led.Field<int?>("VoucherID"))
                     .Select(led => new CertainBookWithRemain
                     {
                         VoucherItemID = led["VoucherItemID"].ToString() ?? "",
                         CreditAmount = led["CreditAmount"].ToString() ?? "",
                         DebitAmount = led["DebitAmount"].ToString() ?? "",
                         FullCode = led["FullCode"]?.ToString() ?? "",
-                        AccountHeaddingsID = Convert.ToInt32(led["AccountHeaddingsID"]),
+                        AccountHeaddingsID = led["AccountHeaddingsID"] != DBNull.Value ? Convert.ToInt32(led["AccountHeaddingsID"]) : 0,
                         Name = led["Name"]?.ToString() ?? "",
-                        VoucherID = Convert.ToInt32(led["VoucherID"]),
+                        VoucherID = led["VoucherID"] != DBNull.Value ? Convert.ToInt32(led["VoucherID"]) : 0,
                         CreditAmount2 = (led.Table.Columns.Contains("CreditAmount2") && !led.IsNull("CreditAmount2"))
                             ? Convert.ToDecimal(led["CreditAmount2"])
                             : 0,
@@ -389,8 +389,8 @@ namespace CalneRex.Bll
                             : 0,
                         DescriptionS = string.IsNullOrEmpty(led["DescriptionS"]?.ToString()) ? "" : led["DescriptionS"].ToString(),
                         Orders = Convert.ToInt32(led["Orders"]),
-                        CertainID = Convert.ToInt32(led["CertainID"]),
-                        VoucherDate = Convert.ToDateTime(led["VoucherDate"]),
+                        CertainID = led["CertainID"] != DBNull.Value ? Convert.ToInt32(led["CertainID"]) : 0,
+                        VoucherDate = led["VoucherDate"] != DBNull.Value ? Convert.ToDateTime(led["VoucherDate"]) : DateTime.MinValue,
                         AutoVocher = (led.Table.Columns.Contains("AutoVocher") && !led.IsNull("AutoVocher"))
                             ? Convert.ToInt32(led["AutoVocher"])
                             : 0
@@ -401,18 +401,21 @@ namespace CalneRex.Bll
                 if (dateFrom != null && (dateFrom.Value.Date != CommonBll.FinancialFromDate.Date || voucherNumberFrom > 0))
                 {
                     var tryFinalFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
-                    // The remainder is read from the first returned row without a count check. If
-                    // no rows come back, the index throws and the catch returns null.
+                    // The remainder is read from the first returned row. If no rows come back,
+                    // no opening row is added.
                     var twFnRetAmounts = new VoucherDal().GetRemainOfVouchers(certainId, tryFinalFromDate, voucherNumberFrom, 1);
-                    var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
-                    myList.Insert(0, new CertainBookWithRemain
-                    {                        
-                        CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                        DebitAmount2 = twFnRetAmounts[0].DebitAmount,
-                        DescriptionS = "مانده از قبل",
-                        Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
-                        Status = twStatus
-                    });
+                    if (twFnRetAmounts.Count > 0)
+                    {
+                        var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                        myList.Insert(0, new CertainBookWithRemain
+                        {                        
+                            CreditAmount2 = twFnRetAmounts[0].CreditAmount,
+                            DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                            DescriptionS = "مانده از قبل",
+                            Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
+                            Status = twStatus
+                        });
+                    }
                 }
 
                 for (int i = 0; i < myList.Count; i++)
@@ -455,8 +458,8 @@ namespace CalneRex.Bll
                    voucherNumberFrom, voucherNumberTo, dateFrom, toDate, description, financialId, costCenterId);
                 // The same date-then-voucher ordering as the subsidiary ledger keeps the running
                 // balance in chronological order.
-                var myList = rs.Dt.AsEnumerable().OrderBy(row=> row.Field<DateTime>("VoucherDate"))
-                    .ThenBy(row=>row.Field<int>("VoucherID"))
+                var myList = rs.Dt.AsEnumerable().OrderBy(row=> row.Field<DateTime?>("VoucherDate"))
+                    .ThenBy(row=>row.Field<int?>("VoucherID"))
                     .Select(led => new DetailedBookWithRemain
                     {
                         VoucherItemID = CommonUtile.MyStrToInt(led["VoucherItemID"]?.ToString() ?? "0"),
@@ -482,15 +485,18 @@ namespace CalneRex.Bll
                     // The detail remainder comes from its own lookup keyed by the detail id
                     // string. Only its first row is used.
                     var twFnRetAmounts = new VoucherDal().GetRemainOfVouchersInDetail(detailedId, tryFinalFromDate,voucherNumberFrom);
-                    var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
-                    myList.Insert(0, new DetailedBookWithRemain
-                    {                        
-                        CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                        DebitAmount2 = twFnRetAmounts[0].DebitAmount,
-                        DescriptionS = "مانده از قبل",
-                        Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
-                        Status = twStatus
-                    });
+                    if (twFnRetAmounts.Count > 0)
+                    {
+                        var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                        myList.Insert(0, new DetailedBookWithRemain
+                        {                        
+                            CreditAmount2 = twFnRetAmounts[0].CreditAmount,
+                            DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                            DescriptionS = "مانده از قبل",
+                            Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
+                            Status = twStatus
+                        });
+                    }
                 }
 
                 for (int i = 0; i < myList.Count; i++)
