@@ -33,6 +33,7 @@ namespace CalneRex.Common
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
