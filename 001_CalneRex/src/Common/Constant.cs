@@ -126,9 +126,9 @@ namespace CalneRex.Common
                 Bll.CommonBll.ConnectServer = (text).Substring(0, (text).Length);
             }
 
-            // This method returns true whether or not the fallback finds a server.
+            // When the saved server fails, the result is whether the fallback finds a server.
             if (!SetConnectionString(str))
-                GetSqlInstances();
+                return GetSqlInstances();
             return true;
         }
         public static string CheckIfFileExists()
@@ -189,20 +189,27 @@ namespace CalneRex.Common
 
         }
 
+        private static bool CheckIfExistsDbOnServer(string connectionString, string dbName)
+        {
+            try
+            {
+                using (var connection = new System.Data.SqlClient.SqlConnection(connectionString))
+                using (var command = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM master.dbo.sysdatabases WHERE [name] = @DbNameParam", connection))
+                {
+                    command.Parameters.Add(new System.Data.SqlClient.SqlParameter("@DbNameParam", (object)dbName ?? DBNull.Value));
+                    connection.Open();
+                    return Convert.ToInt32(command.ExecuteScalar()) > 0;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
         public static string CreateConnectionString(string dataSource)
         {
             GetDbNameFromFile();
-            if (!CheckIfExistsDb(Bll.CommonBll.FinancialDbName))
-            {
-                var msg = Bll.CommonBll.ErrConnectDb + Environment.NewLine + @"دیتابیس مورد نظر وجود ندارد." +
-                          "(" + Bll.CommonBll.FinancialDbName + ")" + Environment.NewLine + @"سرویس اس کیو ال استارت نمی باشد." +
-                          Environment.NewLine +
-                          @"برنامه را مجددا اجرا نمایید، در صورت عدم اجرای برنامه، با پشتیبان  خود تماس حاصل فرمایید.";
-                // Deleting Dbname.txt makes the next start fall back to the default name.
-                File.Delete(Bll.CommonBll.WorkingPath + "\\Dbname.txt");
-                CommonUtile.ShowMessageBox(2, 1, msg, Bll.CommonBll.Attention, false);
-                CommonUtile.ForceCloseApplication();
-            }
 
             string provider = "System.Data.SqlClient";
             string dbName = Bll.CommonBll.FinancialDbName;
@@ -219,6 +226,18 @@ namespace CalneRex.Common
             sqlcon.ApplicationName = "EntityFramework";
             sqlcon.UserID = uid;
             sqlcon.Password = pwd;
+
+            if (!CheckIfExistsDbOnServer(sqlcon.ConnectionString, dbName))
+            {
+                var msg = Bll.CommonBll.ErrConnectDb + Environment.NewLine + @"دیتابیس مورد نظر وجود ندارد." +
+                          "(" + Bll.CommonBll.FinancialDbName + ")" + Environment.NewLine + @"سرویس اس کیو ال استارت نمی باشد." +
+                          Environment.NewLine +
+                          @"برنامه را مجددا اجرا نمایید، در صورت عدم اجرای برنامه، با پشتیبان  خود تماس حاصل فرمایید.";
+                // Deleting Dbname.txt makes the next start fall back to the default name.
+                File.Delete(Bll.CommonBll.WorkingPath + "\\Dbname.txt");
+                CommonUtile.ShowMessageBox(2, 1, msg, Bll.CommonBll.Attention, false);
+                CommonUtile.ForceCloseApplication();
+            }
 
             var efConnectionSb = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
             efConnectionSb.Metadata = metadataString;
