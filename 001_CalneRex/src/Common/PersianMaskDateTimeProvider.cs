@@ -116,7 +116,7 @@ namespace CalneRex.Common
 
                         // With AutoCompleteYear on, a single-digit result becomes an empty string,
                         // and int.Parse then throws. The exception is caught by KeyPress, which
-                        // sets Value to now.
+                        // keeps the last valid Value.
                         if ((AutoCompleteYear) && (yearString.Length == 1))
                             yearString = string.Empty;
 
@@ -242,7 +242,7 @@ namespace CalneRex.Common
                             HandleKeyPressDay(part, e);
                             // The date is assumed to have year at List[0], month at List[2] and
                             // day at List[4]. Any invalid combination throws, and the catch below
-                            // then resets Value.
+                            // then shows the last valid Value again.
                             Value = Culture.Calendar.ToDateTime(List[0].value, List[2].value, part.value, ((DateTime)Value).Hour, ((DateTime)Value).Minute, ((DateTime)Value).Second, ((DateTime)Value).Millisecond);
                             if (Char.IsLetterOrDigit(e.KeyChar))
                             {
@@ -301,8 +301,17 @@ namespace CalneRex.Common
             }
             catch (Exception)
             {
-                // Any failure while editing replaces the value with the current date and time.
-                this.Value = DateTime.Now;
+                // A failure while editing keeps the last valid value and shows it again.
+                if (this.Value is DateTime)
+                {
+                    e.Handled = true;
+                    FillCollectionWithValues(List, (DateTime)this.Value, Mask);
+                    RestoreSelectedItem();
+                }
+                else
+                {
+                    this.Value = DateTime.Now;
+                }
             }
         }
         protected override void HandleKeyPressDay(MaskPart part, KeyPressEventArgs e)
