@@ -205,8 +205,8 @@ namespace CalneRex.Dal
                 // The local names map onto differently named procedure parameters:
                 // groupAccountingType goes to @TotalAccountType and groupAccountingNature to
                 // @TotalaccountNature.
-                cmd.Parameters.Add(new SqlParameter("@TotalAccountType", groupAccountingType));
-                cmd.Parameters.Add(new SqlParameter("@TotalaccountNature", groupAccountingNature));
+                cmd.Parameters.Add(new SqlParameter("@TotalAccountType", (object)groupAccountingType ?? DBNull.Value));
+                cmd.Parameters.Add(new SqlParameter("@TotalaccountNature", (object)groupAccountingNature ?? DBNull.Value));
                 cmd.Parameters.Add(new SqlParameter("@ParentID", parentId));
                 cmd.Parameters.Add(new SqlParameter("@GuildID", guildId));
                 cmd.Parameters.Add(new SqlParameter("@IsActive", isActive));
