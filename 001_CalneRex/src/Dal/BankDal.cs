@@ -114,7 +114,7 @@ namespace CalneRex.Dal
                 var sql = @"delete  from " + Bll.CommonBll.FinancialDbName + @".[dbo].[BackExcellSetting]  where BankAccountID = " + id;
                 var rs = CommonUtile.RunQueryByAdo(sql);
                 rt.Code = rs ? 1 : -2;
-                rt.Message = CalneRex.Bll.CommonBll.UnSuccessfulMessage;
+                rt.Message = rs ? CalneRex.Bll.CommonBll.SuccessfulMessage : CalneRex.Bll.CommonBll.UnSuccessfulMessage;
                 
             }
             catch (Exception e)
