@@ -251,7 +251,7 @@ namespace CalneRex.Dal
         public void UpdateBudgetFromSiteStatus(int id, int status, string roomNumber)
         {
             if (!string.IsNullOrEmpty(roomNumber))
-                roomNumber = roomNumber.Substring(0, 13).Replace("'", "''");
+                roomNumber = roomNumber.Substring(0, Math.Min(13, roomNumber.Length)).Replace("'", "''");
             string strSql = "update [CommonDBAccounting].[dbo].[BudgetConfirm]  set  [BudgetConfirmFromSite] = " + status + ",BudgetConfirmRoomDate = (Convert(date, getdate())),BudgetConfirmRoomNumber = '" + roomNumber + "'  where  [BudgetConfirmId] =   " + id + "";
 
 
@@ -450,9 +450,9 @@ namespace CalneRex.Dal
         }
         public int GetMaxBudgetConfirmIdByBudgetId(int budgetId)
         {
-            string strSql = "select max(BudgetConfirmId) from [CommonDBAccounting].dbo.BudgetConfirm where  isnull(IsDeleted,0) = 0  and  BudgetID = " + budgetId + "";
-            // If there are no rows, max returns NULL; materialising NULL as int may throw instead
-            // of returning 0, unlike GetMaxBudgetId, which wraps the value in isnull.
+            string strSql = "select isnull(max(BudgetConfirmId),0) from [CommonDBAccounting].dbo.BudgetConfirm where  isnull(IsDeleted,0) = 0  and  BudgetID = " + budgetId + "";
+            // If there are no rows, max returns NULL, which isnull turns into 0, as in
+            // GetMaxBudgetId.
             return CommonDbUtilities.Db.Database.SqlQuery<int>(strSql).FirstOrDefault();
         }
         public int CanEditBudgetAfterApprovedNumber(int budgetId)
