@@ -166,9 +166,9 @@ namespace CalneRex.Dal
         public int GetBudgetSavedId(int financialid)
         {
             // The oldest non-deleted budget for the year is taken. With no such budget, min gives
-            // NULL, which may not map to int 0.
+            // NULL, which isnull turns into 0.
             var sqlstring =
-                $@"select  min(BudgetID) from [CommonDBAccounting].[dbo].Budget where FinancialYearId = {financialid}   and isnull(isdeleted,0)=0";
+                $@"select  isnull(min(BudgetID),0) from [CommonDBAccounting].[dbo].Budget where FinancialYearId = {financialid}   and isnull(isdeleted,0)=0";
             var budgetId = CommonDbUtilities.Db.Database.SqlQuery<int>(sqlstring).FirstOrDefault();
             return budgetId;
 
