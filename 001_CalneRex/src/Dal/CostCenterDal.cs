@@ -144,7 +144,7 @@ namespace CalneRex.Dal
             // The left join with isnull yields id 0 and an empty name when the guild has no cost
             // center; an unknown guild id gives no row and the method returns null.
             string query = " select isnull(cc.CostCenterId,0) as CostCenterId, isnull(cc.CostCenterName,'') as CostCenterName" +
-                           "  from Guilds \r\nleft join   " + CommonBll.FinancialDbName + ".[dbo].CostCenter cc on " +
+                           "  from " + CommonBll.FinancialDbName + ".[dbo].Guilds Guilds \r\nleft join   " + CommonBll.FinancialDbName + ".[dbo].CostCenter cc on " +
                            "cc.CostCenterId = Guilds.CostCenterId" +
                            "   where Guilds.GuildID =  " + id;
 
