@@ -222,7 +222,7 @@ namespace CalneRex.Dal
                 "if  exists (select 1  from  [dbo].[Enroll] where ISNULL(IsDeleted,0) = 0 and \r\n" +
                 "                                     [AccountHeaddingsID] =   " + accountHeaddingsId +
                 (enrollId == 0 ? "" : " and EnrolID<> " + enrollId + "") + ")\r\n" +
-                "                                SELECT  VerificationStatusLID\r\n" +
+                "                                SELECT  isnull(VerificationStatusLID,0)\r\n" +
                 "                                from  [dbo].[Enroll] where ISNULL(IsDeleted,0) = 0 and  [AccountHeaddingsID] =  "
                 + accountHeaddingsId +
                 " and [EnrolID] = (SELECT  max([EnrolID]) from  [dbo].[Enroll] where ISNULL(IsDeleted,0) = 0 \r\n" +
