@@ -219,9 +219,8 @@ namespace CalneRex.Dal
             {
                
                     methodsValue.Code = -34;
-                    // Reads InnerException without a null check, so an exception without one
-                    // throws a NullReferenceException from inside the catch.
-                    methodsValue.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException.Message;
+                    // Appends the inner exception's message when there is one.
+                    methodsValue.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException?.Message;
                
             }
             return methodsValue;
@@ -265,7 +264,7 @@ namespace CalneRex.Dal
             catch (Exception ex)
             {
                 methodsValue.Code = -36;
-                methodsValue.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException.Message;
+                methodsValue.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException?.Message;
 
             }
             return methodsValue;
@@ -283,7 +282,7 @@ namespace CalneRex.Dal
             catch (Exception ex)
             {
                 value.Code = -35;
-                value.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException.Message;
+                value.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException?.Message;
             }
             return value;
         }
@@ -297,7 +296,7 @@ namespace CalneRex.Dal
             catch (Exception ex)
             {
                 value.Code = -51;
-                value.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException.Message;
+                value.ErrorMessage = ex.Message + Environment.NewLine + ex.InnerException?.Message;
             }
             return value;
         }
@@ -347,9 +346,9 @@ namespace CalneRex.Dal
             catch (Exception ex)
             {
                 value.Code = -39;
-                // Only the inner message is reported; an exception without an inner one throws
-                // from the catch.
-                value.ErrorMessage = ex.InnerException.Message;
+                // The inner message is reported when there is one, else the exception's own
+                // message.
+                value.ErrorMessage = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
             }
             return value;
         }
