@@ -193,6 +193,7 @@ namespace CalneRex.Dal.Salary
                     legalAgentDetailId = CommonUtile.MyStrToInt(myGridView.Rows[i].Cells["LegalAgentDetailIdColumn"].Value);
                     salaryDetailId = CommonUtile.MyStrToInt(myGridView.Rows[i].Cells["SalaryPaymentDetailIdColumn"].Value);
                     var hasRatio = CommonUtile.MyStrToInt(myGridView.Rows[i].Cells["HasRatioColumn"].Value);
+                    salaryLegalAgentDetailId = 0;
 
                     if (salaryDetailId == 0)
                     {
@@ -275,6 +276,8 @@ namespace CalneRex.Dal.Salary
             // Each entry is reduced to a parsed number before it is concatenated into the SQL, so
             // only digits and commas reach the IN lists below.
             rowsId = ToSafeIdList(rowsId);
+            if (string.IsNullOrEmpty(rowsId))
+                return;
             // Flags the linked SalaryLegalAgentDetail rows first, while the SalaryPaymentDetail
             // rows still give the link to them. Both statements run as one batch.
             string query = @"update  " + CommonBll.FinancialDbName + @".[dbo].[SalaryLegalAgentDetail]  set isdeleted = 1 where  SalaryLegalAgentDetailId in (select SalaryLegalAgentDetailId from  "
