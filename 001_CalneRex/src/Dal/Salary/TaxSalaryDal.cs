@@ -24,10 +24,10 @@ namespace CalneRex.Dal.Salary
         {
             try
             {
-                // Values are joined into the SQL text, so they are written out with the current
-                // culture's decimal formatting.
+                // Values are joined into the SQL text, so they are written out with invariant
+                // decimal formatting.
                 var qry = @"insert into  " + CommonBll.FinancialDbName + ".dbo.TaxSalaryAmount  ([TaxFromAmount],[TaxToAmount],[TaxPercent]) VALUES ( "
-                               + fAmount + "," + tAmount + "," + percent + ") ";
+                               + fAmount.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + tAmount.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + percent.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") ";
 
                 CommonUtile.RunQueryByAdo(qry);
                 return true;
@@ -43,8 +43,8 @@ namespace CalneRex.Dal.Salary
         {
             try
             {
-                var qry = @"update   " + CommonBll.FinancialDbName + ".dbo.TaxSalaryAmount  set [TaxFromAmount] = " + fAmount + ",[TaxToAmount] = " + tAmount
-                    + ",[TaxPercent] = " + percent + "  where  TaxSalaryAmountId =" + id;
+                var qry = @"update   " + CommonBll.FinancialDbName + ".dbo.TaxSalaryAmount  set [TaxFromAmount] = " + fAmount.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",[TaxToAmount] = " + tAmount.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                    + ",[TaxPercent] = " + percent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "  where  TaxSalaryAmountId =" + id;
 
                 CommonUtile.RunQueryByAdo(qry);
                 return true;
