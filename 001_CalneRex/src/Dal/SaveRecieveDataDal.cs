@@ -5,6 +5,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Data.SqlClient;
+using System.Globalization;
 using CalneRex.Bll;
 using CalneRex.Common;
 using CalneRex.DataModel;
@@ -70,15 +71,16 @@ namespace CalneRex.Dal
         public decimal[] GetAmountFromNovin(int accId,DateTime? voucherDateFrom,DateTime? voucherDateTo)
         {
             string whr = "  and VoucherID in (select voucherid from Voucher where 1=1 ";
-            // The dates are placed into the SQL as text in their default .NET string form and
-            // compared against Persian date strings, so the match depends on that format lining
-            // up.
+            // The dates are placed into the SQL as invariant yyyyMMdd text and compared against
+            // the voucher's calendar date.
             if (voucherDateFrom.HasValue)
-                whr += " and  [dbo].[UPD_Gregorian_To_Persian] (DateAdd(d, 0,CAST (Voucher.VoucherDate as date))) >= '" + voucherDateFrom + "' ";
+                whr += " and  CAST (Voucher.VoucherDate as date) >= '" + voucherDateFrom.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
 
-            // The upper bound is always added and closes the VoucherID subquery's parenthesis,
-            // even when voucherDateTo is null.
-            whr += " and  [dbo].[UPD_Gregorian_To_Persian] (DateAdd(d, 0,CAST (Voucher.VoucherDate as date)))<='" + voucherDateTo + "') ";
+            // The upper bound is added only when voucherDateTo has a value; the VoucherID
+            // subquery's parenthesis is always closed.
+            if (voucherDateTo.HasValue)
+                whr += " and  CAST (Voucher.VoucherDate as date) <= '" + voucherDateTo.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
+            whr += ") ";
 
             var result = new decimal[2];
             // Slot 0 holds the net debit minus credit for reason-31 payments with SharingPlan 1
