@@ -211,15 +211,17 @@ namespace CalneRex.Dal.SecretariatDal
 
             // This uses the common-db connection string; fully qualified table names keep the
             // query independent of its default database.
-            var sqlConnection = new SqlConnection(Global.ConnectionStringForAdOdotNetToCommonDb);
-            sqlConnection.Open();
+            using (var sqlConnection = new SqlConnection(Global.ConnectionStringForAdOdotNetToCommonDb))
+            {
+                sqlConnection.Open();
 
-            var cmd = new SqlCommand(str, sqlConnection) { CommandType = CommandType.Text };
-            var da = new SqlDataAdapter(cmd);
-            DataSet ds = new DataSet();
+                var cmd = new SqlCommand(str, sqlConnection) { CommandType = CommandType.Text };
+                var da = new SqlDataAdapter(cmd);
+                DataSet ds = new DataSet();
 
-            da.Fill(ds);
-            return ds.Tables[0];
+                da.Fill(ds);
+                return ds.Tables[0];
+            }
         }
 
         /// <summary>
