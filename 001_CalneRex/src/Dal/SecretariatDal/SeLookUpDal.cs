@@ -27,7 +27,7 @@ namespace CalneRex.Dal.SecretariatDal
                     // digits; with a highest code of 7 the new row gets "008", and with no rows
                     // "001".
                     string query = "declare @i nvarchar(5)\r\n" +
-                                   "                                     set @i = (select FORMAT(isnull(max(LookupCode), 0) + 1, 'D3') from  [UnionSecretariat_DBAccounting].[dbo].[Lookup] where LookupType = 1 and isnull(IsDeleted,0)= 0)" + Environment.NewLine +
+                                   "                                     set @i = (select FORMAT(isnull(max(LookupCode), 0) + 1, 'D3') from  [UnionSecretariat_DBAccounting].[dbo].[Lookup] where LookupType = " + type + " and isnull(IsDeleted,0)= 0)" + Environment.NewLine +
                                     "INSERT INTO [UnionSecretariat_DBAccounting].[dbo].[Lookup]  " +
                                     $"([LookupType],[LookupValue],[Description],IsDefault,LookupCode)  " +
                                     " VALUES  (" + type + ",N'" + EscapeSqlText(value) + "',N'" + EscapeSqlText(description) + "',0,@i)";
@@ -125,7 +125,7 @@ namespace CalneRex.Dal.SecretariatDal
             // Spaces are stripped on both sides, so "a b" and "ab" count as the same value, and
             // rows marked deleted or with a null flag are handled as described in the query.
             string query = "select count(1) from [UnionSecretariat_DBAccounting].[dbo].[Lookup] where LookupType = " + type +
-                             " and replace(LookupValue,' ','')=replace('" + EscapeSqlText(value) + "',' ','') and isnull(isDeleted,0)=0 ";
+                             " and replace(LookupValue,' ','')=replace(N'" + EscapeSqlText(value) + "',' ','') and isnull(isDeleted,0)=0 ";
             // Only a positive id is excluded, which lets inserts pass 0.
             if (id > 0)
                 query = query + " and LookupID <> " + id;
