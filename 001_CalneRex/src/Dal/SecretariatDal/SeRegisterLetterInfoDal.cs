@@ -507,6 +507,7 @@ namespace CalneRex.Dal.SecretariatDal
       ,[MainText]   
       ,[LetterDescription]  
       ,[PrimaryId]
+      ,[id]
   FROM UnionSecretariat_DBAccounting.[dbo].[LettersList]   where 1 = 1 ";
 
                 if (!string.IsNullOrEmpty(ids))
@@ -556,9 +557,8 @@ namespace CalneRex.Dal.SecretariatDal
                             // A guildId of 0 or one that does not parse as a number falls back to
                             // the union's guild id.
                             row.GuildId = (CommonUtile.MyStrToInt(guildId) == 0 ? CommonBll.GuildIdInUnion : CommonUtile.MyStrToInt(guildId));
-                            // Scans are looked up using the same ids string that selected the
-                            // letters.
-                            row.LettersImageses = GetLetterScans(ids);
+                            // Scans are looked up by the id of the letter row just read.
+                            row.LettersImageses = GetLetterScans(dr["id"].ToString());
                         }
                     }
                 }
