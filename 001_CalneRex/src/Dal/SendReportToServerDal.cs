@@ -104,9 +104,9 @@ namespace CalneRex.Dal
             // Only budgets with a confirmation whose room number is null or empty are sent.
             // Amounts come back already formatted by SYS_AttachCamma, which is why the row class
             // holds them as strings.
-            var sqlStr = $@"select [BudgetID],[guildId],[ModifiedDate],[ModifiedBy],[IsDeleted],{Bll.CommonBll.FinancialDbName}.dbo.SYS_AttachCamma(ISNULL([SumIncomeBudget],0))  as [SumIncomeBudget], {Bll.CommonBll.FinancialDbName}.dbo.SYS_AttachCamma(ISNULL([SumCostBudget], 0)) as [SumCostBudget],[FinancialYearId],[BudgetConfirmId],[UnionRefId],[IsBudgetCopyOrMain],[OrginalBudgetID],[UnionGuildId]  from [CommonDBAccounting].[dbo].[Budget] where UnionGuildId = {Bll.CommonBll.GuildIdInUnion} and FinancialYearId = {financialYear}  and    (BudgetConfirmId is not null) and    (BudgetConfirmId in (select BudgetConfirmId from [CommonDBAccounting].dbo.BudgetConfirm where isnull(BudgetConfirmRoomNumber,'')=''))  ";
-            // The query does not select FinalApproval, so SqlQuery leaves that property at its
-            // default of 0.
+            var sqlStr = $@"select [BudgetID],[guildId],[ModifiedDate],[ModifiedBy],[IsDeleted],{Bll.CommonBll.FinancialDbName}.dbo.SYS_AttachCamma(ISNULL([SumIncomeBudget],0))  as [SumIncomeBudget], {Bll.CommonBll.FinancialDbName}.dbo.SYS_AttachCamma(ISNULL([SumCostBudget], 0)) as [SumCostBudget],[FinancialYearId],[BudgetConfirmId],[UnionRefId],[IsBudgetCopyOrMain],[OrginalBudgetID],[UnionGuildId], 0 as [FinalApproval]  from [CommonDBAccounting].[dbo].[Budget] where UnionGuildId = {Bll.CommonBll.GuildIdInUnion} and FinancialYearId = {financialYear}  and    (BudgetConfirmId is not null) and    (BudgetConfirmId in (select BudgetConfirmId from [CommonDBAccounting].dbo.BudgetConfirm where isnull(BudgetConfirmRoomNumber,'')=''))  ";
+            // The query selects FinalApproval as a constant 0, so SqlQuery fills that property
+            // with 0.
             var lstBudget = CommonDbUtilities.Db.Database.SqlQuery<BudgetCalss>(sqlStr).ToList();
             return CommonUtile.ToDataTable(lstBudget);
         }
