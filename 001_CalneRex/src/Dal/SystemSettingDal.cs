@@ -248,7 +248,7 @@ namespace CalneRex.Dal
             var sqlStr = $@"if exists (select 1 from {Bll.CommonBll.FinancialDbName}.[dbo].[SystemSetting] where [SystemSettingTitle]='ServerUrl')   
            update  {Bll.CommonBll.FinancialDbName}.[dbo].[SystemSetting]  SET [SystemSettingValue] = '{safeUrl}' where [SystemSettingTitle]= 'ServerUrl'
       else    
-                insert into {Bll.CommonBll.FinancialDbName}.[dbo].[SystemSetting] ([SystemSettingTitle],[SystemSettingValue],[ModifiedBy],[ModifiedDate])   values('ServerUrl','{safeUrl}',1,'{DateTime.Now}')";
+                insert into {Bll.CommonBll.FinancialDbName}.[dbo].[SystemSetting] ([SystemSettingTitle],[SystemSettingValue],[ModifiedBy],[ModifiedDate])   values('ServerUrl','{safeUrl}',1,getdate())";
             CommonUtile.RunQueryByAdo(sqlStr);
         }
         public void UpdateSystemSettingImagesWithValue(string title, string value, byte[] binaryData)
