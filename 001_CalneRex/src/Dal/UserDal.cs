@@ -88,7 +88,7 @@ namespace CalneRex.Dal
 
         public List < UsersInfo> GetAllUsers()
         {
-            string query = "select [UserID],([Name]+' '+Family+' ('+UserName+')') as name,UserName,[Password] from Users where isnull(IsDeleted,0)=0 and  isnull(IsActve,0)= 1 ";
+            string query = "select [UserID],([Name]+' '+Family+' ('+UserName+')') as name,UserName,NULL as [Password] from Users where isnull(IsDeleted,0)=0 and  isnull(IsActve,0)= 1 ";
 
             return CommonDbUtilities.Db.Database.SqlQuery<UsersInfo>(query).ToList();
         }
