@@ -648,7 +648,7 @@ namespace CalneRex.Dal
             var actionResult = new ActionResult();
             try
             {
-                var query = @"select count(1)  from Voucher where VoucherNo = @VoucherNo and ISNULL(IsDeleted,0)=0 and VoucherID in (@OpenningNumbers)";
+                var query = @"select count(1)  from Voucher where VoucherNo = @VoucherNo and ISNULL(IsDeleted,0)=0 and VoucherID in (select items  from  [dbo].[SYS_Split_STR](@OpenningNumbers,','))";
                 var val = CommonDbUtilities.Db.Database.SqlQuery<int>(query,
                     new SqlParameter("@VoucherNo", (object)voucherNo ?? DBNull.Value),
                     new SqlParameter("@OpenningNumbers", (object)CommonBll.OpenningNumbers ?? DBNull.Value)).FirstOrDefault() ;
