@@ -53,7 +53,7 @@ public class ExcelBuilder
             ws.View.RightToLeft = true;
             ws.Cells.Style.Font.Name = "Vazir FD";
             ws.Cells.Style.Font.Size = 9.5F;
-            ws.Cells["D2:E2"].Merge = true;
+            ws.Cells["D1:E1"].Merge = true;
             using (var range = ws.Cells["A2:E2"])
             {
                 range.Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Center;
