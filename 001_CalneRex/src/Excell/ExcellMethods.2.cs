@@ -27,9 +27,9 @@ namespace CalneRex.Excell
             {
                 string fullExcellName = excellName;
                 CommonBll.ExcellIsRunning = 1;
-                // Keeps the first 20 characters of the current date-time text, which throws if
-                // that text is shorter under the current culture.
-                string now = DateTime.Now.ToString().Substring(0, 20);
+                // Keeps at most the first 20 characters of the current date-time text.
+                string nowText = DateTime.Now.ToString();
+                string now = nowText.Substring(0, Math.Min(20, nowText.Length));
                 now = now.Replace("/", "").Replace(":", "").Replace(" ", "");
                 //رفع مشکل اینکه نام فایل اکسل  اسم غیر مجاز داشت
                 excellName = excellName + now + ".xlsx";
@@ -79,8 +79,10 @@ namespace CalneRex.Excell
             }
             catch (Exception ex)
             {
-                // Any failure is swallowed, so the caller gets no sign the export failed.
+                // Any failure is reported to the user.
                 var s = ex.Message;
+                CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.Ok,
+                    (int)CommonUtile.MessageBoxDefaultButtons.Button1, s, CommonBll.Error);
             }
         }
     }
