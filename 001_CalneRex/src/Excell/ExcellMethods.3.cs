@@ -221,9 +221,8 @@ namespace CalneRex.Excell
                                         if (myGrd.Columns[K1].HeaderText != null && Common.StringHelper.PersianNormalize(myGrd.Columns[K1].HeaderText).Contains(Common.StringHelper.PersianNormalize("تاریخ")))
                                         {
                                             // Date values are cut to their first 10 characters. A
-                                            // value shorter than 10 characters throws, and the
-                                            // catch block aborts the whole export.
-                                            TheString = myGrd.Rows[K].Cells[K1].Value.ToString().Substring(0, 10);
+                                            // value shorter than 10 characters is kept whole.
+                                            TheString = new string(myGrd.Rows[K].Cells[K1].Value.ToString().Take(10).ToArray());
                                         }
                                         else if (IsNumeric(myGrd.Rows[K].Cells[K1].Value.ToString()))
                                         {
