@@ -22,6 +22,9 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbooks Workbooks { get; private set; }
 
+        /// <summary>Kept as a value: this Excel asks nothing when it quits.</summary>
+        public bool DisplayAlerts { get; set; }
+
         /// <summary>Closes every open workbook without saving.</summary>
         public void Quit()
         {

@@ -20,6 +20,7 @@ namespace CalneRex.Excell
             // finally, so a failed export does not block later ones.
             if (CommonBll.ExcellIsRunning == 1) return;
 
+            Excel._Application excel = null;
             try
             {
                 string alist = excellName;
@@ -27,10 +28,11 @@ namespace CalneRex.Excell
                 // The first 20 characters of the current date-time string, with slashes, colons
                 // and spaces removed, become a timestamp suffix so repeated exports get distinct
                 // file names.
-                string FileName = DateTime.Now.ToString().Substring(0, 20);
+                string FileName = DateTime.Now.ToString();
+                FileName = FileName.Substring(0, Math.Min(20, FileName.Length));
                 FileName = FileName.Replace("/", "").Replace(":", "").Replace(" ", "");
                 excellName = excellName + FileName + ".xlsx";
-                Excel._Application excel = new Excel.Application();
+                excel = new Excel.Application();
                 Excel._Workbook workbook = excel.Workbooks.Add(Type.Missing);
                 Excel._Worksheet worksheet = null;
                 worksheet = (Excel.Worksheet)workbook.Sheets["Sheet1"];
@@ -201,7 +203,8 @@ namespace CalneRex.Excell
                                     // time part of the value is dropped.
                                     if (myGrd.Columns[j1].HeaderText != null && myGrd.Columns[j1].HeaderText.PersianNormalize().Contains("تاریخ".PersianNormalize()))
                                     {
-                                        colvalue = myGrd.Rows[i1].Cells[j1].Value.ToString().Substring(0, 10);
+                                        string dateText = myGrd.Rows[i1].Cells[j1].Value.ToString();
+                                        colvalue = dateText.Substring(0, Math.Min(10, dateText.Length));
                                     }
 
                                     else if (IsNumeric(myGrd.Rows[i1].Cells[j1].Value.ToString()))
@@ -303,6 +306,7 @@ namespace CalneRex.Excell
                                Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive,
                                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 excel.Quit();
+                excel = null;
                 // A result of 2 means the user declined to view the file, so it is not opened.
                 if (CommonUtile.ShowMessageBox(4, 2, "آیا مایل به مشاهده ی فایل اکسل می باشید؟", CommonBll.Warning) == 2)
                     return;
@@ -317,6 +321,11 @@ namespace CalneRex.Excell
             }
             finally
             {
+                if (excel != null)
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                }
                 CommonBll.ExcellIsRunning = 0;
             }
         }
