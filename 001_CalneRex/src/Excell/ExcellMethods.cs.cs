@@ -32,7 +32,8 @@ namespace CalneRex.Excell
             {
                 string frmName = excellName;
                 CommonBll.ExcellIsRunning = 1;
-                var myDateTime = DateTime.Now.ToString().Substring(0, 20);
+                var myDateTime = DateTime.Now.ToString();
+                myDateTime = myDateTime.Substring(0, Math.Min(20, myDateTime.Length));
                 // Removes the separators from the current timestamp so it can be appended to the
                 // file name.
                 myDateTime = myDateTime.Replace("/", "").Replace(":", "").Replace(" ", "");
