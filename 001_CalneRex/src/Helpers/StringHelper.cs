@@ -226,14 +226,16 @@ namespace Helpers
                 else if (Char.IsWhiteSpace(me[i])) i++;
                 else return false;
             }
+            if (i == me.Length) return false;
+            int start = i;
             i = me.Length - 1;
-            while (i > 0)
+            while (i > start)
             {
-                if (me[i] == endsWith) break;
+                if (me[i] == endsWith) return true;
                 else if (Char.IsWhiteSpace(me[i])) i--;
                 else return false;
             }
-            return true;
+            return false;
         }
 
         /// <summary>
@@ -246,6 +248,8 @@ namespace Helpers
         {
             if (toFind == null || insideThis == null) return null;
             int index = ignoreCase ? insideThis.IndexOf(toFind + '=', StringComparison.CurrentCultureIgnoreCase) : insideThis.IndexOf(toFind + '=');
+            while (index > 0 && insideThis[index - 1] != ';' && insideThis[index - 1] != '"' && !Char.IsWhiteSpace(insideThis[index - 1]))
+                index = ignoreCase ? insideThis.IndexOf(toFind + '=', index + 1, StringComparison.CurrentCultureIgnoreCase) : insideThis.IndexOf(toFind + '=', index + 1);
             if (index == -1) return null;
             int startValue = index + toFind.Length + 1;
             int endValue = insideThis.IndexOf(';', startValue);
@@ -315,6 +319,7 @@ namespace Helpers
             {
                 if (value[i] == '\\') sb.Append(@"\\");
                 else if (value[i] == '"') sb.Append(@"\""");
+                else if (value[i] < ' ') sb.Append("\\u").Append(((int)value[i]).ToString("x4", m_EN));
                 else sb.Append(value[i]);
             }
             sb.Append(Quote);
