@@ -275,6 +275,9 @@ namespace CalneRex.UI.AccountHeadding
 
         private void moeinAccountsDdl_SelectedValueChanged(object sender, EventArgs e)
         {
+            if (tafziliRb.IsChecked)
+                SetAccountNatureAccountType();
+
             AccountCodeTextBox.Text = GetCode();
         }
 
@@ -380,6 +383,11 @@ namespace CalneRex.UI.AccountHeadding
             }
 
             var accountHeadingSomeInfo = accountHeaddingBll.GetAccountNatureById(parentId);
+            if (accountHeadingSomeInfo == null)
+            {
+                CommonUtile.ShowBallon(AccountCodeTextBox, "گروه پدر حساب مشخص نشده است", ToolTipIcon.Error);
+                return -2;
+            }
             var parentFullCode = accountHeadingSomeInfo.FullCode;
 
             // The full code is the parent's full code with this code appended. For example, parent
@@ -728,6 +736,10 @@ namespace CalneRex.UI.AccountHeadding
                     case 3:
                         DeptorAccountNatureCheckBox.Checked = true;
                         CreditorAccountNatureCheckBox.Checked = true;
+                        break;
+                    default:
+                        DeptorAccountNatureCheckBox.Checked = false;
+                        CreditorAccountNatureCheckBox.Checked = false;
                         break;
                 }
 
