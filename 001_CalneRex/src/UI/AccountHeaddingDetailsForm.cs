@@ -256,7 +256,8 @@ namespace CalneRex.UI
                                                     accLevel = 5;
                                             }
 
-                                result = auto.AddTotalAccount(AccountCodeTextBox.Text, fullcode, AccountNameTextBox.Text, accLevel,
+                                if (account != "group")
+                                    result = auto.AddTotalAccount(AccountCodeTextBox.Text, fullcode, AccountNameTextBox.Text, accLevel,
                                                 accountType, accountNature, parentAccountId);
 
 
@@ -287,6 +288,9 @@ namespace CalneRex.UI
                                 // the failure instead of the submitted values.
                                 CommonUtile.ShowBallon(SubmitButton, ex.Message, ToolTipIcon.Error);
                                 detailLog = ex.Message;
+                                Audit.Log(mainLog, "AccountHeaddings",
+                                  result, detailLog, DateTime.Now, "NewAccountHeaddingForm");
+                                return;
                             }
                         }
                         #region UPDATE
@@ -334,7 +338,8 @@ namespace CalneRex.UI
                                             }
                                 // Editing passes both accountId and parentAccountId, so the
                                 // service can see the heading and its parent together.
-                                result = auto.EditTotalAccount(AccountCodeTextBox.Text, fullcode, AccountNameTextBox.Text, accountId,
+                                if (account != "group")
+                                    result = auto.EditTotalAccount(AccountCodeTextBox.Text, fullcode, AccountNameTextBox.Text, accountId,
                                       accountType, accountNature, parentAccountId, accLevel);
 
                                 if (result == (int)CommonBll.UseDbMethodResult.DuplicateCode)
@@ -358,6 +363,9 @@ namespace CalneRex.UI
 
                                 CommonUtile.ShowBallon(SubmitButton, ex.Message, ToolTipIcon.Error);
                                 detailLog = ex.Message;
+                                Audit.Log(mainLog, "AccountHeaddings",
+                                  result, detailLog, DateTime.Now, "NewAccountHeaddingForm");
+                                return;
                             }
                         }
                         #endregion
