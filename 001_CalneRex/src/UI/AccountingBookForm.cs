@@ -105,8 +105,8 @@ namespace CalneRex.UI
 
             // Only digits and backspace can be typed here (see the KeyPress handler). MaxLength 6
             // keeps the value inside int range.
-            fromDocVoucherNumber = !string.IsNullOrWhiteSpace(SearchByVoucherNumberFromTextBox.Text) ? Convert.ToInt32(SearchByVoucherNumberFromTextBox.Text) : (int?)null;
-            toDocVoucherNumber = !string.IsNullOrWhiteSpace(SearchByVoucherNumberToTextBox.Text) ? Convert.ToInt32(SearchByVoucherNumberToTextBox.Text) : (int?)null;
+            fromDocVoucherNumber = !string.IsNullOrWhiteSpace(SearchByVoucherNumberFromTextBox.Text) ? CommonUtile.MyStrToInt(SearchByVoucherNumberFromTextBox.Text) : (int?)null;
+            toDocVoucherNumber = !string.IsNullOrWhiteSpace(SearchByVoucherNumberToTextBox.Text) ? CommonUtile.MyStrToInt(SearchByVoucherNumberToTextBox.Text) : (int?)null;
             fromDebitAmount = !string.IsNullOrWhiteSpace(SearchByDebitAmountFromTextBox.Text) ? CommonUtile.MyStrToDecimal(SearchByDebitAmountFromTextBox.Text) : (decimal?)null;
             toDebitAmount = !string.IsNullOrWhiteSpace(SearchByDebitAmountToTextBox.Text) ? CommonUtile.MyStrToDecimal(SearchByDebitAmountToTextBox.Text) : (decimal?)null;
             fromCreditAmount = !string.IsNullOrWhiteSpace(SearchByCreditAmountFromTextBox.Text) ? CommonUtile.MyStrToDecimal(SearchByCreditAmountFromTextBox.Text) : (decimal?)null;
@@ -518,7 +518,7 @@ namespace CalneRex.UI
 
         private void AccountHeadingCodeTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsNumber(e.KeyChar) )
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)08)// backspace
             {
                 e.Handled = true;
             }
