@@ -317,6 +317,8 @@ namespace CalneRex.UI.Budget
         {
             if (!this.Name.HavePermission(7, ExcellExportButton))
                 return;
+            if (CmbFinancialYear.SelectedValue == null)
+                return;
 
             int financialyear = GetFinancialId();
 
