@@ -811,6 +811,7 @@ namespace CalneRex.UI
                 // exactly 10 numeric characters.
                 bll.AddPerson(long.Parse(this.PersonNationalCodeTextBox.Text), this.PersonNationalCodeTextBox.Text, gender, this.PersonNameTextBox.Text
                 , this.PersonFamilyTextBox.Text, this.PersonMobilePhoneNumbersTextBox.Text, "", 0, 0, -1, "");
+                this.personId = 0;
                 if (this.personId == 0)
                 {
                     var person = new PersonBll().GetPersonByNationalCode(this.PersonNationalCodeTextBox.Text).FirstOrDefault();
