@@ -205,7 +205,7 @@ namespace CalneRex.UI.ChangeAccountCode
         /// <summary>
         /// tag 1 is the source account and any other value is the destination. Empty text resets
         /// the id to 0, which CheckValidity treats as "not chosen". When the lookup fails or finds
-        /// the wrong type, only the name is cleared; the stored id keeps its earlier value.
+        /// the wrong type, the name is cleared and the stored id is reset to 0 as well.
         /// </summary>
         private void GetAccountCode(int tag)
         {
@@ -230,6 +230,10 @@ namespace CalneRex.UI.ChangeAccountCode
                     else
                     {
                         ActiveControl = accountHeadingCodeTextBox;
+                        if (tag == 1)
+                            fromAccountId = 0;
+                        else
+                            toAccountId = 0;
                         accountHeadingNameTexBox.Text = "";
                         accountHeadingCodeTextBox.SelectAll();
                         var format = string.Format(CommonBll.ErrSelectWrongAccountingCode, "تفصیلی");
@@ -240,6 +244,10 @@ namespace CalneRex.UI.ChangeAccountCode
                 {
                     ActiveControl = accountHeadingCodeTextBox;
                     accountHeadingNameTexBox.Text = "";
+                    if (tag == 1)
+                        fromAccountId = 0;
+                    else
+                        toAccountId = 0;
                     accountHeadingCodeTextBox.SelectAll();
                     CommonUtile.ShowBallon(accountHeadingCodeTextBox, CommonBll.ErrAccountNotFound, ToolTipIcon.Error);
                 }
