@@ -283,6 +283,7 @@ namespace CalneRex.UI.Cheque
                 string voucherdescription = listBankInPassChequeForm.ReturnDescriptionValue;
                 string chequeidlist = "";
                 string chequetypelist = "";
+                DbContextTransaction transaction = null;
 
                 try
                 {
@@ -311,7 +312,7 @@ namespace CalneRex.UI.Cheque
 
                             // One transaction covers the whole batch. All selected cheques are
                             // posted together or none are.
-                            var transaction = CommonDbUtilities.Db.Database.BeginTransaction();
+                            transaction = CommonDbUtilities.Db.Database.BeginTransaction();
 
                             log = guildId + "|" + chequeid + "|" + chequeidlist + "|" + userId + "|" + chequetypelist;
                             VoucherDal voucherDal = new VoucherDal();
@@ -332,17 +333,23 @@ namespace CalneRex.UI.Cheque
                             Audit.Log(" وصول چک", "voucher|Cheque", Convert.ToInt32(_docId), log, DateTime.Now, this.Name);
 
 
-                            CommonUtile.ShowBallon(p, CommonBll.SuccessfulMessage, ToolTipIcon.Info);
                             // Pending context changes are saved before Commit so that they belong
                             // to the same transaction as the voucher insert.
                             CommonDbUtilities.Db.SaveChanges();
                             transaction.Commit();
+                            CommonUtile.ShowBallon(p, CommonBll.SuccessfulMessage, ToolTipIcon.Info);
                         }
                     }
                 }
                 catch (Exception exp)
                 {
+                    CommonUtile.ShowBallon(ChequePassButton, exp.Message, ToolTipIcon.Error);
                     Audit.Log(" وصول چک", "voucher|Cheque", -1, exp.Message, DateTime.Now, this.Name);
+                }
+                finally
+                {
+                    if (transaction != null)
+                        transaction.Dispose();
                 }
                 // The grid is reloaded whether the operation succeeded, failed or threw, so the
                 // rows show their current status.
@@ -391,13 +398,14 @@ namespace CalneRex.UI.Cheque
         /// </summary>
         private void CancleChequePass()
         {
+            DbContextTransaction transaction = null;
             try
             {
                 if (ChequeBookGridView.Rows.Count > 0)
                 {
                     string _docId = "0";
                     string log = "";
-                    var transaction = CommonDbUtilities.Db.Database.BeginTransaction();
+                    transaction = CommonDbUtilities.Db.Database.BeginTransaction();
                     for (int i = 0; i < ChequeBookGridView.RowCount; i++)
                     {
                         if (Convert.ToBoolean(ChequeBookGridView.Rows[i].Cells["SelectedColumn"].Value))
@@ -442,6 +450,11 @@ namespace CalneRex.UI.Cheque
             {
                 CommonUtile.ShowBallon(CancleChequePassButton, exp.Message, ToolTipIcon.Error);
                 Audit.Log("حذف وصول چک", "cheque", -1, exp.Message, DateTime.Now, this.Name);
+            }
+            finally
+            {
+                if (transaction != null)
+                    transaction.Dispose();
             }
             GetCheques();
         }
@@ -629,9 +642,9 @@ namespace CalneRex.UI.Cheque
             string _chequeNo = string.IsNullOrWhiteSpace(SearchByChequeNoTextBox.Text) ? null : SearchByChequeNoTextBox.Text;
             DateTime? _issueDateFrom = IssueDateFromDateTimePicker.NullableValue == null ? (DateTime?)null : IssueDateFromDateTimePicker.Value;
             DateTime? _issueDateTo = IssueDateToDateTimePicker.NullableValue == null ? (DateTime?)null : IssueDateToDateTimePicker.Value;
-            // Key entry is limited to digits, but pasted text can still reach decimal.Parse.
-            decimal? _amountFrom = string.IsNullOrWhiteSpace(SearchByAmountFromTextBox.Text) ? (decimal?)null : decimal.Parse(SearchByAmountFromTextBox.Text);
-            decimal? _amountTo = string.IsNullOrWhiteSpace(SearchByAmountToTextBox.Text) ? (decimal?)null : decimal.Parse(SearchByAmountToTextBox.Text);
+            // Key entry is limited to digits; pasted text that is not a number reads as 0.
+            decimal? _amountFrom = string.IsNullOrWhiteSpace(SearchByAmountFromTextBox.Text) ? (decimal?)null : CommonUtile.MyStrToDecimal(SearchByAmountFromTextBox.Text);
+            decimal? _amountTo = string.IsNullOrWhiteSpace(SearchByAmountToTextBox.Text) ? (decimal?)null : CommonUtile.MyStrToDecimal(SearchByAmountToTextBox.Text);
             string _description = !string.IsNullOrWhiteSpace(SearchByDescriptionTextBox.Text) ? SearchByDescriptionTextBox.Text : null;
             string paymentreason = !string.IsNullOrWhiteSpace(PaymentReasonTextBox.Text) ? PaymentReasonTextBox.Text : null;
             string _chequeType = null;
