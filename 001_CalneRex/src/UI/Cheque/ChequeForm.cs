@@ -512,7 +512,7 @@ namespace CalneRex.UI.Cheque
         {
             // Enter in the description box submits the form. The description is the last required
             // field.
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && canEdit)
                 SaveChequeInfo();
         }
 
