@@ -30,8 +30,7 @@ namespace CalneRex.UI.ElectronicPayment
             try
             {
                 long mobileValue;
-                // Rejects a mobile number that is not all digits, because it is written unquoted
-                // into the SQL text below.
+                // Rejects a mobile number that is not all digits.
                 if (!long.TryParse(mobileNumber, out mobileValue))
                     return false;
 
@@ -41,8 +40,8 @@ namespace CalneRex.UI.ElectronicPayment
                 string mysql = "insert into " + CommonBll.FinancialDbName +
                                ".dbo.ElectronicPay (BusinessLicenseID,PersonName,PaymentAmount,MobileNumber,PaymentRegDate,PaymentRegTime,SendPaymentLinkBySmsType) values (" +
                                businessLicenseId + ",N'" + SqlText(personName) + "'," +
-                               CommonUtile.MyStrToDecimal(paymentAmount).ToString("0.00", CultureInfo.InvariantCulture) + "," + mobileNumber +
-                               ", (SELECT CONVERT (DATE, SYSDATETIME()))," + "(SELECT CONVERT(VARCHAR(5), GETDATE(), 108)),"+CommonBll.SendPaymentLinkByOwnPanel +" )";
+                               CommonUtile.MyStrToDecimal(paymentAmount).ToString("0.00", CultureInfo.InvariantCulture) + ",'" + SqlText(mobileNumber) +
+                               "', (SELECT CONVERT (DATE, SYSDATETIME()))," + "(SELECT CONVERT(VARCHAR(5), GETDATE(), 108)),"+CommonBll.SendPaymentLinkByOwnPanel +" )";
                 CommonUtile.RunQuery(mysql);
                 return true;
             }
@@ -113,12 +112,15 @@ namespace CalneRex.UI.ElectronicPayment
                 return;
             }
 
+            try
+            {
             foreach (PaymentSelect payment in paymentList)
             {
                 // Per-row values are reset here so a failure on this row cannot reuse the previous
                 // row's status.
                 successFlag = 0;
                 paymentStatus = "0";
+                resultPaymentError = null;
                 // A timeout of -1 makes RestSharp wait with no time limit, so one slow reply holds
                 // up the whole loop.
                 var client = new RestClient("https://api.idpay.ir/v1.1/request") { Timeout = -1 };
@@ -191,8 +193,8 @@ namespace CalneRex.UI.ElectronicPayment
                             // This branch also runs when a non-201 body could not be parsed into
                             // an error and the error object is null.
                             mysql = "update " + CommonBll.FinancialDbName + ".dbo.ElectronicPay " +
-                                    " set Response = '" + SqlText(resultContent) + "' , ErrorCode = '" + SqlText(Convert.ToString(resultPaymentError.error_code)) +
-                                   "', ErrorDesc =' " + SqlText(resultPaymentError.error_message) +
+                                    " set Response = '" + SqlText(resultContent) + "' , ErrorCode = '" + SqlText(Convert.ToString(resultPaymentError?.error_code)) +
+                                   "', ErrorDesc =' " + SqlText(resultPaymentError?.error_message) +
                                    " ' ,ResponseCode = " + responseCode +
                                    "  where ElectronicPayId =" + payment.ElectronicPayId;
                         }
@@ -201,8 +203,11 @@ namespace CalneRex.UI.ElectronicPayment
                     }
                 }
             }
-
-            CommonBll.IsBusyCreateLink = false;
+            }
+            finally
+            {
+                CommonBll.IsBusyCreateLink = false;
+            }
         }
 
         /// <summary>
@@ -226,8 +231,9 @@ namespace CalneRex.UI.ElectronicPayment
                            " from " + CommonBll.FinancialDbName + ".dbo.ElectronicPay " +
                            " where  isnull(PaymentSmsSend,0) = 1 ";
 
-            // This query sits outside any try block, so if it throws, the busy flag stays set and
-            // later calls return early.
+            try
+            {
+            // This query sits inside the try block, so if it throws, the busy flag is still reset.
             List<PaymentTracking> paymentList = CommonDbUtilities.Db.Database.SqlQuery<PaymentTracking>(mysql).ToList();
 
             if (paymentList.Count == 0)
@@ -319,8 +325,11 @@ namespace CalneRex.UI.ElectronicPayment
                 }
 
             }
-
-            CommonBll.IsBusyCheckPaymentStatus = false;
+            }
+            finally
+            {
+                CommonBll.IsBusyCheckPaymentStatus = false;
+            }
         }
 
         static string Epoch2String(int epoch)
