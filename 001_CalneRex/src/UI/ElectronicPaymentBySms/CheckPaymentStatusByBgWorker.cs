@@ -5,29 +5,33 @@ namespace CalneRex.UI.ElectronicPaymentBySms
     class CheckPaymentStatusByBgWorker
     {
         /// <summary>
-        /// Connects the handlers and starts the worker, so each call attaches another set of
-        /// handlers to the same BackgroundWorker.
+        /// Connects the handlers and starts the worker; the handlers are static, so each call
+        /// replaces those of an earlier call on the same BackgroundWorker rather than adding
+        /// another set.
         /// </summary>
         public void BgWorder(BackgroundWorker myBg)
         {
             myBg.WorkerReportsProgress = true;
+            myBg.ProgressChanged -= new ProgressChangedEventHandler(PaymentBackgroundWorker_ProgressChanged);
+            myBg.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(PaymentBackgroundWorker_RunWorkerCompleted);
+            myBg.DoWork -= new DoWorkEventHandler(PaymentBackgroundWorker_DoWork);
             myBg.ProgressChanged += new ProgressChangedEventHandler(PaymentBackgroundWorker_ProgressChanged);
             myBg.RunWorkerCompleted += new RunWorkerCompletedEventHandler(PaymentBackgroundWorker_RunWorkerCompleted);
             myBg.DoWork += new DoWorkEventHandler(PaymentBackgroundWorker_DoWork);
             myBg.RunWorkerAsync();
         }
 
-        private void PaymentBackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        private static void PaymentBackgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
 
         }
 
-        private void PaymentBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private static void PaymentBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
         }
 
-        void PaymentBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        static void PaymentBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // The work runs on a thread-pool thread, so anything it calls must not touch UI
             // controls.
