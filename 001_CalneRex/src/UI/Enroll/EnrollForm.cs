@@ -269,7 +269,7 @@ namespace CalneRex.UI.Enroll
 
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            if (!CommonUtile.HavePermission("DetailEnrollForm", enrollId == 0 ? Bll.Permission.New : Bll.Permission.Edit, SaveButton))
+            if (!CommonUtile.HavePermission("DetailEnrollForm", enrollItemId == 0 ? Bll.Permission.New : Bll.Permission.Edit, SaveButton))
                 return;
             if (!CheckCostValidity())
                 return;
