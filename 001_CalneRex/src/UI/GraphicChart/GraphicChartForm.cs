@@ -190,7 +190,7 @@ namespace CalneRex.UI.GraphicChart
             // Level codes sent to the data layer: 1 = whole (kol), 2 = all moein accounts, 3 = one
             // moein account, 4 = monthly comparison, 5 = yearly comparison, 6 = yearly profit and
             // loss. Level 3 is the fallback when no other option is checked.
-            var level = KolRadioButton.IsChecked ? 1 : moeinRadioButton.IsChecked ? 2 : compareChartRadioButton.IsChecked ? 4 : compareYearlyChartRadioButton.IsChecked ? 5 : profitChartRadioButton.IsChecked ? 6 : 3;
+            var level = compareChartRadioButton.IsChecked ? 4 : compareYearlyChartRadioButton.IsChecked ? 5 : profitChartRadioButton.IsChecked ? 6 : KolRadioButton.IsChecked ? 1 : moeinRadioButton.IsChecked ? 2 : 3;
             var accountId = CommonUtile.MyStrToInt(moeinAccountsDdl.SelectedValue);
             // Without cost centers the filter is passed as 0. CheckValidity only requires a
             // positive selection when cost centers are in use.
@@ -250,7 +250,7 @@ namespace CalneRex.UI.GraphicChart
                 }
 
                 // DataSource is assigned before DataBind. A non-null DataSource also enables the
-                // tooltip handler and printing.
+                // tooltip handler.
                 chart1.DataSource = d.Dt;
                 // The X values of only the first series come from the "mydate2" column, so the
                 // data table for these levels must contain that column.
@@ -392,7 +392,7 @@ namespace CalneRex.UI.GraphicChart
         }
         private void PrintButton_Click(object sender, EventArgs e)
         {
-            if (chart1.DataSource == null) return;
+            if (chart1.Series.Count == 0) return;
             PrintChart(chart1);
         }
         private void PrintChart(Chart chart)
