@@ -42,6 +42,7 @@ namespace CalneRex.UI
             Telerik.WinControls.RadItemOwnerCollection shortcuts1 = new Telerik.WinControls.RadItemOwnerCollection();
             Telerik.WinControls.RadItemOwnerCollection shortcuts5 = new Telerik.WinControls.RadItemOwnerCollection();
             Telerik.WinControls.RadItemOwnerCollection shortcuts6 = new Telerik.WinControls.RadItemOwnerCollection();
+            Telerik.WinControls.RadItemOwnerCollection shortcuts7 = new Telerik.WinControls.RadItemOwnerCollection();
             this.GuildButtonsPanel = new Telerik.WinControls.UI.RadPanel();
             this.ExitButton = new Telerik.WinControls.UI.RadButton();
             this.GuildDeleteButton = new Telerik.WinControls.UI.RadButton();
@@ -339,9 +340,9 @@ namespace CalneRex.UI
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.ShowInTaskbar = false;
-            shortcuts1.AddRange(new Telerik.WinControls.RadItemShortcut[] {
+            shortcuts7.AddRange(new Telerik.WinControls.RadItemShortcut[] {
             new Telerik.WinControls.RadItemShortcut(System.Windows.Forms.Keys.Escape, Telerik.WinControls.RadItemShortcutModifiers.None)});
-            this.RootElement.Shortcuts = shortcuts1;
+            this.RootElement.Shortcuts = shortcuts7;
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "اتحادیه";
