@@ -90,8 +90,11 @@ namespace CalneRex.UI
             PopulateGrid();
             // Reselects by position, not by guild id, so after the reload the highlighted row is
             // whichever one now sits at the old index.
-            GuildGridView.Rows[currentRowIndex].IsCurrent = true;
-            GuildGridView.Rows[currentRowIndex].IsSelected = true;
+            if (currentRowIndex < GuildGridView.Rows.Count)
+            {
+                GuildGridView.Rows[currentRowIndex].IsCurrent = true;
+                GuildGridView.Rows[currentRowIndex].IsSelected = true;
+            }
         }
         private void GuildDeleteButton_Click(object sender, EventArgs e)
         {
