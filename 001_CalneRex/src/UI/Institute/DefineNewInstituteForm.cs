@@ -440,7 +440,7 @@ namespace CalneRex.UI.Institute
                     }
                     string deletedDb = InstituteGridView.CurrentRow.Cells["DataBaseNameColumn"].Value.ToString();
                     // The database the application is connected to right now cannot be deleted.
-                    if (CommonBll.FinancialDbName.Equals(deletedDb))
+                    if (CommonBll.FinancialDbName.Equals(deletedDb) || bll.GetDatabAseFinancialYear(deletedDb).Contains(CommonBll.FinancialDbName))
                     {
                         string messaggNotDelete = "در حال حاضر شما به دیتابیس جاری متصل می باشید." + Environment.NewLine +
                           "امکن حذف دیتابیس « " + InstituteGridView.CurrentRow.Cells["UnionNameColumn"].Value.ToString() + " » وجود ندارد.";
