@@ -267,8 +267,9 @@ namespace CalneRex.UI
                 return true;
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonUtile.ShowMessageBox((int)MessageType.Critical, (int)MesageBoxButton2.Ok, ex.Message + Environment.NewLine + ex.InnerException?.Message, CommonBll.Error, false);
                 return false;
             }
 
