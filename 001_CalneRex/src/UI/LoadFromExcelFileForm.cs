@@ -972,7 +972,19 @@ namespace CalneRex.UI
 
                 // The fee precondition is checked before any insert, so a row with no defined fee
                 // creates no branch, person or licence.
-                if (!IfExistsMembershipFeeByDegreeAndPriod(rowIdx, _Idx_selteld_date, __IssueDateId, __BusinessDegree, __guildBranchNameId, CostCenterId))
+                bool feeExists;
+                try
+                {
+                    feeExists = IfExistsMembershipFeeByDegreeAndPriod(rowIdx, _Idx_selteld_date, __IssueDateId, __BusinessDegree, __guildBranchNameId, CostCenterId);
+                }
+                catch (Exception ex)
+                {
+                    ErrorGridView.Rows.Add("", "خطا: " + ex.Message + " ردیف « " + (rowIdx + 1) + " »", "", "", "", "", "");
+                    AppendMessage(MessageType.Error, "خطا:");
+                    AppendMessage(MessageType.Details, ex.Message);
+                    feeExists = false;
+                }
+                if (!feeExists)
                 {
                     rowIdx += 1;
                     continue;
@@ -1217,7 +1229,7 @@ namespace CalneRex.UI
                             // by-message variant stores that warning as the person's description.
                             using (SqlCommand person_insert_select_cmd = (message == null ? Person_insert_cmd : Person_insert_cmd_by_message).Clone())
                             {
-                                if (!ValidationHelper.IsValidNationalCode(national_code))
+                                if (message == null && !ValidationHelper.IsValidNationalCode(validatedNationalCode))
                                 {
                                     ErrorGridView.Rows.Add("", "کد ملی وارد شده در ردیف " + (rowIdx + 1) + " معتبر نمی باشد. « " + national_code + " »", " ", "", "", "", "");
                                     AppendMessage(MessageType.Error, "خطا: کد ملی معتبر نمی باشد");
@@ -1230,7 +1242,8 @@ namespace CalneRex.UI
                                 person_insert_select_cmd.Parameters["@lastname"].Value = lastname;
                                 if (person_insert_select_cmd.Parameters.Contains("@description"))
                                     person_insert_select_cmd.Parameters["@description"].Value = message;
-                                person_insert_select_cmd.Parameters["@MobilePhoneNumber"].Value = Mobile;
+                                if (person_insert_select_cmd.Parameters.Contains("@MobilePhoneNumber"))
+                                    person_insert_select_cmd.Parameters["@MobilePhoneNumber"].Value = Mobile;
 
 
                                 rowsAffected = person_insert_select_cmd.ExecuteNonQuery();
