@@ -63,7 +63,7 @@ namespace CalneRex.UI
         /// </summary>
         private void VoucherItemDescriptionListView_KeyDown(object sender, KeyEventArgs e)
         {
-            if (LookupListView.Items.Any())
+            if (LookupListView.Items.Any() && LookupListView.SelectedItem != null)
             {
                 if (e.KeyCode == Keys.Return)
                 {
