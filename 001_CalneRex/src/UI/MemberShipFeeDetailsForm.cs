@@ -191,14 +191,14 @@ namespace CalneRex.UI
                     txtAuditAdd = "ذخیره";
                     // The audit text is the saved fields joined by "|". An edit entry starts with
                     // the fee id.
-                    txtAuditEdit = (CommonBll.GuildId + "|" + (int)DegreesDropDownList.SelectedValue + "|" + (int)PeriodsDropDownList.SelectedValue + "|" + Convert.ToDecimal(MemberShipFeeTextBox.Text) + "|" + StringHelper.PersianNormalize(DescriptionTextBox.Text) + "|" + BranchId);
-                    CountSave = new MemberShipFeeBll().AddMemberShipFee(CommonBll.GuildId, (int)DegreesDropDownList.SelectedValue, (int)PeriodsDropDownList.SelectedValue, Convert.ToDecimal(MemberShipFeeTextBox.Text), StringHelper.PersianNormalize(DescriptionTextBox.Text), BranchId, costCenterId);
+                    txtAuditEdit = (CommonBll.GuildId + "|" + (int)DegreesDropDownList.SelectedValue + "|" + (int)PeriodsDropDownList.SelectedValue + "|" + Convert.ToDecimal(Helpers.StringHelper.ToEnglishNumbers(MemberShipFeeTextBox.Text)) + "|" + StringHelper.PersianNormalize(DescriptionTextBox.Text) + "|" + BranchId);
+                    CountSave = new MemberShipFeeBll().AddMemberShipFee(CommonBll.GuildId, (int)DegreesDropDownList.SelectedValue, (int)PeriodsDropDownList.SelectedValue, Convert.ToDecimal(Helpers.StringHelper.ToEnglishNumbers(MemberShipFeeTextBox.Text)), StringHelper.PersianNormalize(DescriptionTextBox.Text), BranchId, costCenterId);
                 }
                 else
                 {
                     txtAuditAdd = "ویرایش";
-                    txtAuditEdit = (memberShipFeeId + "|" + CommonBll.GuildId + "|" + (int)DegreesDropDownList.SelectedValue + "|" + (int)PeriodsDropDownList.SelectedValue + "|" + Convert.ToDecimal(MemberShipFeeTextBox.Text) + "|" + StringHelper.PersianNormalize(DescriptionTextBox.Text) + "|" + BranchId);
-                    CountSave = new MemberShipFeeBll().EditMemberShipFee(memberShipFeeId,CommonBll.GuildId, (int)DegreesDropDownList.SelectedValue, (int)PeriodsDropDownList.SelectedValue, Convert.ToDecimal(StringHelper.PersianNormalize(MemberShipFeeTextBox.Text)), StringHelper.PersianNormalize(DescriptionTextBox.Text), BranchId,costCenterId);
+                    txtAuditEdit = (memberShipFeeId + "|" + CommonBll.GuildId + "|" + (int)DegreesDropDownList.SelectedValue + "|" + (int)PeriodsDropDownList.SelectedValue + "|" + Convert.ToDecimal(Helpers.StringHelper.ToEnglishNumbers(MemberShipFeeTextBox.Text)) + "|" + StringHelper.PersianNormalize(DescriptionTextBox.Text) + "|" + BranchId);
+                    CountSave = new MemberShipFeeBll().EditMemberShipFee(memberShipFeeId,CommonBll.GuildId, (int)DegreesDropDownList.SelectedValue, (int)PeriodsDropDownList.SelectedValue, Convert.ToDecimal(Helpers.StringHelper.ToEnglishNumbers(MemberShipFeeTextBox.Text)), StringHelper.PersianNormalize(DescriptionTextBox.Text), BranchId,costCenterId);
                 }
                 // -2 means the fee already exists, and the form stays open. Every other result
                 // counts as success, and CountSave is written to the audit entry as returned.
