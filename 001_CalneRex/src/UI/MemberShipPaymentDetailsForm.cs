@@ -315,7 +315,7 @@ namespace CalneRex.UI
         /// <returns></returns>
         private bool ValidateEmptyFeildsInInsert()
         {
-            if (Convert.ToDecimal(PaymentAmountTextBox.Text) == 0)
+            if (CommonUtile.MyStrToDecimal(PaymentAmountTextBox.Text) == 0)
             {
                 ActiveControl = PaymentAmountTextBox;
                 CommonUtile.ShowBallon(PaymentAmountTextBox, CommonBll.ErrNeedValue, ToolTipIcon.Error);
@@ -353,7 +353,7 @@ namespace CalneRex.UI
                         return false;
                     }
 
-                    if (Convert.ToDecimal(PaymentAmountTextBox.Text) == 0)
+                    if (CommonUtile.MyStrToDecimal(PaymentAmountTextBox.Text) == 0)
                     {
                         ActiveControl = PaymentAmountTextBox;
                         CommonUtile.ShowBallon(PaymentAmountTextBox, CommonBll.ErrNeedValue, ToolTipIcon.Error);
@@ -467,9 +467,7 @@ namespace CalneRex.UI
 
             if (Convert.ToBoolean(e.Row.Cells["SelectedColumn"].Value) == true)
             {
-                // Unchecking a period also unchecks every later row, so the selection stays a
-                // contiguous run from the top; the allocation in SavePaymentWithWholeDiscount
-                // depends on that order.
+                // Unchecking a period also unchecks every later row.
                 for (int i = e.RowIndex; i < MemberShipPaymentGridView.RowCount; i++)
                 {
                     MemberShipPaymentGridView.TableElement.BeginUpdate();
@@ -770,12 +768,14 @@ namespace CalneRex.UI
             decimal debt, calcValue;
             string description, membershipDebtIds;
             int id;
-            // Distributes the entered amount over the grid rows in display order: each row takes
+            // Distributes the entered amount over the checked grid rows in display order: each row takes
             // the smaller of its fee and what remains, and rows reached after the balance hits
             // zero get no item. Example: amount 250 over rows 100, 200 yields items of 100 and
             // 150.
             for (int i = 0; i < listItems.Count; i++)
             {
+                if (!Convert.ToBoolean(listItems[i].Cells["SelectedColumn"].Value))
+                    continue;
                 // Equality falls to the else branch, which gives the same value, so a row whose
                 // fee equals the remaining balance is fully paid.
                 if (balanceDue > (decimal)listItems[i].Cells["PaymentColumn"].Value)
