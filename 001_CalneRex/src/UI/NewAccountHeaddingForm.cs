@@ -398,7 +398,7 @@ namespace CalneRex.UI
                     {
                         CommonUtile.ShowBallon(location, CommonBll.SuccessfulMessage, ToolTipIcon.Info);
                         Audit.Log("حذف", "AccountHeaddings", accHeadingId, oldAudtiObject, DateTime.Now, "NewAccountHeaddingForm");
-                        LoadAcountHeading(parentId, _selectedNode.Parent);
+                        LoadAcountHeading(-1, null);
                         break;
 
                     }
