@@ -118,8 +118,8 @@ namespace CalneRex.UI
             wProgressBar.Visible = false;
             CancelButton.Enabled = true;
 
-            // Success requires both no exception and a positive code; otherwise the returned
-            // message is shown, which may be stale if DoWork threw.
+            // Success requires both no exception and a positive code; otherwise the exception
+            // message, or the returned message when DoWork did not throw, is shown.
             if (e.Error == null && seReturnValue.Code > 0)
             {
                 CommonUtile.ShowBallon(ImportButton, CommonBll.SuccessfulMessage, ToolTipIcon.Info);
@@ -128,7 +128,7 @@ namespace CalneRex.UI
             }
             else
             {
-                CommonUtile.ShowBallon(ImportButton, seReturnValue.Message,
+                CommonUtile.ShowBallon(ImportButton, e.Error != null ? e.Error.Message : seReturnValue.Message,
                     ToolTipIcon.Error);
             }
 
