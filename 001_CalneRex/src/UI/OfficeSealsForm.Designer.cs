@@ -31,9 +31,9 @@ namespace CalneRex.UI
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn12 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn13 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.GuildsGroupBox = new Telerik.WinControls.UI.RadGroupBox();
-            this.VoucherNumberToTextBox = new Telerik.WinControls.UI.RadTextBox();
+            this.VoucherNumberToTextBox = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.ToLabel = new Telerik.WinControls.UI.RadLabel();
-            this.VoucherNumberFromTextBox = new Telerik.WinControls.UI.RadTextBox();
+            this.VoucherNumberFromTextBox = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.FromLabel = new Telerik.WinControls.UI.RadLabel();
             this.showVoucherCheckBox = new Telerik.WinControls.UI.RadCheckBox();
             this.ShowZeroAmountCheckBox = new Telerik.WinControls.UI.RadCheckBox();
@@ -511,9 +511,9 @@ namespace CalneRex.UI
         public Telerik.WinControls.UI.RadProgressBar ExcellprogressBar;
         private Telerik.WinControls.UI.RadGridView ListGridView;
         private Telerik.WinControls.UI.RadButton CsvExportButton;
-        private Telerik.WinControls.UI.RadTextBox VoucherNumberToTextBox;
+        private Telerik.WinControls.UI.RadMaskedEditBox VoucherNumberToTextBox;
         private Telerik.WinControls.UI.RadLabel ToLabel;
-        private Telerik.WinControls.UI.RadTextBox VoucherNumberFromTextBox;
+        private Telerik.WinControls.UI.RadMaskedEditBox VoucherNumberFromTextBox;
         private Telerik.WinControls.UI.RadLabel FromLabel;
         private Telerik.WinControls.UI.RadCheckBox showVoucherCheckBox;
         private System.Windows.Forms.Panel costCenterPanel;

@@ -147,14 +147,19 @@ namespace Telerik.WinControls.UI
         public bool UseGenericBorderPaint { get; set; }
         /// <summary>Hint the original shows in an empty box; kept as a value here.</summary>
         public string NullText { get; set; }
-        public string Mask { get; set; }
-        public MaskType MaskType { get; set; }
 
         /// <summary>A see-through colour is not taken: the box keeps its own window colour, as the original's fill does.</summary>
         public override Color BackColor { get => base.BackColor; set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+    }
+
+    /// <summary>A text box that keeps its mask as a value; the typed text is taken as it is.</summary>
+    public class RadMaskedEditBox : RadTextBox
+    {
+        public string Mask { get; set; }
+        public MaskType MaskType { get; set; }
     }
 
     public class RadCheckBox : CheckBox, ISupportInitialize
