@@ -509,12 +509,25 @@ namespace CalneRex.UI.PcPos
                 stream.Write(buffr, 0, buffr.Length);
                 stream.ReadTimeout = 180000;
 
-                // A single Read is assumed to hold the whole JSON reply. The whole buffer is
-                // decoded, including unused zero bytes after the bytes that were read, before
-                // deserializing.
-                Int32 bytes = stream.Read(buffl, 0, buffl.Length);
-                var jsonResString = System.Text.Encoding.UTF8.GetString(buffl);
-                Dictionary<string, string> values = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResString);
+                // Reads until the bytes received so far form a complete JSON reply, the stream
+                // ends or the buffer is full. Only the bytes that were read are decoded.
+                Int32 bytes = 0;
+                Int32 read;
+                Dictionary<string, string> values = null;
+                do
+                {
+                    read = stream.Read(buffl, bytes, buffl.Length - bytes);
+                    bytes += read;
+                    var jsonResString = System.Text.Encoding.UTF8.GetString(buffl, 0, bytes);
+                    try
+                    {
+                        values = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonResString);
+                    }
+                    catch (JsonException)
+                    {
+                        if (read == 0 || bytes == buffl.Length) throw;
+                    }
+                } while (values == null && read > 0 && bytes < buffl.Length);
                 ParseJson(values);
                 client.Close();
             }
