@@ -311,7 +311,9 @@ namespace CalneRex.UI
                 CommonUtile.ShowBallon(SubmitButton,
                     operationDetails + Environment.NewLine + ex.Message,
                     ToolTipIcon.Error);
-                Audit.Log(saveOperation, "Person", long.Parse(PersonNationalCodeTextBox.Text), ex.Message, System.DateTime.Now, "PersonForm");
+                long auditCode;
+                long.TryParse(PersonNationalCodeTextBox.Text, out auditCode);
+                Audit.Log(saveOperation, "Person", auditCode, ex.Message, System.DateTime.Now, "PersonForm");
             }
         }
 
