@@ -186,6 +186,8 @@ namespace CalneRex.UI.PrintUltilities
             for (int j = 0; j < allPageCounts; j++)
             {
                 // An empty slot has no rendered pages to copy.
+                if (ReportInstances[j].CompiledReport == null)
+                    continue;
                 foreach (StiPage page in ReportInstances[j].CompiledReport.RenderedPages)
                 {
                     // Each page is moved to the merged report and given a new Guid, so pages from
