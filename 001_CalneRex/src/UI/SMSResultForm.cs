@@ -53,9 +53,9 @@ namespace CalneRex.UI
             var sms = new SMSBll();
             var listSms = sms.LoadListSms().ToList();
             if (dateFrom != null) listSms = listSms.Where(o => o.SMSDate >= dateFrom).ToList();
-            // Because dateTo is midnight of the chosen day, a message sent later that same day has
-            // SMSDate greater than dateTo and is left out unless its time part is zero.
-            if (dateTo != null) listSms = listSms.Where(o => o.SMSDate <= dateTo).ToList();
+            // dateTo is midnight of the chosen day, so the bound is the next midnight to keep every
+            // message sent during that whole day.
+            if (dateTo != null) listSms = listSms.Where(o => o.SMSDate < dateTo.Value.AddDays(1)).ToList();
             // The mobile filter is a substring match on the digits typed, so "912" matches any
             // number containing it; an empty box applies no filter.
             if (!string.IsNullOrEmpty(MobileTextBox.Text)) { listSms = listSms.Where(o => o.MobileNo.Contains(MobileTextBox.Text)).ToList(); }
