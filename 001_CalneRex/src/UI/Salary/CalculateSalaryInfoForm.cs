@@ -166,7 +166,7 @@ namespace CalneRex.UI.Salary
             catch (Exception)
             {
                 dailyWorkLabel1.ShowBallon("خطا در بارگزاری اطلاعات رخ داده است.", ToolTipIcon.Error);
-                Close();
+                Load += (s, e) => Close();
             }
         }
 
@@ -257,7 +257,7 @@ namespace CalneRex.UI.Salary
                     // exemption, and the overtime amount is added to the taxable total only when
                     // OverTimeHasInsurence is not 0. Nothing is computed here; the tax amount
                     // itself comes from paymentInfo.
-                    taxAmountNumberLabel4.Text = (agentInfo.InsurenceHasTax.MyStrToInt() == 0 ? ( " (" + AllAmountInTaxLabel.Text + ") - ( " + excemptTaxLabel2.Text + " ) * " + taxPercentLabel2.Text + " / 100") :(agentInfo.OverTimeHasInsurence.MyStrToInt() == 0 ? " (" + AllAmountInTaxLabel.Text + ") - ( " + excemptTaxLabel2.Text + " - " + insurenceAmountLabel1.Text + " * " + ininsurenceCondition + " ) * " + taxPercentLabel2.Text + " / 100" : " (" + AllAmountInTaxLabel.Text + " + " + overWorkAmountLabel1.Text + ") - ( " + excemptTaxLabel2.Text + " + " + insurenceAmountLabel1.Text + " * " + ininsurenceCondition + " ) * " + taxPercentLabel2.Text + " / 100"));
+                    taxAmountNumberLabel4.Text = (agentInfo.InsurenceHasTax.MyStrToInt() == 0 ? ( " (" + AllAmountInTaxLabel.Text + ") - ( " + excemptTaxLabel2.Text + " ) * " + taxPercentLabel2.Text + " / 100") :(agentInfo.OverTimeHasInsurence.MyStrToInt() == 0 ? " (" + AllAmountInTaxLabel.Text + ") - ( " + excemptTaxLabel2.Text + " + " + insurenceAmountLabel1.Text + " * " + ininsurenceCondition + " ) * " + taxPercentLabel2.Text + " / 100" : " (" + AllAmountInTaxLabel.Text + " + " + overWorkAmountLabel1.Text + ") - ( " + excemptTaxLabel2.Text + " + " + insurenceAmountLabel1.Text + " * " + ininsurenceCondition + " ) * " + taxPercentLabel2.Text + " / 100"));
 
                 }
             }
