@@ -174,7 +174,7 @@ namespace CalneRex.UI.Salary
                             // Percent type: hourly rate from DailyWage / dayHour, times extra
                             // hours, times the factor. Example: 100,000 / 7.33 × 10 × 1.4 =
                             // 190,995 after truncation.
-                            overWork = ((CommonUtile.MyStrToDecimal(listAgents[0].DailyWage) / dayHour) * diffHour) * CommonUtile.MyStrToDecimal(listAgents[0].OverTimeWork);
+                            overWork = dayHour == 0 ? 0 : ((CommonUtile.MyStrToDecimal(listAgents[0].DailyWage) / dayHour) * diffHour) * CommonUtile.MyStrToDecimal(listAgents[0].OverTimeWork);
                         }
                         else
                         {
@@ -197,7 +197,7 @@ namespace CalneRex.UI.Salary
                     if (CommonUtile.MyStrToDecimal(listAgents[0].AbsenceTimeWok) > 0 && diffHour > 0)
                     {
                         if (CommonUtile.MyStrToInt(listAgents[0].AbsenceTimeWokType) == (int)SalaryBll.EffectiveType.Percent)
-                            absent = ((CommonUtile.MyStrToDecimal(listAgents[0].DailyWage) / dayHour) * diffHour) * CommonUtile.MyStrToDecimal(listAgents[0].AbsenceTimeWok);
+                            absent = dayHour == 0 ? 0 : ((CommonUtile.MyStrToDecimal(listAgents[0].DailyWage) / dayHour) * diffHour) * CommonUtile.MyStrToDecimal(listAgents[0].AbsenceTimeWok);
                         else
                             absent = diffHour * CommonUtile.MyStrToDecimal(listAgents[0].AbsenceTimeWok);
                     }
@@ -221,10 +221,7 @@ namespace CalneRex.UI.Salary
             decimal noVacationHour = CommonUtile.MyStrToDecimal(noVacationDayTextBox.Text) * dayHour * 60 + CommonUtile.MyStrToDecimal(noVacationHourTextBox.Text) * 60 + CommonUtile.MyStrToDecimal(noVacationMinuteTextBox.Text);
             noVacationHour /= 60;
 
-            // Here diffHour is positive both for overtime and for a shortfall the absence branch
-            // flipped to positive. It stays negative only when absence was entered by hand, and is
-            // zero when hours match exactly.
-            if (diffHour > 0 && CommonUtile.MyStrToDecimal(listAgents[0].VacationWithoutPay) > 0)
+            if (CommonUtile.MyStrToDecimal(listAgents[0].VacationWithoutPay) > 0)
             {
                 if (CommonUtile.MyStrToInt(listAgents[0].VacationWithoutPayType) == (int)SalaryBll.EffectiveType.Percent)
                     noVacationAmount = ((monthBaseSalaryInLaw + extraAmount.BaseAmount) / CommonBll.HourMonthWork) * CommonUtile.MyStrToDecimal(listAgents[0].VacationWithoutPay) * noVacationHour;
@@ -371,11 +368,11 @@ namespace CalneRex.UI.Salary
             }
 
             decimal taxForTemp = 0;
-            // The table rows are taken as ascending, contiguous brackets. The loop stops one row
-            // short of the end, so the final row never adds tax. Example: 0–1,000,000 at 0%,
+            // The table rows are taken as ascending, contiguous brackets. The loop covers every
+            // row, so the final row adds tax too. Example: 0–1,000,000 at 0%,
             // 1,000,000–2,000,000 at 10%, 2,000,000–3,000,000 at 15%; for 2,500,000 the tax is 0 +
             // 100,000 + 75,000 = 175,000.
-            for (int i = 0; i < listTaxInfo.Count - 1; i++)
+            for (int i = 0; i < listTaxInfo.Count; i++)
             {
                 if (_amount > listTaxInfo[i].TaxToAmount)
                 {
@@ -499,8 +496,8 @@ namespace CalneRex.UI.Salary
             // BaseAmount is additions minus deductions that affect the base wage. FinalAmount is
             // all additions minus all deductions. Rows of any other type are ignored.
             _extraAmount.BaseAmount = baseExtra - baseMinus;
-            _extraAmount.InsuranceAmount = insExtra + insMinus;
-            _extraAmount.TaxAmount = taxExtra + taxMinus;
+            _extraAmount.InsuranceAmount = insExtra - insMinus;
+            _extraAmount.TaxAmount = taxExtra - taxMinus;
             _extraAmount.FinalAmount = totalExtra;
             return _extraAmount;
         }
