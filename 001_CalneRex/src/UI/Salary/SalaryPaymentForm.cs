@@ -275,7 +275,7 @@ namespace CalneRex.UI.Salary
             FInalAmount();
             // Passing true keeps AmountMainColumn as loaded from the saved payment. The copy of
             // AmountColumn into it happens only for a freshly chosen scheme. This call also reads
-            // listAgents[0], which only LoadAgentsParam fills.
+            // listAgents[0] only when LoadAgentsParam has filled it.
             SrtColumnWidth(true);
             SetImage();
         }
@@ -290,8 +290,11 @@ namespace CalneRex.UI.Salary
             }
             // The ratio marker column is shown only for schemes that are not hourlyWage, the same
             // ones SetHourWorkInfo scales.
-            AgentListGridView.Columns["HasRatioImageColumn"].Width = listAgents[0].CalcWageLkpType == (int)CalcType.hourlyWage ? 0 : 15;
-            AgentListGridView.Columns["HasRatioImageColumn"].IsVisible = listAgents[0].CalcWageLkpType == (int)CalcType.hourlyWage ? false : true;
+            if (listAgents != null && listAgents.Count > 0)
+            {
+                AgentListGridView.Columns["HasRatioImageColumn"].Width = listAgents[0].CalcWageLkpType == (int)CalcType.hourlyWage ? 0 : 15;
+                AgentListGridView.Columns["HasRatioImageColumn"].IsVisible = listAgents[0].CalcWageLkpType == (int)CalcType.hourlyWage ? false : true;
+            }
             if (isLoadByDb) return;
             for (int i = 0; i < AgentListGridView.RowCount; i++)
             {
