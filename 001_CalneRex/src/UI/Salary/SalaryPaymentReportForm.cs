@@ -153,6 +153,8 @@ namespace CalneRex.UI.Salary
             if (!CommonUtile.HavePermission("SalaryPaymentReportForm", 3, this.EditButton))
                 return;
 
+            if (PaymentListGridView.CurrentRow == null)
+                return;
             // An id of zero or less means no valid salary row is selected.
             int id = CommonUtile.MyStrToInt(PaymentListGridView.CurrentRow.Cells["SalaryPaymentHedearIdColumn"].Value);
             if (id <= 0)
@@ -587,6 +589,8 @@ namespace CalneRex.UI.Salary
         }
         private void PrintButton_Click(object sender, EventArgs e)
         {
+            if (PaymentListGridView.CurrentRow == null)
+                return;
             int id = CommonUtile.MyStrToInt(PaymentListGridView.CurrentRow.Cells["SalaryPaymentHedearIdColumn"].Value);
             if (id <= 0)
                 return;
