@@ -13,8 +13,8 @@ namespace CalneRex.UI.SendAndRecieve
     public partial class SendReportsForm : RadForm
     {
         /// <summary>
-        /// Set from the selected item only when it carries a positive id, so a row without one
-        /// keeps the id from an earlier selection.
+        /// Set from the selected item when it carries a positive id; a row without one
+        /// resets it to 0.
         /// </summary>
         int BudgetConfirmId = 0;
         int finacialId = 0;
@@ -52,8 +52,7 @@ namespace CalneRex.UI.SendAndRecieve
         {
             var finId =  CommonUtile.GetFinancialIdInBudget(CmbFinancialYear);
             var row = CmbFinancialYear.SelectedItem as BudgetForSendList;
-            if(row!=null && row.BudgetConfirmId>0)
-            BudgetConfirmId =  row.BudgetConfirmId;
+            BudgetConfirmId = (row!=null && row.BudgetConfirmId>0) ? row.BudgetConfirmId : 0;
             return finId;
         }
         
