@@ -56,7 +56,7 @@ namespace CalneRex.UI
 
             // At step 1 all three filters stay zero. Deeper steps read the filters from the row
             // that was double-clicked, so CurrentRow must still be that row when this runs.
-            if (StepReport > 1)
+            if (StepReport > 1 && ReportGridView.CurrentRow != null)
             {
                 periodId = CommonUtile.MyStrToInt(ReportGridView.CurrentRow.Cells["PeriodIdColumn"].Value);
                 degreeId = CommonUtile.MyStrToInt(ReportGridView.CurrentRow.Cells["DegreeIDColumn"].Value); ;
