@@ -72,11 +72,16 @@ namespace CalneRex.UI.Ticket
                     if (json_temp.ErrorCode == 0)
                     {
                         // A service reply with ErrorCode 0 is turned into ErrorCode 1 here, so
-                        // callers see 1 for success. Any other service code leaves result at its
-                        // defaults, which are not set in this file.
+                        // callers see 1 for success. Any other service code is passed on with
+                        // its message.
                         result.ErrorCode = 1;
                         result.ErrorMesage = json_temp.ErrorMesage;
                         result.Data = json_temp.Data;
+                    }
+                    else
+                    {
+                        result.ErrorCode = json_temp.ErrorCode;
+                        result.ErrorMesage = json_temp.ErrorMesage;
                     }
                     if (log_debug)
                         log_lines.Add($"Execute successful RestClient at «{DateTime.Now}» response : " + response.Content);
@@ -180,6 +185,11 @@ namespace CalneRex.UI.Ticket
                         result.error_mesage = json_temp.error_mesage;
                         result.data = json_temp.data;
                     }
+                    else
+                    {
+                        result.error_code = json_temp.error_code;
+                        result.error_mesage = json_temp.error_mesage;
+                    }
                     if (log_debug)
                         log_lines.Add($"Execute successful RestClient at «{DateTime.Now}» response : " + response.Content);
                 }
@@ -269,6 +279,11 @@ namespace CalneRex.UI.Ticket
                         // Data is set to null explicitly because a verify reply carries nothing
                         // for the caller to use.
                         result.Data = null;
+                    }
+                    else
+                    {
+                        result.ErrorCode = json_temp.error_code;
+                        result.ErrorMesage = json_temp.error_mesage;
                     }
                     if (log_debug)
                         log_lines.Add($"Execute successful RestClient at «{DateTime.Now}» response : " + response.Content);
