@@ -700,7 +700,7 @@ namespace CalneRex.UI.Vouchers
         /// </summary>
         private void DeleteEmptyRows()
         {
-            for (int i = 0; i < VoucherGridView.Rows.Count; i++)
+            for (int i = VoucherGridView.Rows.Count - 1; i >= 0; i--)
             {
                 if ((VoucherGridView.Rows[i] as GridViewNewRowInfo) != null)
                     VoucherGridView.Rows.Remove(VoucherGridView.Rows[i]);
@@ -799,7 +799,7 @@ namespace CalneRex.UI.Vouchers
             {
                 var val1 = VoucherGridView.Rows[i].Cells["FullCodeColumn"].Value;
                 string val2 = (string)lookupColumn.GetLookupValue(val1);
-                if (!(VoucherGridView.Rows[i] as GridViewDataRowInfo != null) && !CommonUtile.CheckNullValue(val1) && val2.Length < 3)
+                if ((VoucherGridView.Rows[i] as GridViewDataRowInfo != null) && !CommonUtile.CheckNullValue(val1) && val2?.Length < 3)
                 {
                     string message = "شما مجاز به ثبت سند برای سطح کل، در ردیف " + (i + 1).ToString() + " نمی باشید ";
                     CommonUtile.ShowMessageBox((int)MessageButtons.OK, (int)MessageIcon.Error, message, CommonBll.Error);
@@ -900,8 +900,7 @@ namespace CalneRex.UI.Vouchers
             {
                 // Validation is detached while the pending new row is cancelled and the grid is
                 // read. This stops the handler from rewriting amount cells during the save. It is
-                // attached again only on the edit path (voucherId > 0). A new voucher becomes
-                // read-only after saving, so it does not need it.
+                // attached again when the save ends, whatever the outcome.
                 VoucherGridView.CellValidating -= VoucherGridView_CellValidating;
                 try
                 {
@@ -1002,10 +1001,9 @@ namespace CalneRex.UI.Vouchers
                                 RetailVoucherButton.Enabled = true;
                                 accountingFormatted = true;
                             }
-                            if (voucherId > 0)
-                                VoucherGridView.CellValidating += new CellValidatingEventHandler(VoucherGridView_CellValidating);
-
                             ChangesPictureBox.Visible = false;
+                            rowDeletedIds = "";
+                            rowDeletedChequeIds = "";
                             // Assigned last, because the voucherId == 0 checks above must still
                             // see the value from before the save.
                             voucherId = result;
@@ -1016,6 +1014,11 @@ namespace CalneRex.UI.Vouchers
                 {
                     CommonUtile.ShowBallon(SubmitButton, exp.Message, ToolTipIcon.Error);
                     return false;
+                }
+                finally
+                {
+                    VoucherGridView.CellValidating -= VoucherGridView_CellValidating;
+                    VoucherGridView.CellValidating += VoucherGridView_CellValidating;
                 }
             }
             else
@@ -1811,6 +1814,8 @@ namespace CalneRex.UI.Vouchers
                 LoadVoucherById(dsResult);
             // Cleared even when nothing loaded. Any edits were either saved or declined above.
             ChangesPictureBox.Visible = false;
+            rowDeletedIds = "";
+            rowDeletedChequeIds = "";
             SetNavigationEnable(true);
         }
 
@@ -1840,6 +1845,8 @@ namespace CalneRex.UI.Vouchers
             voucherNo = vno;
             isVoucherCopy = copy;
             UltimateVoucherImage.Visible = false;
+            VoucherGridView.ReadOnly = false;
+            SubmitButton.Enabled = true;
             SetDateFormat();
             enterFormFirstTime = 0;
             Initialize();
@@ -1924,6 +1931,8 @@ namespace CalneRex.UI.Vouchers
                 VoucherDateTimePicker.Value = dDate;
                 VoucherNumberTextBox.Text = vHeaderInfo.VoucherNo.ToString();
                 UltimateVoucherImage.Visible = vHeaderInfo.UltimateVoucher == 1;
+                VoucherGridView.ReadOnly = false;
+                SubmitButton.Enabled = true;
                 FillVoucherGrid(myId);
             }
             else
