@@ -83,7 +83,20 @@ namespace CalneRex.UI.Vouchers
         }
         private void SearchButton_Click(object sender, EventArgs e)
         {
-            FillVoucherGrid();
+            try
+            {
+                FillVoucherGrid();
+            }
+            catch (FormatException ex)
+            {
+                CommonUtile.ShowBallon(SearchButton, ex.Message, ToolTipIcon.Error);
+                return;
+            }
+            catch (OverflowException ex)
+            {
+                CommonUtile.ShowBallon(SearchButton, ex.Message, ToolTipIcon.Error);
+                return;
+            }
             Audit.Log("مشاهده", "", 0, "مشاهده ی گزارش", System.DateTime.Now, "VoucherForm");
         }
         private void MasterTemplate_CellFormatting(object sender, CellFormattingEventArgs e)
