@@ -153,10 +153,10 @@ namespace CalneRex.UI.Vouchers
                         editorElement.SelectedIndex = editorElement.FindString(editorElement.Text);
                     }
                 }
-                else if (e.Column.Name == "DebitAmountColumn")
+                else if (e.Column.Name == "DebitAmountColumn" || e.Column.Name == "CreditAmountColumn")
                 {
-                    e.Row.Cells["DebitAmount2Column"].Value = CommonUtile.MyStrToDecimal(e.Row.Cells["DebitAmountColumn"].Value);
-                    e.Row.Cells["CreditAmount2Column"].Value = CommonUtile.MyStrToDecimal(e.Row.Cells["CreditAmountColumn"].Value);
+                    e.Row.Cells["DebitAmount2Column"].Value = CommonUtile.MyStrToDecimal(e.Column.Name == "DebitAmountColumn" ? e.Value : e.Row.Cells["DebitAmountColumn"].Value);
+                    e.Row.Cells["CreditAmount2Column"].Value = CommonUtile.MyStrToDecimal(e.Column.Name == "CreditAmountColumn" ? e.Value : e.Row.Cells["CreditAmountColumn"].Value);
                 }
             }
             catch (Exception)
