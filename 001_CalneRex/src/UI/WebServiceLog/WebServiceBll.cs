@@ -19,12 +19,11 @@ namespace CalneRex.UI.WebServiceLog
         public void DeleteOldWebServiceLogRows()
         {
             string sqlStatement;
-            // Keeps the 10 rows returned by an unordered TOP 10 and deletes all others. With no
-            // ORDER BY, SQL Server does not guarantee which 10 rows are kept.
+            // Keeps the 10 rows with the highest WSL_ID (the most recent) and deletes all others.
             sqlStatement = " delete from [WebServiceLog] "
                           + " where WSL_ID not in "
                           + " ( "
-                          + " select top 10 WSL_ID from [dbo].[WebServiceLog] "
+                          + " select top 10 WSL_ID from [dbo].[WebServiceLog] order by WSL_ID desc "
                           + " ) "
                           + " ";
             CommonUtile.RunQuery(sqlStatement);
