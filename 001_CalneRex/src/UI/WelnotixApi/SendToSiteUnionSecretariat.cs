@@ -130,7 +130,7 @@ namespace CalneRex.UI.WelnotixApi
                         logList.Add("Execute successful RestClient at «" + DateTime.Now + "» response : " + response.Content);
 
 
-                    apiResult.Success = true;
+                    apiResult.Success = error_code.Equals("0");
                     apiResult.Message = error_mesage;
                 }
                 #endregion
@@ -288,7 +288,7 @@ namespace CalneRex.UI.WelnotixApi
 
                     if (canDebug)
                         logList.Add("Execute successful RestClient at «" + DateTime.Now + "» response : " + response.Content);
-                    apiResult.Success = true;
+                    apiResult.Success = error_code.Equals("0");
                     apiResult.Message = error_mesage;
                 }
                 #endregion
