@@ -664,7 +664,7 @@ DECLARE @Query nvarchar(max) =
 'declare @t1 table (amount money)	
 declare @t2 table (AccountHeaddingsID int,[Name] nvarchar(500),currentAmount money)
 declare @t3 table (AccountHeaddingsID int,[Name] nvarchar(500)) 
-Declare @PeriodID int , @AccountCodeId int , @Columns nvarchar(50),@MaxBudgetId int	
+Declare @PeriodID int , @AccountCodeId int , @Columns nvarchar(max),@MaxBudgetId int	
 declare @ClosingNumbers nvarchar(1000)
          select @ClosingNumbers = SystemSettingValue from '+@DbName+'dbo.SystemSetting where SystemSettingTitle = ''ClosingNumbers'' '
 
@@ -1567,6 +1567,7 @@ DEALLOCATE cursor_product;";
             catch (Exception)
             {
                 sqlCommand?.Connection.Close();
+                throw;
             }
         }
 
@@ -1611,10 +1612,11 @@ DEALLOCATE cursor_product;";
         public static string ReturnBackupFileName(string dbName, int i)
         {
             // This takes the first 20 characters of the current date and time in the machine's
-            // culture format. It throws ArgumentOutOfRangeException when that formatted string is
-            // shorter than 20 characters. The slashes, colons and spaces are stripped so the
+            // culture format. When that formatted string is shorter than 20 characters, all of it
+            // is used. The slashes, colons and spaces are stripped so the
             // result can be used as a file name. The parameter i is not used.
-            var h = DateTime.Now.ToString().Substring(0, 20);
+            var h = DateTime.Now.ToString();
+            h = h.Substring(0, Math.Min(20, h.Length));
             h = h.Replace("/", "").Replace(":", "").Replace(" ", "");          
             h = dbName + "-" + h +  ".bak";
             return h;
@@ -1976,7 +1978,8 @@ DEALLOCATE Db_cursor1; ";
             var getIndex = value.IndexOf('.');
             if (!(getIndex > 0))
                 getIndex = 0;
-            var h = DateTime.Now.ToString().Substring(0, 20);
+            var h = DateTime.Now.ToString();
+            h = h.Substring(0, Math.Min(20, h.Length));
             h = h.Replace("/", "").Replace(":", "").Replace(" ", "");
 
             h = value.Substring(0, getIndex) + "-" + h + @extension;
