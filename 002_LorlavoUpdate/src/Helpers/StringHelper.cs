@@ -301,6 +301,8 @@ namespace Helpers
                 return null;
 
             var startIndex = ignoreCase ? insideThis.IndexOf(toFind + "=", StringComparison.CurrentCultureIgnoreCase) : insideThis.IndexOf(toFind + "=");
+            while (startIndex > 0 && insideThis[startIndex - 1] != ';' && insideThis[startIndex - 1] != '"' && !char.IsWhiteSpace(insideThis[startIndex - 1]))
+                startIndex = ignoreCase ? insideThis.IndexOf(toFind + "=", startIndex + 1, StringComparison.CurrentCultureIgnoreCase) : insideThis.IndexOf(toFind + "=", startIndex + 1);
             if (startIndex == -1)
                 return null;
             // Moves past the key and its '=' so the value starts right after them.
@@ -400,6 +402,8 @@ namespace Helpers
                     json.Append(@"\\");
                 else if (value[i] == '"')
                     json.Append("\\\"");
+                else if (value[i] < ' ')
+                    json.Append("\\u").Append(((int)value[i]).ToString("x4", CultureInfo.InvariantCulture));
                 else
                     json.Append(value[i]);
             }
