@@ -175,7 +175,8 @@ namespace CalneRex.Bll
         /// </summary>
         public int AddTotalAccount(string code, string fullCode, string name, int accountHeaddingTypeId, int totalAccountType, int totalAccountNature, int accountHeadingsTotalAccountId)
         {
-            var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction();
+            using (var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction())
+            {
             var accountHeaddingDal = new AccountHeaddingDal();
             var howManyRecordSaved = accountHeaddingDal.InsertAccountHeading(code, fullCode, name, accountHeaddingTypeId, totalAccountType, totalAccountNature, accountHeadingsTotalAccountId, CommonBll.GuildId, true, false);
             if (howManyRecordSaved > 0)
@@ -192,6 +193,7 @@ namespace CalneRex.Bll
                 dbTransaction.Rollback();
 
             return howManyRecordSaved;
+            }
         }
 
         /// <summary>
@@ -200,7 +202,8 @@ namespace CalneRex.Bll
         /// </summary>
         public int EditAccountingGroup(string code, string fullCode, string name, int accountId)
         {
-            var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction();
+            using (var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction())
+            {
             var accountHeaddingDal = new AccountHeaddingDal();
             var howManyRecordSaved = accountHeaddingDal.UpdateAccountHeadding(accountId, code, fullCode, name, 1, null, null, -1, CommonBll.GuildId, true, false);
             if (howManyRecordSaved > 0)
@@ -217,6 +220,7 @@ namespace CalneRex.Bll
                 dbTransaction.Rollback();
 
             return howManyRecordSaved;
+            }
         }
 
         /// <summary>
@@ -259,7 +263,8 @@ namespace CalneRex.Bll
         /// </summary>
         public int EditTotalAccount(string code, string fullcode, string name, int accountId, int? totalAccountType, int? totalAccountNature, int accountHeadingsTotalAccountId, int accountHeaddingTypeId)
         {
-            var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction();
+            using (var dbTransaction = CommonDbUtilities.Db.Database.BeginTransaction())
+            {
             var accountHeaddingDal = new AccountHeaddingDal();
             var howManyRecordSaved = accountHeaddingDal.UpdateAccountHeadding(accountId, code, fullcode, name, accountHeaddingTypeId, totalAccountType, totalAccountNature, accountHeadingsTotalAccountId, CommonBll.GuildId, true, false);
             if (howManyRecordSaved > 0)
@@ -276,6 +281,7 @@ namespace CalneRex.Bll
                 dbTransaction.Rollback();
 
             return howManyRecordSaved;
+            }
         }
 
         /// <summary>
