@@ -83,7 +83,7 @@ namespace CalneRex.Bll
         /// </summary>
         public static string ReturnBackupFileName(string dbName,int i)
         {
-            string tm = DateTime.Now.ToString().Substring(0, 20);
+            string tm = DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             tm = tm.Replace("/", "").Replace(":", "").Replace(" ", "");
             tm = dbName + "-" + tm + ".bak";
             return tm;
@@ -96,7 +96,7 @@ namespace CalneRex.Bll
                 defaultName = "_" + defaultName;
 
             
-            string tm = DateTime.Now.ToString().Substring(0, 20);
+            string tm = DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             tm = tm.Replace("/", "").Replace(":", "").Replace(" ", "");
             tm = "\\[ BACKUP - " + dbname+"_"+ financialName + " ] - " + tm + "-ver7.05" + defaultName + ".bak";
             return tm;
@@ -105,7 +105,7 @@ namespace CalneRex.Bll
         public static string ReturnBackupCommonFileName()
         {
             string CommonName = "CommonDBAccounting";
-            string tm = DateTime.Now.ToString().Substring(0, 20);
+            string tm = DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             tm = tm.Replace("/", "").Replace(":", "").Replace(" ", "");
             tm = "\\[ BACKUP - " + CommonName + " ] - " + tm + "-ver7.05.bak";
             return tm;
@@ -116,7 +116,7 @@ namespace CalneRex.Bll
         /// <returns></returns>
         public static string ReturnCommonBackupFileName()
         {
-            string tm = DateTime.Now.ToString().Substring(0, 20);
+            string tm = DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             tm = tm.Replace("/", "").Replace(":", "").Replace(" ", "");
             tm = "\\[ BACKUP - CommonDBAccounting ] - " + tm + "-ver7.05.bak";
             return tm;
