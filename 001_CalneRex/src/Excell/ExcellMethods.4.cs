@@ -18,10 +18,10 @@ namespace CalneRex.Excell
     {
         public static void ExportGridToCsvFile(List<spOfficeSealedReport_Result> OfficeSeal, Telerik.WinControls.UI.RadProgressBar myPrg)
         {
-            // Takes the first 20 characters of the current culture's date-time text, then drops
-            // '/', ':' and spaces so the result can sit in a file name. This needs the date text
-            // to be at least 20 characters long.
-            var NowDate = System.DateTime.Now.ToString().Substring(0, 20);
+            // Takes the first 20 characters of the current culture's date-time text (padded, so a
+            // shorter text is kept whole), then drops '/', ':' and spaces so the result can sit in
+            // a file name.
+            var NowDate = System.DateTime.Now.ToString().PadRight(20).Substring(0, 20);
             NowDate = NowDate.Replace("/", "").Replace(":", "").Replace(" ", "");
             string csvFileName = "OfficeSeal" + NowDate + ".csv";
             string csvFilePath = CommonUtile.GetCsvPath() + "\\" + csvFileName;
