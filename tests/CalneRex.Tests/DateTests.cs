@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
@@ -79,6 +81,23 @@ namespace CalneRex.Tests
                     CommonBll.FinancialFromDate = savedFrom;
                     CommonBll.FinancialToDate = savedTo;
                 }
+            }
+        }
+
+        [Fact]
+        public void BackupFileNameTakesADateTextShorterThanTwentyCharacters()
+        {
+            // The session's automatic backup (BackUpUltilities.InsertBackupList) in a culture that
+            // prints the date and time in 19 characters, 01/05/2026 03:04:05: all 14 digits stay.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.Matches(@"\] - \d{14}-ver7\.05_AutoBackup\.bak$", BackUpUltilities.ReturnBackupFileName("AutoBackup"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
     }

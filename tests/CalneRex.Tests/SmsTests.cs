@@ -80,5 +80,12 @@ namespace CalneRex.Tests
                 File.Delete(configFile);
             }
         }
+
+        [Fact]
+        public void AMessageNotSentForLackOfCreditIsShownAsFailed()
+        {
+            // SMSResultForm's status of a sent message whose panel status is 9 (not sent, credit too low).
+            Assert.Equal(0, CalneRex.Bll.SMSBll.GetSmsResult(9, 120, 1, 1).Code);
+        }
     }
 }
