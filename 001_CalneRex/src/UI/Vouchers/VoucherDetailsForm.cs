@@ -727,12 +727,11 @@ namespace CalneRex.UI.Vouchers
 
             if (voucherId > 0)
             {
-                // OpenningNumbers is compared as a single id. ClosingNumbers is a comma-separated
-                // list, for example "12,40" blocks voucher 12 and voucher 40. These checks run
-                // only for existing vouchers.
+                // OpenningNumbers and ClosingNumbers are comma-separated lists, for example "12,40"
+                // blocks voucher 12 and voucher 40. These checks run only for existing vouchers.
                 if (CommonBll.OpenningNumbers != null)
                 {
-                    if (voucherId == CommonUtile.MyStrToInt(CommonBll.OpenningNumbers))
+                    if (CommonBll.OpenningNumbers.Split(',').Any(n => voucherId == CommonUtile.MyStrToInt(n)))
                     {
                         CommonUtile.ShowBallon(SubmitButton, CommonBll.ErrEditOpenningVoucher, ToolTipIcon.Error);
                         return false;
