@@ -492,6 +492,9 @@ namespace CalneRex.UI
                     ids = paymentFor.ToString();
                     for (int i = 0; i < payments.Count; i++)
                     {
+                        // Unchecked periods above the first checked one get no item.
+                        if (remainPaymentAmount == paymentAmount && !Convert.ToBoolean(payments[i].Cells["SelectedColumn"].Value))
+                            continue;
                         decimal amount;
                         int membershipDebtId = (int)payments[i].Cells["MembershipDebtIdColumn"].Value; //id
 
