@@ -39,6 +39,28 @@ namespace CalneRex.Tests
         }
 
         [Fact]
+        public void MonthTypedPastTheLengthOfItsMonthKeepsTheDateTyped()
+        {
+            // A picker as the screens customize it, at 1403/06/31 (Shahrivar has 31 days); the user
+            // types month 07 (Mehr has 30), which makes no date: the date typed stays.
+            using (new ProgramCulture())
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var picker = new RadDateTimePicker();
+                form.Controls.Add(picker);
+                new TelerikDateTimePickerCustomization().CustomizeTelerikDatePicker(picker);
+                form.Show();
+                picker.Value = new DateTime(2024, 9, 21);
+                var provider = (PersianMaskDateTimeProvider)picker.DateTimePickerElement.TextBoxElement.Provider;
+                provider.SelectPrevEditableItem();
+                foreach (char key in "07")
+                    provider.KeyPress(picker, new KeyPressEventArgs(key));
+                Assert.Equal(new DateTime(2024, 9, 21), picker.Value);
+                Assert.Equal("1403/06/31", picker.Text);
+            }
+        }
+
+        [Fact]
         public void SearchRangesAndVoucherDatesOutsideTheirBoundsAreRefused()
         {
             DateTime savedFrom = CommonBll.FinancialFromDate, savedTo = CommonBll.FinancialToDate;
