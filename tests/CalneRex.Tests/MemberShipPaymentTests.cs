@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -140,6 +141,62 @@ namespace CalneRex.Tests
             Assert.Equal(0, pos.isDone);
             Assert.Equal(0, rowsAfterAnswer);
             Assert.Equal("", numberAfterAnswer);
+        }
+
+        /// <summary>
+        /// A full discount on the member's second period, the first left unchecked: the payment's
+        /// item goes to the second period's debt.
+        /// </summary>
+        [Fact]
+        public void FullDiscountPaysThePeriodChecked()
+        {
+            DateTime savedFrom = CommonBll.FinancialFromDate, savedTo = CommonBll.FinancialToDate;
+            var database = new ItemsDatabase(new AccountHeaddingsByParent { AccountHeaddingsId = 31, Name = "حق عضویت" },
+                new spGetPayableDebts_Result { MembershipDebtID = 71, Year = 1402, MembershipFee = 1000000, RemainingDebt = 1000000, FullMemberShip = "1402" },
+                new spGetPayableDebts_Result { MembershipDebtID = 72, Year = 1403, MembershipFee = 1000000, RemainingDebt = 1000000, FullMemberShip = "1403" });
+            try
+            {
+                CommonBll.FinancialFromDate = DateTime.Today.AddMonths(-6);
+                CommonBll.FinancialToDate = DateTime.Today.AddMonths(6);
+                using (new ProgramCulture())
+                using (new MessageBoxAnswers("OkButton"))
+                using (database)
+                using (var form = new MemberShipPaymentDetailsForm(12, 1, 0, "", DateTime.Today))
+                {
+                    form.Show();
+                    Find<RadGridView>(form, "MemberShipPaymentGridView").Rows[1].Cells["SelectedColumn"].Value = true;
+                    Find<RadTextBox>(form, "PaymentAmountTextBox").Text = "1000000";
+                    Find<RadTextBox>(form, "DiscountPercentTextBox").Text = "100";
+                    Find<RadTextBox>(form, "DiscountDescriptionTextBox").Text = "معافیت";
+                    Find<RadButton>(form, "SubmitButton").PerformClick();
+                }
+            }
+            finally
+            {
+                CommonBll.FinancialFromDate = savedFrom;
+                CommonBll.FinancialToDate = savedTo;
+            }
+
+            Assert.Equal(new object[] { 72 }, database.ItemDebts);
+        }
+
+        /// <summary>The financial database, keeping the debt of each payment item written; the payment added gets id 500.</summary>
+        private sealed class ItemsDatabase : EmptyDatabase
+        {
+            public readonly List<object> ItemDebts = new List<object>();
+
+            public ItemsDatabase(params object[] rows) : base(rows)
+            {
+            }
+
+            public override int ExecuteFunction(string functionName, params ObjectParameter[] parameters)
+            {
+                if (functionName == "spMemberShipPaymentInsert")
+                    parameters.Single(p => p.Name == "MembershipPaymentID").Value = 500;
+                if (functionName == "spMemberShipPaymentItemInsert")
+                    ItemDebts.Add(parameters.Single(p => p.Name == "MembershipDbtID").Value);
+                return 1;
+            }
         }
 
         /// <summary>The list of every payment filters by any payment reason, membership fees among them.</summary>
