@@ -109,7 +109,7 @@ namespace CalneRex.Bll
                             @" and ISNULL(IsDeleted,0)=0 )
 		            begin
 			            update  " + FinancialDbName + @".dbo.MembershipFee set 
-			            MembershipFee = " + memFee + @",
+			            MembershipFee = " + memFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + @",
 			            BusinessDegreeID =  " + businessDegreeId + @" ,
 			            PeriodID =  " + periodId + @",
 			            [GuildBranchID] =  " + guildBranchId + @",
@@ -119,7 +119,7 @@ namespace CalneRex.Bll
 		            else
 		            begin
 			            INSERT INTO  " + FinancialDbName + @".dbo.MembershipFee(GuildID, BusinessDegreeID, PeriodID,MembershipFee, [Description], [GuildBranchID], [CostCenterId])
-			            VALUES(" + CommonBll.GuildId + "," + businessDegreeId + "," + periodId + "," + memFee + ", '', " + guildBranchId + "," + costCenterId + @")
+			            VALUES(" + CommonBll.GuildId + "," + businessDegreeId + "," + periodId + "," + memFee.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '', " + guildBranchId + "," + costCenterId + @")
 		            end";
                         CommonUtile.RunQueryByAdo(qry);
                        
