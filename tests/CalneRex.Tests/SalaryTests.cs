@@ -12,7 +12,8 @@ namespace CalneRex.Tests
 {
     /// <summary>
     /// SalaryPaymentForm's pay slip worked out on screen from the chosen scheme (no database):
-    /// days of the month, base wage, additions, insurance, hand-entered overtime and the net amount.
+    /// days of the month, base wage, additions, insurance, hand-entered overtime and the net amount;
+    /// and the list of saved salaries (SalaryPaymentReportForm).
     /// </summary>
     public class SalaryTests
     {
@@ -76,6 +77,66 @@ namespace CalneRex.Tests
                 {
                     CommonBll.FinancialYearName = savedYear;
                 }
+            }
+        }
+
+        [Fact]
+        public void InsuredDeductionLowersTheInsuranceBaseAndUnpaidLeaveIsDeductedWhenHoursMatchTheObligation()
+        {
+            string savedYear = CommonBll.FinancialYearName;
+            using (new ProgramCulture())
+            using (var form = new SalaryPaymentForm(0))
+            {
+                try
+                {
+                    CommonBll.FinancialYearName = "1403";
+                    CommonUtile.ApplySystemSettings(new List<spSystemSettingLoad_Result>());
+                    form.Show();
+
+                    // The daily-wage scheme of the test above, with unpaid leave at 100,000 rials an hour
+                    // and one insured deduction of 1,000,000.
+                    var agents = new List<SpLoadLegalAgentListById_Result>
+                    {
+                        new SpLoadLegalAgentListById_Result
+                        {
+                            LegalAgentHeaderId = 3, CalcWageLkpType = 1001, DailyWage = 1000000m, BaseDailyWage = 1000000m,
+                            BaseHourWage = 136364m, WorkDayInWeek = 6, InsurencePercentage = 7m, TaxExempt = 0m,
+                            OverTimeWork = 0m, AbsenceTimeWok = 0m, VacationWithoutPay = 100000m, VacationWithoutPayType = 1, OverTimeHasInsurence = 0, InsurenceHasTax = 0,
+                            LegalAgentDetailId = 9, LookupType = CommonBll.LKP_DEDUNCTIONS, LookupValue = "مساعده",
+                            Amount = 1000000m, HasInsurence = 1, HasTax = 1, EffectiveBaseWage = 0
+                        }
+                    };
+                    SetField(form, "listAgents", agents);
+                    Find<RadGridView>(form, "AgentListGridView").DataSource = agents;
+
+                    // Esfand, worked hours equal to the obligation of 26 days, and 8 hours of unpaid leave.
+                    Find<RadLabel>(form, "personIdLabel").Text = "5";
+                    Find<RadCheckBox>(form, "taxCheckBox").Checked = true;
+                    Find<ComboBox>(form, "MonthsDropDownList").SelectedValue = 12;
+                    Find<RadTextBox>(form, "employeeWorkHourTextBox").Text = "190";
+                    Find<RadTextBox>(form, "employeeWorkMinuteTextBox").Text = "35";
+                    Find<RadTextBox>(form, "dayWorkInMonthTextBox").Text = "26";
+                    Find<RadTextBox>(form, "noVacationHourTextBox").Text = "8";
+
+                    // Insurance on 30,000,000 - 1,000,000 at 7%; net 30,000,000 - 1,000,000 - 2,030,000 - 800,000.
+                    Assert.Equal("2,030,000", Find<RadTextBox>(form, "insuranceAmountTextBox").Text);
+                    Assert.Equal(26170000m, CommonUtile.MyStrToDecimal(Find<RadLabel>(form, "FinalAmountLabel").Text));
+                }
+                finally
+                {
+                    CommonBll.FinancialYearName = savedYear;
+                }
+            }
+        }
+
+        [Fact]
+        public void PrintBeforeAnySearchDoesNothing()
+        {
+            using (new ProgramCulture())
+            using (var form = new SalaryPaymentReportForm())
+            {
+                form.Show();
+                Find<RadButton>(form, "PrintButton").PerformClick();
             }
         }
     }
