@@ -54,6 +54,8 @@ namespace CalneRex.UI.ElectronicPaymentBySms
             // Set only after the gateway checks pass, so a disabled gateway never leaves the flag
             // stuck on true.
             CommonBll.IsBusyCreateLink = true;
+            try
+            {
 
             string response = "";
             NewOrderRequestDataClass myData = new NewOrderRequestDataClass();
@@ -233,7 +235,11 @@ namespace CalneRex.UI.ElectronicPaymentBySms
             }
             if (debugmode)
                 File.WriteAllLines(destinationPathTEMP + "\\" + txtPathLogTEMP, txtLogTEMP);
-            CommonBll.IsBusyCreateLink = false;
+            }
+            finally
+            {
+                CommonBll.IsBusyCreateLink = false;
+            }
         }
 
         public static void GetPaymentStatusByTejaratParsianPay()
@@ -269,6 +275,8 @@ namespace CalneRex.UI.ElectronicPaymentBySms
             if (CommonBll.IsBusyCheckPaymentStatus) return;
 
             CommonBll.IsBusyCheckPaymentStatus = true;
+            try
+            {
 
             // Rows with PaymentStatus 2 are finished and skipped; every other sent row, including
             // unpaid, failed or cancelled ones, is polled again on each run.
@@ -418,7 +426,11 @@ namespace CalneRex.UI.ElectronicPaymentBySms
 
             if (debugmode)
                 File.WriteAllLines(destinationPathTEMP + "\\" + txtPathLogTEMP, txtLogTEMP);
-            CommonBll.IsBusyCheckPaymentStatus = false;
+            }
+            finally
+            {
+                CommonBll.IsBusyCheckPaymentStatus = false;
+            }
         }
 
         /// <summary>
