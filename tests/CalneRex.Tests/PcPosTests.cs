@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.UI.PcPos;
@@ -13,7 +17,7 @@ namespace CalneRex.Tests
     /// <summary>
     /// A card payment sent from PcPosForm (as PaymentMethodForm opens it) to the PC-POS terminals:
     /// their stand-ins answer unpaid, and the form reports a payment only on an approved answer,
-    /// which only a test sets.
+    /// which only a test sets; Behpardakht's terminal is a listener here.
     /// </summary>
     public class PcPosTests
     {
@@ -35,7 +39,8 @@ namespace CalneRex.Tests
             var folder = Path.Combine(Path.GetTempPath(), "calnerex-pos-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string savedPath = CommonBll.WorkingPath, savedAsanIp = CommonBll.PosPcAsanPardakhtIpAddress,
-                savedAsanPort = CommonBll.PosPcAsanPardakhtPort, savedSamanIp = CommonBll.PosPcSamanKishIpAddress;
+                savedAsanPort = CommonBll.PosPcAsanPardakhtPort, savedSamanIp = CommonBll.PosPcSamanKishIpAddress,
+                savedBehPort = CommonBll.PosPcbehPardakhtPort;
             CommonBll.WorkingPath = folder;
             CommonBll.PosPcAsanPardakhtIpAddress = "192.168.1.50";
             CommonBll.PosPcAsanPardakhtPort = "17000";
@@ -60,6 +65,30 @@ namespace CalneRex.Tests
                 var approved = Pay(3);
                 Assert.Equal(1, approved.isDone);
                 Assert.Equal("123456789012", approved.traceNumber);
+
+                // Behpardakht's approved answer comes in two pieces, as TCP may deliver it.
+                var behPardakht = new TcpListener(IPAddress.Loopback, 0);
+                behPardakht.Start();
+                CommonBll.PosPcbehPardakhtPort = ((IPEndPoint)behPardakht.LocalEndpoint).Port.ToString();
+                Task.Run(() =>
+                {
+                    using (var pc = behPardakht.AcceptTcpClient())
+                    {
+                        var stream = pc.GetStream();
+                        stream.Read(new byte[1024], 0, 1024);
+                        var reply = System.Text.Encoding.ASCII.GetBytes("{\"ReturnCode\":\"100\",\"TraceNumber\":\"987654\"}");
+                        stream.Write(reply, 0, 20);
+                        Thread.Sleep(500);
+                        stream.Write(reply, 20, reply.Length - 20);
+                    }
+                    behPardakht.Stop();
+                });
+                using (new MessageBoxAnswers("OkButton"))
+                {
+                    var approvedInPieces = Pay(2);
+                    Assert.Equal(1, approvedInPieces.isDone);
+                    Assert.Equal("987654", approvedInPieces.traceNumber);
+                }
             }
             finally
             {
@@ -68,6 +97,7 @@ namespace CalneRex.Tests
                 CommonBll.PosPcAsanPardakhtIpAddress = savedAsanIp;
                 CommonBll.PosPcAsanPardakhtPort = savedAsanPort;
                 CommonBll.PosPcSamanKishIpAddress = savedSamanIp;
+                CommonBll.PosPcbehPardakhtPort = savedBehPort;
                 Directory.Delete(folder, true);
             }
         }
