@@ -89,8 +89,9 @@ namespace CalneRex.Common
             return new string(charArray);
         }
         /// <summary>
-        /// Returns the text after the first "key=" up to the next ';' or the end, or null if the
-        /// key or either argument is missing. The key must be followed directly by '='. Example:
+        /// Returns the text after the first "key=" that starts a key (at the start or after ';', '"'
+        /// or a space) up to the next ';' or the end, or null if the key or either argument is
+        /// missing. The key must be followed directly by '='. Example:
         /// ("user id", "data source=.;user id=sa;") gives "sa".
         /// </summary>
         public static string FindValueOf(string to_find, string inside_this, bool ignore_case = true)
@@ -99,6 +100,8 @@ namespace CalneRex.Common
             var start_index = ignore_case
                 ? inside_this.IndexOf(to_find + "=", System.StringComparison.CurrentCultureIgnoreCase)
                 : inside_this.IndexOf(to_find + "=");
+            while (start_index > 0 && inside_this[start_index - 1] != ';' && inside_this[start_index - 1] != '"' && !char.IsWhiteSpace(inside_this[start_index - 1]))
+                start_index = ignore_case ? inside_this.IndexOf(to_find + "=", start_index + 1, System.StringComparison.CurrentCultureIgnoreCase) : inside_this.IndexOf(to_find + "=", start_index + 1);
             if (start_index == -1) return null;
             var start = start_index + to_find.Length + 1; // مقدار کلمه یافت شده به اضافه یک بایت - که علامت تساوی با عدد است
             var end = inside_this.IndexOf(';', start);
