@@ -197,7 +197,8 @@ namespace CalneRex.Excell
                                     // Only the first 10 characters of date columns are kept.
                                     if (myGrd.Columns[z].HeaderText != null && myGrd.Columns[z].HeaderText.PersianNormalize().Contains("تاریخ".PersianNormalize()))
                                     {
-                                        myCellValue = myGrd.Rows[c].Cells[z].Value.ToString().Substring(0, 10);
+                                        myCellValue = myGrd.Rows[c].Cells[z].Value.ToString();
+                                        myCellValue = myCellValue.Substring(0, Math.Min(10, myCellValue.Length));
                                     }
                                     else if (IsNumeric(myGrd.Rows[c].Cells[z].Value.ToString()))
                                     {
