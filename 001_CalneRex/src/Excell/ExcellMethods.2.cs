@@ -23,6 +23,7 @@ namespace CalneRex.Excell
             // and not reset in this method.
             if (CommonBll.ExcellIsRunning == 1)
                 return;
+            Application excel = null;
             try
             {
                 string fullExcellName = excellName;
@@ -34,7 +35,7 @@ namespace CalneRex.Excell
                 //رفع مشکل اینکه نام فایل اکسل  اسم غیر مجاز داشت
                 excellName = excellName + now + ".xlsx";
                 // Starts Excel.
-                Application excel = new Application();
+                excel = new Application();
                 Workbook workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
                 Worksheet formOne = null;
                 Worksheet formTwo = null;
@@ -65,13 +66,14 @@ namespace CalneRex.Excell
                     CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.Ok,
                         (int)CommonUtile.MessageBoxDefaultButtons.Button1, "مسیر ذخیره ی خروجی اکسل وجود ندارد،" + Environment.NewLine
                         + filePath, CommonBll.Error);
-                    // Returns without saving or calling Quit on Excel.
+                    // Returns without saving; the finally block quits Excel.
                     return;
                 }
 
                 workbook.SaveAs(filePath
                     , Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, XlSaveAsAccessMode.xlExclusive, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                 excel.Quit();
+                excel = null;
                 if (CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.YesNo, (int)CommonUtile.MessageBoxDefaultButtons.Button2,
                 "آیا مایل به مشاهده ی فایل اکسل می باشید؟", CommonBll.Warning) == (int)CommonUtile.Result.No)
                     return;
@@ -83,6 +85,14 @@ namespace CalneRex.Excell
                 var s = ex.Message;
                 CommonUtile.ShowMessageBox((int)CommonUtile.MessageBoxButtons.Ok,
                     (int)CommonUtile.MessageBoxDefaultButtons.Button1, s, CommonBll.Error);
+            }
+            finally
+            {
+                if (excel != null)
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                }
             }
         }
     }

@@ -28,6 +28,7 @@ namespace CalneRex.Excell
             {
                 return;
             }
+            Microsoft.Office.Interop.Excel._Application excell = null;
             try
             {
                 string frmName = excellName;
@@ -38,7 +39,7 @@ namespace CalneRex.Excell
                 // file name.
                 myDateTime = myDateTime.Replace("/", "").Replace(":", "").Replace(" ", "");
                 excellName = excellName + myDateTime + ".xlsx";
-                Microsoft.Office.Interop.Excel._Application excell = new Microsoft.Office.Interop.Excel.Application();
+                excell = new Microsoft.Office.Interop.Excel.Application();
                 Microsoft.Office.Interop.Excel._Workbook workbook = excell.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet worksheet = null;
 
@@ -266,7 +267,7 @@ namespace CalneRex.Excell
                 myPrg.Visible = false;
                 var excellFullName = CommonUtile.GetExcellPath() + "\\" + excellName;
                 // If the folder is missing, the method returns without saving after the workbook
-                // has been built. The finally block still clears the running flag.
+                // has been built. The finally block still quits Excel and clears the running flag.
                 if (!Directory.Exists(CommonUtile.GetExcellPath()))
                 {
                     CommonUtile.ShowMessageBox(2, 1, "مسیر ذخیره ی خروجی اکسل وجود ندارد،" + Environment.NewLine + excellFullName, CommonBll.Error);
@@ -292,6 +293,7 @@ namespace CalneRex.Excell
                            Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
                 excell.Quit();
+                excell = null;
                 // A reply of 2 skips opening the saved file.
                 if (CommonUtile.ShowMessageBox(4, 2, "آیا مایل به مشاهده ی فایل اکسل می باشید؟", CommonBll.Warning) == 2) return;
                 OpenExcellCreated(excellFullName);
@@ -304,6 +306,11 @@ namespace CalneRex.Excell
             }
             finally
             {
+                if (excell != null)
+                {
+                    excell.DisplayAlerts = false;
+                    excell.Quit();
+                }
                 CommonBll.ExcellIsRunning = 0;
             }
 
