@@ -81,6 +81,34 @@ namespace CalneRex.Tests
         }
 
         [Fact]
+        public void ADateTextShorterThanTenCharactersIsExportedWhole()
+        {
+            var table = new DataTable();
+            table.Columns.Add("Name");
+            table.Columns.Add("DueDate");
+            table.Rows.Add("علی رضایی", "1403/1/5");
+
+            var grid = new RadGridView { AutoGenerateColumns = false };
+            grid.Columns.Add(new GridViewTextBoxColumn("NameColumn", "Name") { HeaderText = "نام" });
+            grid.Columns.Add(new GridViewTextBoxColumn("DueDateColumn", "DueDate") { HeaderText = "تاریخ سررسید" });
+            grid.DataSource = table;
+
+            // The question is answered No; an error box, if one comes, OK.
+            var answers = new MessageBoxAnswers("No2Button");
+            using (answers)
+            using (new MessageBoxAnswers("OkButton"))
+            using (new ProgramCulture())
+                typeof(LoadFromExcelFileForm).Assembly.GetType("CalneRex.Excell.ExcellMethods")
+                    .GetMethod("ExportGridToExcell", new[] { typeof(RadGridView), typeof(string), typeof(string), typeof(RadProgressBar), typeof(int) })
+                    .Invoke(null, new object[] { grid, "ChequeBookForm", "دفتر چک", new RadProgressBar(), 1 });
+
+            Assert.Equal(new[] { "آیا مایل به مشاهده ی فایل اکسل می باشید؟" }, answers.Texts);
+            var file = Directory.GetFiles(Path.Combine(folder, "Excell"), "ChequeBookForm*.xlsx").Single();
+            using (var package = new ExcelPackage(new FileInfo(file)))
+                Assert.Equal("1403/1/5", package.Workbook.Worksheets.Single().Cells["C3"].Value);
+        }
+
+        [Fact]
         public void MembersAreReadFromTheSheetIntoTheGrid()
         {
             var file = Path.Combine(folder, "members.xlsx");
