@@ -3,8 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
+using CalneRex.UI;
 using Telerik.WinControls.UI;
 using Xunit;
+using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
@@ -54,6 +56,25 @@ namespace CalneRex.Tests
                 box.MaxLength = 3;
                 CommonUtile.IncDecValue(box, Keys.Add);
                 Assert.Equal("1", box.Text);
+            }
+        }
+
+        /// <summary>
+        /// PersonDetailsForm: a national code typed in Persian digits, which its key filter lets
+        /// through, does not break the save of a new person.
+        /// </summary>
+        [Fact]
+        public void NationalCodeTypedInPersianDigitsDoesNotBreakThePersonSave()
+        {
+            using (new ProgramCulture())
+            using (new EmptyDatabase())
+            using (var form = new PersonDetailsForm())
+            {
+                form.Show();
+                Find<RadTextBox>(form, "PersonNameTextBox").Text = "علی";
+                Find<RadTextBox>(form, "PersonFamilyTextBox").Text = "رضایی";
+                Find<RadTextBox>(form, "PersonNationalCodeTextBox").Text = "۰۰۱۲۳۴۵۶۷۸";
+                Assert.Null(Record.Exception(() => Find<RadButton>(form, "SubmitButton").PerformClick()));
             }
         }
 
