@@ -769,14 +769,17 @@ namespace CalneRex.Bll
             {
                 // The index is read before the click because the handler may reload or re-sort the
                 // grid and move the current row. Example: if row 3 is current and the handler
-                // rebinds the grid, row 3 is selected and made current again afterwards. After the
-                // click the grid must still hold at least k + 1 rows, or the indexer throws.
+                // rebinds the grid, row 3 is selected and made current again afterwards. When the
+                // reload leaves fewer than k + 1 rows, no row is reselected.
                 int k = grid.CurrentRow.Index;
                 button.PerformClick();
                 // Both flags are set: IsSelected highlights the row and IsCurrent moves the grid
                 // cursor, so later keyboard actions and CurrentRow reads act on the same row.
-                grid.Rows[k].IsSelected = true;
-                grid.Rows[k].IsCurrent = true;
+                if (k < grid.Rows.Count)
+                {
+                    grid.Rows[k].IsSelected = true;
+                    grid.Rows[k].IsCurrent = true;
+                }
             }
         }
 
