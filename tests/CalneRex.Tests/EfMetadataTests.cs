@@ -40,9 +40,9 @@ namespace CalneRex.Tests
         internal static string SourceFolder([CallerFilePath] string here = "")
         {
             var dir = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(here)));
-            for (var up = AppDomain.CurrentDomain.BaseDirectory; !Directory.Exists(Path.Combine(dir ?? "", "001_CalneRex")) && up != null; up = Path.GetDirectoryName(up))
+            for (var up = AppDomain.CurrentDomain.BaseDirectory; !Directory.Exists(Path.Combine(dir ?? "", "CalneRex")) && up != null; up = Path.GetDirectoryName(up))
                 dir = up;
-            return Path.Combine(dir, "001_CalneRex", "src");
+            return Path.Combine(dir, "CalneRex", "src");
         }
 
         [Theory]

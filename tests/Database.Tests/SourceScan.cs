@@ -11,7 +11,7 @@ namespace Database.Tests
     public sealed class ProcCall
     {
         public string Proc;              // name, with "run."/"SPECIAL." kept for those schemas
-        public string Database;          // folder under 001_CalneRex/Database the procedure is reached in
+        public string Database;          // folder under CalneRex/Database the procedure is reached in
         public string Where;             // file (and method) of the call
         public List<CallParam> Params = new List<CallParam>();
         public bool NamesKnown = true;   // false: a context method call with no function import
@@ -26,7 +26,7 @@ namespace Database.Tests
     }
 
     /// <summary>
-    /// Reads 001_CalneRex/src and 002_LorlavoUpdate/src as text and finds every stored procedure the
+    /// Reads CalneRex/src and LorlavoUpdate/src as text and finds every stored procedure the
     /// code calls: EF function imports (ExecuteFunction in DataModel) that some code calls, context
     /// calls with no import, and SqlCommand calls with CommandType.StoredProcedure.
     /// </summary>
@@ -34,7 +34,7 @@ namespace Database.Tests
     {
         static readonly Lazy<string> root = new Lazy<string>(FindRoot);
         public static string RepoRoot => root.Value;
-        public static string DatabaseFolder => Path.Combine(RepoRoot, "001_CalneRex", "Database");
+        public static string DatabaseFolder => Path.Combine(RepoRoot, "CalneRex", "Database");
 
         static string FindRoot()
         {
@@ -43,11 +43,11 @@ namespace Database.Tests
                 var d = new DirectoryInfo(start);
                 while (d != null)
                 {
-                    if (Directory.Exists(Path.Combine(d.FullName, "001_CalneRex", "src"))) return d.FullName;
+                    if (Directory.Exists(Path.Combine(d.FullName, "CalneRex", "src"))) return d.FullName;
                     d = d.Parent;
                 }
             }
-            throw new InvalidOperationException("The repository root (with 001_CalneRex/src) was not found above " + AppDomain.CurrentDomain.BaseDirectory);
+            throw new InvalidOperationException("The repository root (with CalneRex/src) was not found above " + AppDomain.CurrentDomain.BaseDirectory);
         }
 
         static Dictionary<string, string> cache;
@@ -58,7 +58,7 @@ namespace Database.Tests
             {
                 if (cache != null) return cache;
                 var d = new Dictionary<string, string>();
-                foreach (var top in new[] { "001_CalneRex/src", "002_LorlavoUpdate/src" })
+                foreach (var top in new[] { "CalneRex/src", "LorlavoUpdate/src" })
                 {
                     var dir = Path.Combine(RepoRoot, top);
                     if (!Directory.Exists(dir)) continue;
@@ -69,7 +69,7 @@ namespace Database.Tests
             }
         }
 
-        static bool IsDataModel(string path) => path.StartsWith("001_CalneRex/src/DataModel/", StringComparison.Ordinal);
+        static bool IsDataModel(string path) => path.StartsWith("CalneRex/src/DataModel/", StringComparison.Ordinal);
 
         // ---------------------------------------------------------------- text helpers
 

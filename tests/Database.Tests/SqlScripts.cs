@@ -11,13 +11,13 @@ namespace Database.Tests
     public sealed class ProcDef
     {
         public string Name;       // "run.X"/"SPECIAL.X" for those schemas, else the bare name
-        public string Database;   // first folder under 001_CalneRex/Database
+        public string Database;   // first folder under CalneRex/Database
         public string File;
         public List<ProcedureParameter> Params;
         public List<string> FinalColumns;   // null: the procedure returns no rows; "*" marks SELECT *
     }
 
-    /// <summary>Parses every .sql file under 001_CalneRex/Database with ScriptDom, as SQL Server 2012 (the
+    /// <summary>Parses every .sql file under CalneRex/Database with ScriptDom, as SQL Server 2012 (the
     /// version the restore procedure's RESTORE HEADERONLY columns are written for).</summary>
     public static class SqlScripts
     {
