@@ -1,6 +1,0 @@
-namespace CalneRex.Excell
-{
-    partial class ExcellMethods
-    {
-    }
-}
