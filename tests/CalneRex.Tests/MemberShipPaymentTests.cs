@@ -114,8 +114,8 @@ namespace CalneRex.Tests
                         timer.Start();
                     };
                     watch();
-                    ((ToolStripMenuItem)main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                        .Single(i => i.Name == "MemberShipPaymentFormMenuItem")).PerformClick();
+                    main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                        .Single(i => i.Name == "MemberShipPaymentFormMenuItem").PerformClick();
                     timers.ForEach(t => t.Dispose());
                 }
             }
