@@ -44,7 +44,7 @@ namespace Telerik.WinControls
             switch (property)
             {
                 case "Text":
-                    if (main && element is RadItem item) Control.Text = element.GetValue("Text", "");
+                    if (main && element is RadItem) Control.Text = element.GetValue("Text", "");
                     break;
                 case "StringValue":
                     // the text slot of a button's element shows the button's text
