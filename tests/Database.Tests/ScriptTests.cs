@@ -23,7 +23,7 @@ namespace Database.Tests
             return sb.ToString();
         }
 
-        /// <summary>(a) Every script installs on SQL Server 2012: it parses as 2012 T-SQL and uses neither
+        /// <summary>Every script installs on SQL Server 2012: it parses as 2012 T-SQL and uses neither
         /// CREATE OR ALTER nor a built-in function of a later version.</summary>
         [Fact]
         public void EveryScriptParses()
@@ -50,7 +50,7 @@ namespace Database.Tests
         }
 
         /// <summary>
-        /// (b) Every procedure a line of code calls has a CREATE PROCEDURE in the database it is
+        /// Every procedure a line of code calls has a CREATE PROCEDURE in the database it is
         /// reached in, declaring every parameter a caller passes (OUTPUT where the caller reads it
         /// back), and giving a default to every parameter some caller leaves out or may give a null
         /// SqlParameter value (SqlClient sends that as not supplied).
@@ -97,7 +97,7 @@ namespace Database.Tests
         }
 
         /// <summary>
-        /// (c) Every property of the *_Result class a caller maps a procedure's rows to is a column of
+        /// Every property of the *_Result class a caller maps a procedure's rows to is a column of
         /// that procedure's final select list.
         /// </summary>
         [Fact]
@@ -123,7 +123,7 @@ namespace Database.Tests
         }
 
         /// <summary>
-        /// (d) Every form name the code checks rights on has its Forms row in DBAccounting/Data.sql, so
+        /// Every form name the code checks rights on has its Forms row in DBAccounting/Data.sql, so
         /// the administrator group, which gets every action on every form row, may use it.
         /// </summary>
         [Fact]
@@ -138,7 +138,7 @@ namespace Database.Tests
         }
 
         /// <summary>
-        /// (e) A fresh database holds the rows the code and the procedures name by fixed id: the income
+        /// A fresh database holds the rows the code and the procedures name by fixed id: the income
         /// (12) and cost (13) total headings under a seeded group, the membership fee heading حق عضویت
         /// (31) under 12, and the provinces with their cities, of which BusinessLicenseForm selects the first.
         /// </summary>
