@@ -397,11 +397,11 @@ namespace Database.Tests
                 string direction = dir.Success ? dir.Groups[1].Value : null;
                 if (vm.Success)
                 {
-                    var d2 = Regex.Match(seg, @"\b" + vm.Groups[1].Value + @"\s*\.\s*Direction\s*=\s*ParameterDirection\.(\w+)");
-                    if (d2.Success) direction = d2.Groups[1].Value;
+                    var variableDirection = Regex.Match(seg, @"\b" + vm.Groups[1].Value + @"\s*\.\s*Direction\s*=\s*ParameterDirection\.(\w+)");
+                    if (variableDirection.Success) direction = variableDirection.Groups[1].Value;
                 }
-                var d3 = Regex.Match(seg, @"Parameters\s*\[\s*""@" + pn + @"""\s*\]\s*\.\s*Direction\s*=\s*ParameterDirection\.(\w+)");
-                if (d3.Success) direction = d3.Groups[1].Value;
+                var indexedDirection = Regex.Match(seg, @"Parameters\s*\[\s*""@" + pn + @"""\s*\]\s*\.\s*Direction\s*=\s*ParameterDirection\.(\w+)");
+                if (indexedDirection.Success) direction = indexedDirection.Groups[1].Value;
                 if (direction == "ReturnValue") continue;
                 var existing = ps.FirstOrDefault(p => p.Name.Equals(pn, StringComparison.OrdinalIgnoreCase));
                 if (existing != null) { existing.Output |= direction == "Output" || direction == "InputOutput"; continue; }
