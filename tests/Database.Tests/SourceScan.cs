@@ -51,7 +51,7 @@ namespace Database.Tests
         }
 
         static Dictionary<string, string> cache;
-        /// <summary>All .cs files of 001 and 002, comments removed, keyed by path relative to the root.</summary>
+        /// <summary>All .cs files of CalneRex and LorlavoUpdate, comments removed, keyed by path relative to the root.</summary>
         public static Dictionary<string, string> Sources
         {
             get
