@@ -302,9 +302,9 @@ namespace CalneRex.UI
 
         private void SearchByDebitAmountFromTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (char 8) are let through. This handler is shared by the
+            // Only digits and backspace are let through. This handler is shared by the
             // amount and voucher-number boxes.
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)08)// backspace
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -518,7 +518,7 @@ namespace CalneRex.UI
 
         private void AccountHeadingCodeTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)08)// backspace
+            if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
