@@ -233,7 +233,6 @@ namespace CalneRex.UI.ElectronicPayment
 
             try
             {
-            // This query sits inside the try block, so if it throws, the busy flag is still reset.
             List<PaymentTracking> paymentList = CommonDbUtilities.Db.Database.SqlQuery<PaymentTracking>(mysql).ToList();
 
             if (paymentList.Count == 0)

@@ -368,8 +368,8 @@ namespace CalneRex.UI.Salary
             }
 
             decimal taxForTemp = 0;
-            // The table rows are taken as ascending, contiguous brackets. The loop covers every
-            // row, so the final row adds tax too. Example: 0–1,000,000 at 0%,
+            // The table rows are taken as ascending, contiguous brackets; each bracket up to the
+            // amount adds its tax. Example: 0–1,000,000 at 0%,
             // 1,000,000–2,000,000 at 10%, 2,000,000–3,000,000 at 15%; for 2,500,000 the tax is 0 +
             // 100,000 + 75,000 = 175,000.
             for (int i = 0; i < listTaxInfo.Count; i++)
