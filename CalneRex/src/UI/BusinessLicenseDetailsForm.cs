@@ -812,12 +812,9 @@ namespace CalneRex.UI
                 bll.AddPerson(long.Parse(this.PersonNationalCodeTextBox.Text), this.PersonNationalCodeTextBox.Text, gender, this.PersonNameTextBox.Text
                 , this.PersonFamilyTextBox.Text, this.PersonMobilePhoneNumbersTextBox.Text, "", 0, 0, -1, "");
                 this.personId = 0;
-                if (this.personId == 0)
-                {
-                    var person = new PersonBll().GetPersonByNationalCode(this.PersonNationalCodeTextBox.Text).FirstOrDefault();
-                    if (person != null)
-                        this.personId = person.PersonID;
-                }
+                var person = new PersonBll().GetPersonByNationalCode(this.PersonNationalCodeTextBox.Text).FirstOrDefault();
+                if (person != null)
+                    this.personId = person.PersonID;
             }
             else
             {
