@@ -188,8 +188,8 @@ namespace CalneRex.UI.Budget
             // The combo's value is handled as text such as "[id, ...]". The leading bracket is
             // removed and the part before the first comma is taken as the financial year id.
             var financiall = CmbFinancialYear.SelectedValue.ToString().Replace("[","");
-            var arrr= financiall.Split(',');
-            return CommonUtile.MyStrToInt(arrr[0]);
+            var parts= financiall.Split(',');
+            return CommonUtile.MyStrToInt(parts[0]);
         }
         private void CostListGridView_SortChanged(object sender, GridViewCollectionChangedEventArgs e)
         {

@@ -93,17 +93,17 @@ namespace CalneRex.UI.SendAndRecieve
             ExitButton.Enabled = false;
 
 
-            var bb = SendToSyrovelSiteApi.SendUnionMainBudget(prog2, _financalId);
+            var sendResult = SendToSyrovelSiteApi.SendUnionMainBudget(prog2, _financalId);
 
             // Code 0 means the send succeeded; the local budget is then marked 1, under review.
-            if (bb.Code == 0)
+            if (sendResult.Code == 0)
             {
                 new BudgetDal().UpdateBudgetFromSiteStatus(BudgetConfirmId, 1);
                 CommonUtile.ShowMessageBox(3, 1, CommonBll.SuccessfulMessage, CommonBll.Attention, false);
             }
             else
             {
-                CommonUtile.ShowMessageBox(2, 1, bb.Message, CommonBll.Error, false);
+                CommonUtile.ShowMessageBox(2, 1, sendResult.Message, CommonBll.Error, false);
             }
 
         

@@ -34,8 +34,8 @@ namespace CalneRex.UI.Ticket
                     Directory.CreateDirectory(debug_path);
             }
             DateTime startTime = DateTime.Now;
-            string aa = "https://helpdesk.example/api/v1/";
-            RestClient client = new RestClient(aa);
+            string baseUrl = "https://helpdesk.example/api/v1/";
+            RestClient client = new RestClient(baseUrl);
 
             // A timeout of -1 disables RestSharp's own timeout, so a call that hangs blocks the
             // calling thread.
@@ -144,9 +144,9 @@ namespace CalneRex.UI.Ticket
                     Directory.CreateDirectory(debug_path);
             }
             DateTime startTime = DateTime.Now;
-            string aa = "https://helpdesk.example/api/v1/";
+            string baseUrl = "https://helpdesk.example/api/v1/";
             
-            RestClient client = new RestClient(aa);
+            RestClient client = new RestClient(baseUrl);
             
             client.Timeout = -1;
             RestRequest request = new RestRequest("tickets", Method.POST);
@@ -240,8 +240,8 @@ namespace CalneRex.UI.Ticket
                     Directory.CreateDirectory(debug_path);
             }
             DateTime startTime = DateTime.Now;
-            string aa = "https://helpdesk.example/api/v1/";
-            RestClient client = new RestClient(aa);
+            string baseUrl = "https://helpdesk.example/api/v1/";
+            RestClient client = new RestClient(baseUrl);
 
             client.Timeout = -1;
             RestRequest request = new RestRequest("verify", Method.POST);

@@ -416,8 +416,8 @@ namespace CalneRex.UI.Vouchers
                 LookUpForm frm = new LookUpForm(CommonBll.LKP_DocumentDescription, "توضیح سند حسابداری", 2);
                 frm.ShowDialog();
 
-                Telerik.WinControls.UI.RadTextBoxEditor te1 = VoucherGridView.ActiveEditor as Telerik.WinControls.UI.RadTextBoxEditor;
-                RadTextBoxEditorElement textBox1 = te1?.EditorElement as RadTextBoxEditorElement;
+                Telerik.WinControls.UI.RadTextBoxEditor editor = VoucherGridView.ActiveEditor as Telerik.WinControls.UI.RadTextBoxEditor;
+                RadTextBoxEditorElement textBox1 = editor?.EditorElement as RadTextBoxEditorElement;
                 if (!string.IsNullOrWhiteSpace(frm.Description))
                 {
                     if (textBox1 != null) textBox1.Text = frm.Description;
@@ -1407,8 +1407,8 @@ namespace CalneRex.UI.Vouchers
         {
             if (e.Column.Name == "DescriptionColumn")
             {
-                var te1 = e.ActiveEditor as BaseGridEditor;
-                RadItem textBox = te1?.EditorElement as RadItem;
+                var editor = e.ActiveEditor as BaseGridEditor;
+                RadItem textBox = editor?.EditorElement as RadItem;
                 if (textBox != null)
                 {
                     textBox.KeyDown -= new KeyEventHandler(Editor_KeyDown);
@@ -1429,8 +1429,8 @@ namespace CalneRex.UI.Vouchers
             }
             else if (e.Column.Name == "DebitAmountColumn" || e.Column.Name == "CreditAmountColumn")
             {
-                var te1 = e.ActiveEditor as BaseGridEditor;
-                RadItem textBox = te1?.EditorElement as RadItem;
+                var editor = e.ActiveEditor as BaseGridEditor;
+                RadItem textBox = editor?.EditorElement as RadItem;
                 if (textBox != null)
                 {
                     textBox.KeyDown -= new KeyEventHandler(Editor_KeyDown);
