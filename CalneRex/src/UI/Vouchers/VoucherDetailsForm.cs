@@ -1109,12 +1109,11 @@ namespace CalneRex.UI.Vouchers
             var textBox1 = VoucherGridView.ActiveEditor as Telerik.WinControls.UI.RadTextBoxEditor;
             if (textBox1 != null)
             {
-                var te1 = textBox1;
                 CalculatorForm calc = new CalculatorForm();
                 DialogResult result = calc.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    RadTextBoxEditorElement textBox = te1?.EditorElement as RadTextBoxEditorElement;
+                    RadTextBoxEditorElement textBox = textBox1?.EditorElement as RadTextBoxEditorElement;
                     textBox.Text = calc.finalResult;
                 }
                 ChangesPictureBox.Visible = true;
