@@ -236,17 +236,17 @@ namespace CalneRex.Bll
                 // When the start date equals the financial year start, null is passed, so the
                 // carried-forward amount is cut off by voucher number alone. Otherwise the start
                 // date is sent as a short date string.
-                var tryFinalFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
-                var twFnRetAmounts = new VoucherDal().GetRemainOfVouchers(tryFinalFromDate,  voucherNumberFrom);
-                if (twFnRetAmounts.Count > 0)
+                var remainFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
+                var previousRemains = new VoucherDal().GetRemainOfVouchers(remainFromDate,  voucherNumberFrom);
+                if (previousRemains.Count > 0)
                 {
-                    var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                    var previousStatus = (previousRemains[0].DebitAmount - previousRemains[0].CreditAmount) > 0 ? "بس" : "بد";
                     // The carried-forward row is put first so that it is counted in the debit and
                     // credit totals below.
                     myList.Insert(0, new spVoucherGetJournal_Result
                     {
-                        CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                        DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                        CreditAmount2 = previousRemains[0].CreditAmount,
+                        DebitAmount2 = previousRemains[0].DebitAmount,
                         TotalName = "منقول از قبل",
                     });
                 }
@@ -313,20 +313,20 @@ namespace CalneRex.Bll
             decimal remain = 0;
             if (dateFrom != null && (dateFrom.Value.Date != CommonBll.FinancialFromDate.Date || voucherNumberFrom > 0))
             {
-                var tryFinalFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
+                var remainFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
                 // The last argument 0 asks for the remainder at the general-ledger level. The
                 // subsidiary ledger passes 1 for the same call.
-                var twFnRetAmounts = new VoucherDal().GetRemainOfVouchers(totalId, tryFinalFromDate, voucherNumberFrom, 0);
-                if (twFnRetAmounts.Count > 0)
+                var previousRemains = new VoucherDal().GetRemainOfVouchers(totalId, remainFromDate, voucherNumberFrom, 0);
+                if (previousRemains.Count > 0)
                 {
-                    var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                    var previousStatus = (previousRemains[0].DebitAmount - previousRemains[0].CreditAmount) > 0 ? "بس" : "بد";
                     myList.Insert(0, new LedgerwithRemain
                     {                        
-                        CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                        DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                        CreditAmount2 = previousRemains[0].CreditAmount,
+                        DebitAmount2 = previousRemains[0].DebitAmount,
                         DescriptionS = "مانده از قبل",
-                        Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
-                        Status = twStatus
+                        Remain = previousRemains[0].DebitAmount - previousRemains[0].CreditAmount,
+                        Status = previousStatus
                     });
                 }
             }
@@ -400,20 +400,20 @@ namespace CalneRex.Bll
                 decimal remain = 0;
                 if (dateFrom != null && (dateFrom.Value.Date != CommonBll.FinancialFromDate.Date || voucherNumberFrom > 0))
                 {
-                    var tryFinalFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
+                    var remainFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
                     // The remainder is read from the first returned row. If no rows come back,
                     // no opening row is added.
-                    var twFnRetAmounts = new VoucherDal().GetRemainOfVouchers(certainId, tryFinalFromDate, voucherNumberFrom, 1);
-                    if (twFnRetAmounts.Count > 0)
+                    var previousRemains = new VoucherDal().GetRemainOfVouchers(certainId, remainFromDate, voucherNumberFrom, 1);
+                    if (previousRemains.Count > 0)
                     {
-                        var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                        var previousStatus = (previousRemains[0].DebitAmount - previousRemains[0].CreditAmount) > 0 ? "بس" : "بد";
                         myList.Insert(0, new CertainBookWithRemain
                         {                        
-                            CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                            DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                            CreditAmount2 = previousRemains[0].CreditAmount,
+                            DebitAmount2 = previousRemains[0].DebitAmount,
                             DescriptionS = "مانده از قبل",
-                            Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
-                            Status = twStatus
+                            Remain = previousRemains[0].DebitAmount - previousRemains[0].CreditAmount,
+                            Status = previousStatus
                         });
                     }
                 }
@@ -481,20 +481,20 @@ namespace CalneRex.Bll
                 // counts as not set.
                 if (dateFrom != null && (dateFrom.Value.Date != CommonBll.FinancialFromDate.Date || CommonUtile.MyStrToInt(voucherNumberFrom) > 0))
                 {
-                    var tryFinalFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
+                    var remainFromDate = dateFrom.Value.Date == CommonBll.FinancialFromDate.Date ? null : dateFrom.Value.Date.ToShortDateString();
                     // The detail remainder comes from its own lookup keyed by the detail id
                     // string. Only its first row is used.
-                    var twFnRetAmounts = new VoucherDal().GetRemainOfVouchersInDetail(detailedId, tryFinalFromDate,voucherNumberFrom);
-                    if (twFnRetAmounts.Count > 0)
+                    var previousRemains = new VoucherDal().GetRemainOfVouchersInDetail(detailedId, remainFromDate,voucherNumberFrom);
+                    if (previousRemains.Count > 0)
                     {
-                        var twStatus = (twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount) > 0 ? "بس" : "بد";
+                        var previousStatus = (previousRemains[0].DebitAmount - previousRemains[0].CreditAmount) > 0 ? "بس" : "بد";
                         myList.Insert(0, new DetailedBookWithRemain
                         {                        
-                            CreditAmount2 = twFnRetAmounts[0].CreditAmount,
-                            DebitAmount2 = twFnRetAmounts[0].DebitAmount,
+                            CreditAmount2 = previousRemains[0].CreditAmount,
+                            DebitAmount2 = previousRemains[0].DebitAmount,
                             DescriptionS = "مانده از قبل",
-                            Remain = twFnRetAmounts[0].DebitAmount - twFnRetAmounts[0].CreditAmount,
-                            Status = twStatus
+                            Remain = previousRemains[0].DebitAmount - previousRemains[0].CreditAmount,
+                            Status = previousStatus
                         });
                     }
                 }
