@@ -40,10 +40,10 @@ public class ExcelBuilder
 
     public static void CreateExcel(string excellName, Telerik.WinControls.UI.RadProgressBar myPrg, int costCenterId)
     {
-        var rdprd = GetList(costCenterId);
+        var rows = GetList(costCenterId);
         // The bar maximum is the row count, so Value1 reaches Maximum exactly when the last row is
         // written.
-        myPrg.Maximum = rdprd.Count;
+        myPrg.Maximum = rows.Count;
         myPrg.Value1 = 0;
         myPrg.Visible = true;
 
@@ -60,7 +60,7 @@ public class ExcelBuilder
                 range.Style.VerticalAlignment = OfficeOpenXml.Style.ExcelVerticalAlignment.Center;
             }
             var row = 2;
-            foreach (var item in rdprd)
+            foreach (var item in rows)
             {
                 ws.Cells[row, 1].Value = item.A;
                 ws.Cells[row, 2].Value = item.B;

@@ -46,12 +46,12 @@ namespace CalneRex.Dal
         /// </summary>
         public int InsertEnrolItem(EnrollItem enroll)
         {
-            var gdl = new System.Data.Entity.Core.Objects.ObjectParameter("EnrolItemId", typeof(int));
+            var enrolItemId = new System.Data.Entity.Core.Objects.ObjectParameter("EnrolItemId", typeof(int));
 
             CommonDbUtilities.Db.spInsertEnrollItem(enroll.EnrolId, enroll.RegDate, enroll.AccountHeaddingsId,
-                enroll.Amount, enroll.desc,enroll.PersonName,enroll.NationaleCode,enroll.PersonType,enroll.Address, gdl);
+                enroll.Amount, enroll.desc,enroll.PersonName,enroll.NationaleCode,enroll.PersonType,enroll.Address, enrolItemId);
 
-            return CommonUtile.MyStrToInt(gdl.Value);
+            return CommonUtile.MyStrToInt(enrolItemId.Value);
         }
 
         /// <summary>

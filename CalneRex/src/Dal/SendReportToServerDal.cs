@@ -22,11 +22,11 @@ namespace CalneRex.Dal
             string[] columns = { "AccountHeaddingsID", "ParentID", "Name", "TotalAccountNature", "debit", "credit", "a", "guildId" };
             string[] colsResult = { "AccountHeaddingsID", "ParentID", "Name", "TotalAccountNature", "debit", "credit", "a", "guildId" };
 
-            var vbdb = new FinancialBalanceDal();
+            var financialBalanceDal = new FinancialBalanceDal();
             // The third argument is passed as 0 for every upload; the report rows are converted to
             // a table so the column filter below can pick fields by name.
-            var vlBalance = vbdb.GetFinancialBalanceReport(financialId, guildId, 0).ToList();
-            DataTable dt = CommonUtile.ToDataTable(vlBalance);
+            var balanceRows = financialBalanceDal.GetFinancialBalanceReport(financialId, guildId, 0).ToList();
+            DataTable dt = CommonUtile.ToDataTable(balanceRows);
             JsonClass json = new JsonClass();
             return json.DataTableToJSON(dt, columns, colsResult);
         }

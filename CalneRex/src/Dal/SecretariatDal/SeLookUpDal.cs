@@ -93,9 +93,9 @@ namespace CalneRex.Dal.SecretariatDal
                 sqlcoom.Connection.Open();
                 // The stored procedure's scalar result becomes the result code as returned, so its
                 // meaning is set by the procedure.
-                int SiftandTime = Common.CommonUtile.MyStrToInt(sqlcoom.ExecuteScalar());
+                int resultCode = Common.CommonUtile.MyStrToInt(sqlcoom.ExecuteScalar());
                 sqlcoom?.Connection.Close();
-                result.Code = SiftandTime;
+                result.Code = resultCode;
 
             }
             catch (Exception ex)
