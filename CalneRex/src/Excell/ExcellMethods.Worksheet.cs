@@ -30,7 +30,7 @@ namespace CalneRex.Excell
             try
             {
 
-                string HedrName = excellName;
+                string frmName = excellName;
                 // Holds the sheet column numbers, as strings, of the amount columns to be summed.
                 // FirstColNumber is the next free slot, so more than 1000 amount columns would
                 // overflow the array.
@@ -172,7 +172,7 @@ namespace CalneRex.Excell
                                         // In the two budget forms, a row whose amount is greater
                                         // than zero is coloured across five cells, starting at
                                         // sheet column K1.
-                                        if (HedrName.Equals("BudgetCostDetailForm") || HedrName.Equals("BudgetForm"))
+                                        if (frmName.Equals("BudgetCostDetailForm") || frmName.Equals("BudgetForm"))
                                         {
                                             if (myGrd.Rows[K].Cells[K1].Value != null &&
                                                 IsNumeric(myGrd.Rows[K].Cells[K1].Value.ToString()))
@@ -190,7 +190,7 @@ namespace CalneRex.Excell
 											}
 									}
 								}
-									else if(HedrName.Equals("BudgetDeviationReportForm") &&
+									else if(frmName.Equals("BudgetDeviationReportForm") &&
 										myGrd.Columns[K1].HeaderText.Contains("tTypeColumn"))
                                     {
 										// In the deviation report, a row with tTypeColumn equal to

@@ -23,7 +23,7 @@ namespace CalneRex.Excell
             Excel._Application excel = null;
             try
             {
-                string alist = excellName;
+                string frmName = excellName;
                 CommonBll.ExcellIsRunning = 1;
                 // The first 20 characters of the current date-time string, with slashes, colons
                 // and spaces removed, become a timestamp suffix so repeated exports get distinct
@@ -91,7 +91,7 @@ namespace CalneRex.Excell
                                     // For DebtorsForm only the column titled exactly "مانده" is
                                     // summed. For every other form, amount columns are summed
                                     // except those containing "مانده".
-                                    if (alist.Equals("DebtorsForm"))
+                                    if (frmName.Equals("DebtorsForm"))
                                     {
                                         if (myGrd.Columns[cc - 1].HeaderText.Equals("مانده"))
                                         {
@@ -142,7 +142,7 @@ namespace CalneRex.Excell
                                     // For the budget forms, a positive amount colours five
                                     // consecutive cells of that row, starting at the sheet column
                                     // numbered by the grid column index j1.
-                                    if (alist.Equals("BudgetCostDetailForm") || alist.Equals("BudgetDeviationReportForm") || alist.Equals("BudgetForm"))
+                                    if (frmName.Equals("BudgetCostDetailForm") || frmName.Equals("BudgetDeviationReportForm") || frmName.Equals("BudgetForm"))
                                     {
                                         if (myGrd.Rows[i1].Cells[j1].Value != null)
                                         {
@@ -163,7 +163,7 @@ namespace CalneRex.Excell
                                 }
                                 if (myGrd.Columns[j1].HeaderText.Contains("کد حساب"))
                                 {
-                                    if (alist.Equals("NewAccountHeadingForm"))
+                                    if (frmName.Equals("NewAccountHeadingForm"))
                                     {
                                         if (myGrd.Rows[i1].Cells[j1].Value != null)
                                         {
@@ -265,7 +265,7 @@ namespace CalneRex.Excell
                 worksheet.Range[worksheet.Cells[1, 1], worksheet.Cells[1, i]].Merge();
                 worksheet.Range[worksheet.Cells[1, 1], worksheet.Cells[1, i]].Interior.Color = Color.Gainsboro;
                 worksheet.Range[worksheet.Cells[1, 1], worksheet.Cells[1, i]].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                if (alist.Equals("NewAccountHeadingForm"))
+                if (frmName.Equals("NewAccountHeadingForm"))
                 {
                     worksheet.Columns.AutoFit();
                     worksheet.Rows.AutoFit();
@@ -286,7 +286,7 @@ namespace CalneRex.Excell
 
                 // For OfficeSealsForm the title row is removed. Excel shifts the remaining rows up
                 // and adjusts the SUM references with them.
-                if (alist.Equals("OfficeSealsForm"))
+                if (frmName.Equals("OfficeSealsForm"))
                 {
                     Excel.Range rng = worksheet.Rows[1];
                     rng.Delete();
