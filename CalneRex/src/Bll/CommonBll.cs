@@ -715,7 +715,7 @@ namespace CalneRex.Bll
         {
             mbOk = (int)MsgBtnType.MbtOk,
             mbOkCancel = (int)MsgBtnType.MbtYesNo,
-            mbCancle = 2
+            mbCancle = Common.Constant.MrNo
         }
 
         /// <summary>
@@ -734,7 +734,7 @@ namespace CalneRex.Bll
 
         public static class RDialogResult
         {
-            public const int Yes = 1;
+            public const int Yes = Common.Constant.MrYes;
         }
 
         /// <summary>

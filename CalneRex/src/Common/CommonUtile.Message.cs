@@ -46,12 +46,12 @@ namespace CalneRex.Common
         /// <summary>Answers: 2 is the No button.</summary>
         public enum MessageresultIcon
         {
-            No = 2
+            No = Constant.MrNo
         }
 
         public enum Result
         {
-            No = 2
+            No = Constant.MrNo
         }
 
         #endregion

@@ -368,31 +368,31 @@ namespace CalneRex.Common
         /// <summary>Picture codes, except YesNo, which ChequeGroupForm passes as the buttons.</summary>
         public static class MessageBoxType
         {
-            public const int Error = 2;
-            public const int Information = 3;
-            public const int Question = 4;
-            public const int YesNo = 2;
+            public const int Error = (int)Bll.CommonBll.MsgType.MtError;
+            public const int Information = (int)Bll.CommonBll.MsgType.MtInformation;
+            public const int Question = (int)Bll.CommonBll.MsgType.MtConfirmation;
+            public const int YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
         }
 
         public static class MessageBoxButtonList
         {
-            public const int Ok = 1;
-            public const int YesNo = 2;
+            public const int Ok = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+            public const int YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
         }
 
         public enum MessageBoxTypeIcon
         {
-            Question = 4
+            Question = (int)Bll.CommonBll.MsgType.MtConfirmation
         }
 
         public enum MessageBoxResult
         {
-            No = 2
+            No = MrNo
         }
 
         public enum MessageBoxReturnedValue
         {
-            No = 2
+            No = MrNo
         }
 
         /// <summary>Codes of ChequeGroupDal.DeleteChequeGroupData (-2 is a used cheque).</summary>

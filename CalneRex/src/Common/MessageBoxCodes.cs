@@ -13,8 +13,8 @@ namespace CalneRex
     /// </summary>
     public enum MessageBoxOptions
     {
-        Err = 2,
-        Question = 4
+        Err = (int)Bll.CommonBll.MsgType.MtError,
+        Question = (int)Bll.CommonBll.MsgType.MtConfirmation
     }
 
     /// <summary>
@@ -25,10 +25,10 @@ namespace CalneRex
     /// </summary>
     public static class MessageBoxButtons
     {
-        public const int Ok = 1;
-        public const int OK = 1;
-        public const int YesNo = 2;
-        public const int OKCancel = 2;
+        public const int Ok = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+        public const int OK = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+        public const int YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
+        public const int OKCancel = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
     }
 }
 
@@ -37,8 +37,8 @@ namespace CalneRex.Model
     /// <summary>VoucherDetailsForm passes these first: picture codes.</summary>
     public enum MessageButtons
     {
-        OK = 2,
-        YesNo = 4
+        OK = (int)Bll.CommonBll.MsgType.MtError,
+        YesNo = (int)Bll.CommonBll.MsgType.MtConfirmation
     }
 
     /// <summary>Voucher navigation; the same numbers as Constant.First, Previuose, Last, Next.</summary>
@@ -56,86 +56,86 @@ namespace CalneRex.Common
     /// <summary>Button codes (second position); ChangePasswordForm passes it uncast.</summary>
     public static class MessageIcon
     {
-        public const int Error = 1;
-        public const int Information = 1;
-        public const int Question = 2;
+        public const int Error = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+        public const int Information = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+        public const int Question = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
     }
 
     public enum MesageBoxButton2
     {
-        Ok = 1,
-        YesNo = 2
+        Ok = (int)Bll.CommonBll.MsgBtnType.MbtOk,
+        YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo
     }
 
     public enum WhichButton
     {
-        WhichButton1 = 1
+        WhichButton1 = (int)Bll.CommonBll.MsgBtnType.MbtOk
     }
 
     public static class MessageBoxStatusCodes
     {
-        public const int Warning = 1;
-        public const int Information = 3;
+        public const int Warning = (int)Bll.CommonBll.MsgType.MtWarning;
+        public const int Information = (int)Bll.CommonBll.MsgType.MtInformation;
     }
 
     public static class MessageBoxButtonCodes
     {
-        public const int OK = 1;
-        public const int YesNo = 2;
+        public const int OK = (int)Bll.CommonBll.MsgBtnType.MbtOk;
+        public const int YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo;
     }
 
     /// <summary>Picture codes passed uncast by PeriodForm and PeriodToMemberShipForm.</summary>
     public static class MessageBoxType
     {
-        public const int Error = 2;
-        public const int Question = 4;
+        public const int Error = (int)Bll.CommonBll.MsgType.MtError;
+        public const int Question = (int)Bll.CommonBll.MsgType.MtConfirmation;
     }
 
     public enum Buttons
     {
-        OK = 1,
-        YesNo = 2
+        OK = (int)Bll.CommonBll.MsgBtnType.MbtOk,
+        YesNo = (int)Bll.CommonBll.MsgBtnType.MbtYesNo
     }
 
     /// <summary>VoucherForm passes these first: picture codes.</summary>
     public enum MessageButtonsToShow
     {
-        OK = 1,
-        YesNo = 4
+        OK = (int)Bll.CommonBll.MsgType.MtWarning,
+        YesNo = (int)Bll.CommonBll.MsgType.MtConfirmation
     }
 
     /// <summary>VoucherForm passes these second: button codes.</summary>
     public enum MessageDefaulButton
     {
-        Button1 = 1,
-        Button2 = 2
+        Button1 = (int)Bll.CommonBll.MsgBtnType.MbtOk,
+        Button2 = (int)Bll.CommonBll.MsgBtnType.MbtYesNo
     }
 
     public static class MessageBoxIconEnum
     {
-        public const int Error = 2;
+        public const int Error = (int)Bll.CommonBll.MsgType.MtError;
     }
 
     /// <summary>The form has no Retry button; the failed-backup notice gets OK.</summary>
     public static class MessageBoxButtonsEnum
     {
-        public const int Retry = 1;
+        public const int Retry = (int)Bll.CommonBll.MsgBtnType.MbtOk;
     }
 
     public static class DialogType
     {
-        public const int Warning = 1;
+        public const int Warning = (int)Bll.CommonBll.MsgType.MtWarning;
     }
 
     public static class ButtonsType
     {
-        public const int Ok = 1;
+        public const int Ok = (int)Bll.CommonBll.MsgBtnType.MbtOk;
     }
 
     /// <summary>GuildForm passes it first: the confirmation picture.</summary>
     public enum eConfirmMessageButtons
     {
-        YesNo = 4
+        YesNo = (int)Bll.CommonBll.MsgType.MtConfirmation
     }
 
     /// <summary>
@@ -146,7 +146,7 @@ namespace CalneRex.Common
     {
         public enum MsgBoxStyle
         {
-            YesNo = 4
+            YesNo = (int)Bll.CommonBll.MsgType.MtConfirmation
         }
 
         public enum MsgBoxResult
