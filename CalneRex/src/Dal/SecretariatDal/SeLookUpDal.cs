@@ -86,8 +86,8 @@ namespace CalneRex.Dal.SecretariatDal
             System.Data.SqlClient.SqlCommand sqlcoom = null;
             try
             {
-                System.Data.SqlClient.SqlConnection ConnectionStringForAdOdotNetToMasterDb = new System.Data.SqlClient.SqlConnection(Common.Global.ConnectionStringForAdOdotNetToMasterDb);
-               sqlcoom = new System.Data.SqlClient.SqlCommand("UnionSecretariat_DBAccounting.[dbo].[spDeleteSeLookup]", ConnectionStringForAdOdotNetToMasterDb);
+                System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(Common.Global.ConnectionStringForAdOdotNetToMasterDb);
+               sqlcoom = new System.Data.SqlClient.SqlCommand("UnionSecretariat_DBAccounting.[dbo].[spDeleteSeLookup]", connection);
                 sqlcoom.CommandType = CommandType.StoredProcedure;
                 sqlcoom.Parameters.Add(new System.Data.SqlClient.SqlParameter("@id",id));
                 sqlcoom.Connection.Open();
