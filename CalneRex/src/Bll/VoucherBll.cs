@@ -240,7 +240,6 @@ namespace CalneRex.Bll
                 var previousRemains = new VoucherDal().GetRemainOfVouchers(remainFromDate,  voucherNumberFrom);
                 if (previousRemains.Count > 0)
                 {
-                    var previousStatus = (previousRemains[0].DebitAmount - previousRemains[0].CreditAmount) > 0 ? "بس" : "بد";
                     // The carried-forward row is put first so that it is counted in the debit and
                     // credit totals below.
                     myList.Insert(0, new spVoucherGetJournal_Result
