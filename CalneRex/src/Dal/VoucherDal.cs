@@ -182,7 +182,7 @@ namespace CalneRex.Dal
                             var cheqBll = new ChequeBll();
                             // rec is the id returned by InsertVoucherItem for this row, so the
                             // cheque history points at the newly saved item.
-                            cheqBll.UpdateChequeHistoryInfo(Convert.ToInt64(voucherItems[i].TotalID), desiredState, (int)rec, voucherItems[i].VoucherItemID);
+                            cheqBll.UpdateChequeHistoryInfo(Convert.ToInt64(voucherItems[i].TotalID), desiredState, rec, voucherItems[i].VoucherItemID);
                         }
 
                         //  اگر چک  تغییر وضعیت داده باشد
