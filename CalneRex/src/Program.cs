@@ -134,9 +134,8 @@ namespace CalneRex
                                     if (CommonBll.InstituteCount > CommonBll.UnionCountInLock)
                                     {
                                         string message = "نوع دیتابیس با نوع قفل همخوانی ندارد، " + Environment.NewLine + "آیا مایل به دریافت مجدد اطلاعات قفل از سایت می باشید؟";
-                                        // Only a Cancel result closes the program. A No answer
-                                        // from the YesNo box still falls through to
-                                        // DeleteLockInfo.
+                                        // The box answers No with Cancel, which closes the
+                                        // program; Yes goes on to DeleteLockInfo.
                                         if (CommonUtile.ShowMessageBox((int)MessageBoxOptions.Question, (int)MessageBoxButtons.YesNo, message, CommonBll.Attention) == (int)DialogResult.Cancel) CommonUtile.ForceCloseApplication();
                                         CommonUtile.DeleteLockInfo(1);
                                     }
