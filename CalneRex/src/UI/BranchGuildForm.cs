@@ -9,16 +9,23 @@ using Telerik.WinControls.UI;
 namespace CalneRex.UI
 {
     /// <summary>
-    /// The branches (رسته) of the current guild: lists them and defines, edits and deletes them. A
-    /// double-clicked row is loaded into the fields for editing; New clears them. With cost
-    /// centers on, each branch belongs to one.
+    /// The branches (رسته) of a guild, the current one unless GuildForm gives the chosen one:
+    /// lists them and defines, edits and deletes them. A double-clicked row is loaded into the
+    /// fields for editing; New clears them. With cost centers on, each branch belongs to one.
     /// </summary>
     public partial class BranchGuildForm : RadForm
     {
         private int selectedBranchGuildId;
+        private readonly int guildId;
 
-        public BranchGuildForm()
+        public BranchGuildForm() : this(CommonBll.GuildId)
         {
+        }
+
+        /// <summary>The branches of the guild given, as GuildForm opens it for a chosen guild.</summary>
+        public BranchGuildForm(int guildId)
+        {
+            this.guildId = guildId;
             InitializeComponent();
             Initialize();
             FillGrid();
@@ -39,7 +46,7 @@ namespace CalneRex.UI
         private void FillGrid()
         {
             BranchGuildGridView.TableElement.BeginUpdate();
-            BranchGuildGridView.DataSource = new GuildBll().GetBranchGuilds(CommonBll.GuildId, null);
+            BranchGuildGridView.DataSource = new GuildBll().GetBranchGuilds(guildId, null);
             BranchGuildGridView.TableElement.EndUpdate();
         }
 
@@ -84,8 +91,8 @@ namespace CalneRex.UI
                 var guildBll = new GuildBll();
                 // -2: another branch of the guild already has this name.
                 int result = selectedBranchGuildId == 0
-                    ? guildBll.AddBranchGuild(name, CommonBll.GuildId, "", "", "", "", description, isActive, "", "", costCenterId)
-                    : guildBll.EditBranchGuild(name, selectedBranchGuildId, CommonBll.GuildId, CommonBll.GuildId, "", "", "", "", description, isActive, "", "", costCenterId);
+                    ? guildBll.AddBranchGuild(name, guildId, "", "", "", "", description, isActive, "", "", costCenterId)
+                    : guildBll.EditBranchGuild(name, selectedBranchGuildId, guildId, guildId, "", "", "", "", description, isActive, "", "", costCenterId);
                 if (result == -2)
                 {
                     ActiveControl = NameTextBox;
@@ -98,7 +105,7 @@ namespace CalneRex.UI
                     return;
                 }
                 Audit.Log(selectedBranchGuildId == 0 ? "ذخیره" : "ویرایش", "guild", result,
-                    CommonBll.GuildId + "|" + name + "|" + description + "|" + isActive + "|" + costCenterId, DateTime.Now, "BranchGuildForm");
+                    guildId + "|" + name + "|" + description + "|" + isActive + "|" + costCenterId, DateTime.Now, "BranchGuildForm");
                 CommonUtile.ShowBallon(point, CommonBll.SuccessfulMessage, ToolTipIcon.Info);
                 FillGrid();
                 ClearFields();

@@ -165,7 +165,7 @@ namespace CalneRex.UI
                 int index = this.GuildGridView.CurrentRow.Index;
                 int guildId = (int)e.Row.Cells["GuildIdColumn"].Value;
 
-                BranchGuildForm form = new BranchGuildForm();
+                BranchGuildForm form = new BranchGuildForm(guildId);
                 form.ShowDialog();
                 GuildGridView.Rows[index].IsSelected = true;
                 GuildGridView.Rows[index].IsCurrent = true;
