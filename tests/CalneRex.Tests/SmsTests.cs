@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -6,8 +7,10 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
+using CalneRex.Bll;
 using CalneRex.Bll.SMSAPIBll;
 using Xunit;
+using static CalneRex.Tests.ProgramScreens;
 
 namespace CalneRex.Tests
 {
@@ -86,6 +89,40 @@ namespace CalneRex.Tests
         {
             // SMSResultForm's status of a sent message whose panel status is 9 (not sent, credit too low).
             Assert.Equal(0, CalneRex.Bll.SMSBll.GetSmsResult(9, 120, 1, 1).Code);
+        }
+
+        [Fact]
+        public void APaymentStatusCheckThatThrowsOnMainFormsWorkerIsWrittenToTheSmsErrorLog()
+        {
+            // The test host names no financial database, so the status query throws on the worker.
+            var folder = Path.Combine(Path.GetTempPath(), "calnerex-payment-" + Guid.NewGuid().ToString("N"));
+            var log = Path.Combine(folder, "DebugFolder", "SmsErrorLog.txt");
+            string savedPath = CommonBll.WorkingPath, savedUser = CommonBll.ParsianUserName, savedPassword = CommonBll.ParsianPassword;
+            int savedType = CommonBll.ElectronicPaymentType;
+            try
+            {
+                Directory.CreateDirectory(folder);
+                CommonBll.WorkingPath = folder;
+                CommonBll.ElectronicPaymentType = 2; // Constant.ElectronicTypeParsianFactor
+                CommonBll.ParsianUserName = "union";
+                CommonBll.ParsianPassword = "secret";
+                var check = Activator.CreateInstance(typeof(CommonBll).Assembly.GetType("CalneRex.UI.ElectronicPaymentBySms.CheckPaymentStatusByBgWorker"), true);
+                using (var worker = new BackgroundWorker())
+                {
+                    Call(check, "BgWorder", worker);
+                    Pump(() => File.Exists(log), 10000);
+                }
+                Assert.True(File.Exists(log), log);
+                Assert.Contains("GetPaymentStatusByTejaratParsianPay==> ", File.ReadAllText(log));
+            }
+            finally
+            {
+                CommonBll.WorkingPath = savedPath;
+                CommonBll.ElectronicPaymentType = savedType;
+                CommonBll.ParsianUserName = savedUser;
+                CommonBll.ParsianPassword = savedPassword;
+                Directory.Delete(folder, true);
+            }
         }
     }
 }

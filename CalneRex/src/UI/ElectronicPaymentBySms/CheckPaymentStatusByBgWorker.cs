@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using CalneRex.Common;
 
 namespace CalneRex.UI.ElectronicPaymentBySms
 {
@@ -28,7 +30,9 @@ namespace CalneRex.UI.ElectronicPaymentBySms
 
         private static void PaymentBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            // An exception of the status check goes to the SMS error log, as the SMS jobs' do.
+            if (e.Error != null)
+                CommonUtile.SaveSmsErrorLog("GetPaymentStatusByTejaratParsianPay==> " + e.Error.Message + Environment.NewLine + (e.Error.InnerException != null ? e.Error.InnerException.Message : ""));
         }
 
         static void PaymentBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
