@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
@@ -70,6 +72,31 @@ namespace CalneRex.Tests
                     "commit"
                 }, db.Calls);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void DeleteOfADocumentWithNoVoucherItemsStillDeletesTheDocument()
+        {
+            using (var db = new WritingDatabase())
+            {
+                var chequeDal = Activator.CreateInstance(typeof(CommonBll).Assembly.GetType("CalneRex.Dal.ChequeDal"), true);
+                Assert.True((bool)Call(chequeDal, "DeletePayCheque", 5));
+                string write = Assert.Single(db.Writes);
+                Assert.Contains("update [dbo].[PayCheque] SET IsDeleted = 1 WHERE PayChequeID = 5", write);
+                Assert.DoesNotContain("( 0)", write);
+            }
+        }
+
+        /// <summary>CommonDbUtilities.Db with no rows while it lives, keeping its statements (spaces folded).</summary>
+        private sealed class WritingDatabase : EmptyDatabase
+        {
+            public readonly List<string> Writes = new List<string>();
+
+            public override int ExecuteStoreCommand(TransactionalBehavior transactionalBehavior, string commandText, params object[] parameters)
+            {
+                Writes.Add(Regex.Replace(commandText, @"\s+", " "));
+                return 0;
             }
         }
 

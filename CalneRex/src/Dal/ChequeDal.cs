@@ -533,12 +533,15 @@ from  [dbo].[PayCheque] where [PayChequeID] = " + id + @" and ISNULL(IsDeleted,0
             try
             {
                 // Collects the voucher items written for this payment document's items, found
-                // through DetailId matching PayChequeItemID for this TBL_ID.
+                // through DetailId matching PayChequeItemID for this TBL_ID. A document with none
+                // still takes one pass, with -1, which no VoucherItemID or ChequeHistory voucherId
+                // holds, so that its own rows are deleted.
                 string query = @"SELECT VoucherItemID
   from VoucherItem
   where[TBL_ID] = 8  and DetailId in (select PayChequeItemID FROM[dbo].[PayChequeItem]
   WHERE PayChequeID = " + payChequeId + ")";
                 List<int> voucherIds = CommonDbUtilities.Db.Database.SqlQuery<int>(query).ToList();
+                if (voucherIds.Count == 0) voucherIds.Add(-1);
                 foreach (int id in voucherIds)
                 {
                     // All steps are soft deletes that set IsDeleted = 1, so rows stay in the
