@@ -176,7 +176,8 @@ from  [dbo].[PayChequeItem] PCI
         {
             // The first branch yields one row per item that has a cheque, with Type 1 and a ready
             // chequeDesc line; the union all adds one row per item with no cheque, with Type 0 and
-            // empty cheque fields, so callers must tell the two kinds apart by Type.
+            // empty cheque fields, so callers must tell the two kinds apart by Type. Deleted items
+            // are in neither.
             string query = @"select 1 as [Type],ChequeSerial  ,dbo.SYS_AttachCamma(ChequeAmount) as ChequeAmount,cast(ChequeAmount as bigint) as ChequeAmountDecimal,[dbo].[UPD_Gregorian_To_Persian] (DateAdd(d, 0,CAST (IssueDate as date))) as IssueDate,PayFor,Reason,NationalCode,
 N'چک به سریال'+ rtrim(ltrim(str(ChequeSerial)))+','+N' سررسید'+[dbo].[UPD_Gregorian_To_Persian] (DateAdd(d, 0,CAST (IssueDate as date)))+N','+N'مبلغ '+dbo.SYS_AttachCamma(ChequeAmount)+N' ریال'+N','+N' بابت '+Reason+N','+N' در وجه '+
 PayFor +(case when isnull(NationalCode,'')='' then '' else ' ('+N'کد ملی: '+NationalCode+')' end) as chequeDesc,SayadNumber 
@@ -202,7 +203,7 @@ union all
 
 select 0 ,'','',0,'','','','',
 (select name from AccountHeaddings where AccountHeaddingsID = PayChequeItem.AccountHeaddingsID and ISNULL(IsDeleted,0)=0) +N' به مبلغ' + dbo.SYS_AttachCamma(Amount)+N' ریال'+ N'-'+N' « '+[description]+N' »',''
-from PayChequeItem where PayChequeID =  " + id + @" and isnull(ChequeID,0)=0";
+from PayChequeItem where PayChequeID =  " + id + @" and isnull(ChequeID,0)=0 and isnull(IsDeleted,0)=0";
 
 
             return CommonDbUtilities.Db.Database.SqlQuery<ChequePrintInfo>(query).ToList();
