@@ -109,6 +109,30 @@ namespace CalneRex.Tests
         }
 
         [Fact]
+        public void OfficeSealCsvCaptionsEachColumnByWhatItHolds()
+        {
+            // As spOfficeSealedReport returns a voucher item: Codekol the total heading's code,
+            // nameKol its title.
+            var row = new CalneRex.DataModel.spOfficeSealedReport_Result
+            {
+                Codekol = "11", nameKol = "دارایی جاری", codeMoein = "1101", nameMoein = "صندوق", tafsili = "", nameTafsili = "",
+                DebitAmount = "1,500,000", CreditAmount = "0", VoucherNo = 3, Description = "دریافت نقدی", RowNum = 1
+            };
+
+            var answers = new MessageBoxAnswers("No2Button");
+            using (answers)
+            using (new ProgramCulture())
+                typeof(LoadFromExcelFileForm).Assembly.GetType("CalneRex.Excell.ExcellMethods")
+                    .GetMethod("ExportGridToCsvFile")
+                    .Invoke(null, new object[] { new System.Collections.Generic.List<CalneRex.DataModel.spOfficeSealedReport_Result> { row }, new RadProgressBar() });
+
+            Assert.Equal(new[] { "آیا مایل به مشاهده ی مسیر فایل csv می باشید؟" }, answers.Texts);
+            var lines = File.ReadAllLines(Directory.GetFiles(Path.Combine(folder, "Csv"), "OfficeSeal*.csv").Single());
+            Assert.Equal(new[] { "کد حساب کل", "عنوان حساب کل", "کد حساب معین", "عنوان حساب معین" }, lines[0].Split(',').Take(4));
+            Assert.Equal("11,دارایی جاری,1101,صندوق,,,\"1,500,000\",0,,3,دریافت نقدی,1", lines[1]);
+        }
+
+        [Fact]
         public void MembersAreReadFromTheSheetIntoTheGrid()
         {
             var file = Path.Combine(folder, "members.xlsx");

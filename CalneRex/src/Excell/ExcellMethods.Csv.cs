@@ -74,8 +74,8 @@ namespace CalneRex.Excell
             // names inside a longer name is altered too, and the order of the steps decides which
             // replacement wins.
             var csv = File.ReadLines(path).SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("VoucherNo", "شماره سند") : line)).ToList();
-            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("nameKol", "کد حساب کل") : line)).ToList();
-            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("Codekol", "عنوان حساب کل") : line)).ToList();
+            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("nameKol", "عنوان حساب کل") : line)).ToList();
+            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("Codekol", "کد حساب کل") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("codeMoein", "کد حساب معین") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("nameMoein", "عنوان حساب معین") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("CreditAmount", "مبلغ بدهکار (ریال)") : line)).ToList();
