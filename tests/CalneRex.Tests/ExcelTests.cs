@@ -112,7 +112,7 @@ namespace CalneRex.Tests
         public void OfficeSealCsvCaptionsEachColumnByWhatItHolds()
         {
             // As spOfficeSealedReport returns a voucher item: Codekol the total heading's code,
-            // nameKol its title.
+            // nameKol its title, DebitAmount the debit side, CreditAmount the credit side.
             var row = new CalneRex.DataModel.spOfficeSealedReport_Result
             {
                 Codekol = "11", nameKol = "دارایی جاری", codeMoein = "1101", nameMoein = "صندوق", tafsili = "", nameTafsili = "",
@@ -128,7 +128,8 @@ namespace CalneRex.Tests
 
             Assert.Equal(new[] { "آیا مایل به مشاهده ی مسیر فایل csv می باشید؟" }, answers.Texts);
             var lines = File.ReadAllLines(Directory.GetFiles(Path.Combine(folder, "Csv"), "OfficeSeal*.csv").Single());
-            Assert.Equal(new[] { "کد حساب کل", "عنوان حساب کل", "کد حساب معین", "عنوان حساب معین" }, lines[0].Split(',').Take(4));
+            Assert.Equal(new[] { "کد حساب کل", "عنوان حساب کل", "کد حساب معین", "عنوان حساب معین", "tafsili", "nameTafsili",
+                "مبلغ بدهکار (ریال)", "مبلغ بستانکار (ریال)", "تاریخ سند", "شماره سند", "شرح سند", "RowNum" }, lines[0].Split(','));
             Assert.Equal("11,دارایی جاری,1101,صندوق,,,\"1,500,000\",0,,3,دریافت نقدی,1", lines[1]);
         }
 

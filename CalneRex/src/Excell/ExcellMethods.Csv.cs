@@ -78,8 +78,8 @@ namespace CalneRex.Excell
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("Codekol", "کد حساب کل") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("codeMoein", "کد حساب معین") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("nameMoein", "عنوان حساب معین") : line)).ToList();
-            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("CreditAmount", "مبلغ بدهکار (ریال)") : line)).ToList();
-            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("DebitAmount", "مبلغ بستانکار (ریال)") : line)).ToList();
+            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("CreditAmount", "مبلغ بستانکار (ریال)") : line)).ToList();
+            csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("DebitAmount", "مبلغ بدهکار (ریال)") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("VoucherDate", "تاریخ سند") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace("Description", "شرح سند") : line)).ToList();
             csv = csv.SkipWhile(line => string.IsNullOrWhiteSpace(line)).Select((line, index) => (index == 0 ? line.Replace(" 00:00:00", "") : line)).ToList();
