@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CalneRex.Bll;
 using CalneRex.Common;
@@ -210,6 +212,50 @@ namespace CalneRex.Tests
             {
                 list.Show();
                 Assert.Equal(new[] { "حق عضویت", "آموزش" }, Find<RadDropDownList>(list, "PaymentReasonDropDownList").Items.Select(i => i.Text));
+            }
+        }
+
+        /// <summary>
+        /// A receipt's voucher, read through the columns the server names: a column with no alias
+        /// has no name.
+        /// </summary>
+        [Fact]
+        public void ReceiptReadsItsColumns()
+        {
+            using (new NamedColumnsDatabase(new Dictionary<string, object> { { "VoucherID", 9 } }))
+            {
+                var bll = Activator.CreateInstance(typeof(MemberShipPrint).Assembly.GetType("CalneRex.Bll.MemberShipPaymentBll"));
+                Assert.Equal(9, ((MemberShipPrint)Call(bll, "LoadMemberShipPaymentForPrint", 5)).VoucherID);
+                Assert.Equal(9, ((MemberShipPrint)Call(bll, "LoadOtherMemberShipPaymentForPrint", 5)).VoucherID);
+            }
+        }
+
+        /// <summary>
+        /// The financial database answering a query with one row in the columns of its last select,
+        /// named as the server names them: by alias or column, none for another expression. A value
+        /// is the one given by name, else the column type's default.
+        /// </summary>
+        private sealed class NamedColumnsDatabase : EmptyDatabase
+        {
+            private readonly Dictionary<string, object> values;
+
+            public NamedColumnsDatabase(Dictionary<string, object> values) { this.values = values; }
+
+            public override ObjectResult<T> ExecuteStoreQuery<T>(string commandText, ExecutionOptions executionOptions, params object[] parameters)
+            {
+                var sql = Regex.Replace(Regex.Replace(commandText, @"--.*|/\*[\s\S]*?\*/", ""), "'[^']*'", "''");
+                while (Regex.IsMatch(sql, @"\([^()]*\)")) sql = Regex.Replace(sql, @"\([^()]*\)", "{}");
+                var list = Regex.Match(sql, @"\bselect\b(?![\s\S]*\bselect\b)([\s\S]*?)\bfrom\b", RegexOptions.IgnoreCase).Groups[1].Value;
+                var table = new DataTable();
+                foreach (var item in list.Split(',').Select(i => i.Trim()))
+                {
+                    var name = Regex.Match(item, @"(?:\bas\s+|^(?:[\w\[\]]+\.)*)\[?(\w+)\]?$", RegexOptions.IgnoreCase).Groups[1].Value;
+                    var type = typeof(T).GetProperty(name)?.PropertyType;
+                    table.Columns.Add(name, type == null ? typeof(object) : Nullable.GetUnderlyingType(type) ?? type);
+                }
+                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => values.ContainsKey(c.ColumnName) ? values[c.ColumnName]
+                    : c.DataType.IsValueType ? Activator.CreateInstance(c.DataType) : DBNull.Value).ToArray());
+                return Translate<T>(table.CreateDataReader());
             }
         }
     }
