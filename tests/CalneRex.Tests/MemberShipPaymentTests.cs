@@ -216,17 +216,19 @@ namespace CalneRex.Tests
         }
 
         /// <summary>
-        /// A receipt's voucher, read through the columns the server names: a column with no alias
-        /// has no name.
+        /// A receipt's voucher, and a way of payment kept with no bank account (cash or cheque: its
+        /// BankAccountID is NULL), read through the columns the server names (none for a column
+        /// with no alias).
         /// </summary>
         [Fact]
-        public void ReceiptReadsItsColumns()
+        public void ReceiptAndPaymentMethodsReadTheirColumns()
         {
-            using (new NamedColumnsDatabase(new Dictionary<string, object> { { "VoucherID", 9 } }))
+            using (new NamedColumnsDatabase(new Dictionary<string, object> { { "VoucherID", 9 }, { "BankAccountID", DBNull.Value } }))
             {
                 var bll = Activator.CreateInstance(typeof(MemberShipPrint).Assembly.GetType("CalneRex.Bll.MemberShipPaymentBll"));
                 Assert.Equal(9, ((MemberShipPrint)Call(bll, "LoadMemberShipPaymentForPrint", 5)).VoucherID);
                 Assert.Equal(9, ((MemberShipPrint)Call(bll, "LoadOtherMemberShipPaymentForPrint", 5)).VoucherID);
+                Assert.Single((List<MembershipPaymentLoad>)Call(bll, "LoadMemberShipPaymentsById", 5));
             }
         }
 

@@ -492,7 +492,7 @@ MP.DiscountExplanation,
         public int PaymentTypeLID { get; set; }
         public string PaymentType { get; set; }
         public long? ChequeID { get; set; }
-        public int BankAccountID { get; set; }
+        public int? BankAccountID { get; set; }
         public DateTime PaymentDate { get; set; }
         public string PaymentNumber { get; set; }
         public decimal Amount { get; set; }
