@@ -216,6 +216,37 @@ namespace CalneRex.Tests
         }
 
         /// <summary>
+        /// The other cost the box deducts is the two fees: the first percent of the amount, and the
+        /// second percent of what is left. 1,000,000 at 10 and 20 percent: 100,000 and 180,000.
+        /// </summary>
+        [Fact]
+        public void OtherCostIsTheTwoFees()
+        {
+            int savedEblagh = CommonBll.EblaghPercent;
+            string savedEtehadie = CommonBll.EtehadiePercent;
+            try
+            {
+                CommonBll.EblaghPercent = 10;
+                CommonBll.EtehadiePercent = "20";
+                using (new ProgramCulture())
+                using (new EmptyDatabase(new AccountHeaddingsByParent { AccountHeaddingsId = 40, Name = "آموزش" }))
+                using (var form = new MemberShipPaymentDetailsForm(12, 0, 0, "", DateTime.Today))
+                {
+                    form.Show();
+                    Find<RadTextBox>(form, "PaymentAmountTextBox").Text = "1000000";
+                    Find<RadCheckBox>(form, "calculateOtherCostCheckBox").CheckState = CheckState.Checked;
+                    Assert.Equal("280,000", Find<RadLabel>(form, "otherCostLabel").Text);
+                    Assert.Equal("720000", Find<RadTextBox>(form, "SumPaymentAmountTextBox").Text.Replace(",", ""));
+                }
+            }
+            finally
+            {
+                CommonBll.EblaghPercent = savedEblagh;
+                CommonBll.EtehadiePercent = savedEtehadie;
+            }
+        }
+
+        /// <summary>
         /// A receipt's voucher, and a way of payment kept with no bank account (cash or cheque: its
         /// BankAccountID is NULL), read through the columns the server names (none for a column
         /// with no alias).

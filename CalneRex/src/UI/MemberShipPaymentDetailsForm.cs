@@ -973,10 +973,10 @@ namespace CalneRex.UI
             bool checkState = calculateOtherCostCheckBox.Checked;
             if (checkState)
             {
-                // Other cost is worked out on the amount after discount. The second step applies
-                // the second percent to the amount left after the first deduction, but subtracts
-                // it from the pre-deduction amount. Example with 1000, 10 and 20 percent: 1000
-                // minus 100 is 900, 20 percent of 900 is 180, result 1000 minus 180 is 820.
+                // Other cost is worked out on the amount after discount: the first percent of it,
+                // plus the second percent of the amount left after that first deduction. Example
+                // with 1000, 10 and 20 percent: 1000 minus 100 is 900, 20 percent of 900 is 180,
+                // other cost 100 plus 180 is 280.
                 var amonut = CommonUtile.MyStrToDecimal(PaymentAmountTextBox.Text) -
                              CommonUtile.MyStrToDecimal(DiscountMoneyTextBox.Text);
                 var eblaghi = (amonut * (decimal)CommonBll.EblaghPercent / 100);
@@ -984,7 +984,7 @@ namespace CalneRex.UI
                 // EtehadiePercent goes through MyStrToInt, so a fractional setting loses its
                 // decimals, unlike EblaghPercent.
                 var etehadiyeAmount = amout1 * CommonUtile.MyStrToInt(CommonBll.EtehadiePercent) / 100;
-                var amout2 = amonut - etehadiyeAmount;
+                var amout2 = eblaghi + etehadiyeAmount;
                 otherCostLabel.Text = CommonUtile.AttachCamma(amout2.ToString());
             }
             else
